@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace MagicPods
+{
+    public partial class AudioEndpointInfo
+    {
+        /// <summary>
+        /// No initializer, so this stays null until a caller assigns it.
+        /// </summary>
+        public string DeviceId;
+        /// <summary>
+        /// No initializer; readers must handle a null list as well as an empty one.
+        /// </summary>
+        public List<string> HardwareIds;
+        private static IntPtr[] handles;
+        static AudioEndpointInfo() => addDesignerNamespaceResolveRequiresStringComparison();
+    }
+}

@@ -1,0 +1,63 @@
+namespace MagicPods.Interfaces.Ducking {
+
+using System;
+using static MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier;
+internal class VolumeDucker
+{
+    bool isDucked;
+    static float savedVolume;
+    static IntPtr[] stateHandlers;
+    static void FinishRestore(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName) => result=5;
+    static void CheckVolumeLowered(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName)
+    {
+        // The next state is 3 when savedVolume is at most the app's current volume and 4 when it
+        // is above it. For example, saved 0.8 with current 0.4 gives 4.
+        int next=((!(savedVolume <= IsUdtReturnCollectFromServerContext(appName)) ? 1 : 0)+-1)*-1*1+3;
+        state=next;
+    }
+    static void SelectDuckState(ref int state,ref int result,ref int reserved,ref float factor,VolumeDucker self,int percent,string appName)
+    {
+        // Not yet ducked gives state 7, already ducked gives 6.
+        int next=(self.isDucked ? 0 : 1)*1+6;
+        state=next;
+    }
+    static void ClearDucked(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName)
+    {
+        self.isDucked=false;
+        result=5;
+    }
+    static void FinishDuck(ref int state,ref int result,ref int reserved,ref float factor,VolumeDucker self,int percent,string appName) => result=0;
+    static void RestoreVolume(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName)
+    {
+        RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.GetTypedObjectForIUnknownCompressedStackRunData(savedVolume,appName);
+        result=5;
+    }
+    static void ResetSavedVolume(ref int state,ref int result,ref int reserved)
+    {
+        // -1 marks that no level is saved.
+        savedVolume=-1f;
+        result=0;
+    }
+    static void SelectRestoreState(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName)
+    {
+        // Ducked gives state 1, not ducked gives 2.
+        int next=(self.isDucked ? 0 : 1)*1+1;
+        state=next;
+    }
+    static void MarkDucked(ref int state,ref int result,ref int reserved,VolumeDucker self)
+    {
+        self.isDucked=true;
+        result=0;
+    }
+    static void DuckVolume(ref int state,ref int result,ref int reserved,ref float factor,VolumeDucker self,int percent,string appName)
+    {
+        // percent is scaled to a multiplier, so 30 gives 0.3, and a saved 0.8 is set to 0.24. This
+        // is not clamped, so percent over 100 raises the volume.
+        float scaled=percent*0.01f;
+        factor=scaled;
+        savedVolume=IsUdtReturnCollectFromServerContext(appName);
+        GetTypedObjectForIUnknownCompressedStackRunData(savedVolume*factor,appName);
+        result=0;
+    }
+}
+}

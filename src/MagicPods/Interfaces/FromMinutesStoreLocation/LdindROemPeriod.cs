@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using MagicPods.Interfaces;
+
+
+namespace MagicPods.Interfaces.FromMinutesStoreLocation
+{
+    class LdindROemPeriod : ApplicationContext
+    {
+        List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem> dOlections = new List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem>();
+        int idx = 1;
+
+
+
+        NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityPolicy.setOffsetHighgetMonthDayPattern rMain;
+
+        public event EventHandler<NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled> Executing;
+
+        public void OnHotkeyPressed(int id)
+        {
+            // The first entry with a matching id is reported; unknown ids are ignored.
+            foreach (var item in dOlections)
+            {
+                if (item.ID == id)
+                {
+                    Executing?.Invoke(this, new NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled(item.SettingName, item.Data, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(item.Modifiers, item.Key)));
+                    return;
+                }
+            }
+        }
+
+        public ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem FindHotkey(string settingName, string data)
+        {
+            foreach (var item in dOlections)
+            {
+                if (item.SettingName == settingName && item.Data == data)
+                    return item;
+            }
+            // Null means no shortcut has this setting name and value.
+            return null;
+        }
+
+        public void Add(string settingName, string data, int modifiers, int key)
+        {
+            foreach (ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem item in dOlections)
+            {
+                // An entry is identified by setting name plus value, so at most one shortcut
+                // exists per pair.
+                if (item.SettingName == settingName && item.Data == data)
+                {
+                    // Same setting, value and keys is only logged, with no re-registration.
+                    if (item.Modifiers == modifiers && item.Key == key)
+                    {
+                        WriteLog("" + item.SettingName + "" + item.Data + "", modifiers, key);
+                    }
+                    else
+                    {
+                        item.Modifiers = modifiers;
+                        item.Key = key;
+
+                        // Changing keys means unregistering the old id and registering it again
+                        // with the new combination, keeping the same id.
+                        rMain.CryptoStreamModegetDisallowCodeDownload(item.ID);
+                        rMain.ArgRegKeyStrLenBugNamedPermissionSets(item.ID, (Hotkey.Modifiers)item.Modifiers, (Keys)item.Key);
+
+                        WriteLog("" + item.SettingName + "" + item.Data + "", modifiers, key);
+                    }
+                    return;
+                }
+            }
+
+            // Ids start at 2, since idx begins at 1 and is incremented before use; ids are never
+            // reused after Remove or RealRemoveReference.
+            idx = idx + 1;
+            ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem collelem = new ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem(settingName, data, modifiers, key, idx);
+
+            // Registration happens before the entry is added to the list; the id ties a fired
+            // hotkey back to its entry in OnHotkeyPressed.
+            rMain.ArgRegKeyStrLenBugNamedPermissionSets(collelem.ID, (Hotkey.Modifiers)collelem.Modifiers, (Keys)collelem.Key);
+            dOlections.Add(collelem);
+
+            WriteLog("" + collelem.SettingName + "" + collelem.Data + "", collelem.Modifiers, collelem.Key);
+        }
+
+        public void Remove(string settingName)
+        {
+            foreach (ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem item in dOlections)
+            {
+                // Only the first entry with this setting name is removed, whatever its value.
+                if (item.SettingName == settingName)
+                {
+                    rMain.CryptoStreamModegetDisallowCodeDownload(item.ID);
+                    // Removing from the list inside the foreach is only valid because the method
+                    // returns at once; continuing the loop would throw on the changed collection.
+                    dOlections.Remove(item);
+                    return;
+                }
+            }
+        }
+
+        public void RealRemoveReference()
+        {
+            rMain.InheritableIndexOfValue();
+            dOlections.Clear();
+
+            // Logs an empty entry after everything is cleared.
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar("", null, null, null);
+        }
+
+        void WriteLog(string text, int modifiers, int key)
+        {
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text + NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(modifiers, key), null, null, null);
+        }
+
+
+    }
+}

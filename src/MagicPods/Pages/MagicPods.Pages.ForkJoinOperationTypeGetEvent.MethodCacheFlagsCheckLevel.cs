@@ -1,0 +1,21 @@
+using System;
+
+namespace MagicPods.Pages
+{
+    namespace ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLevel
+    {
+
+
+        internal partial class RamExceptionMessage
+        {
+
+            private static System.IntPtr[] getLevelCMSHASHDIGESTMETHOD;
+
+
+            /// <summary>
+            /// The type initializer runs ConsoleKeyTasks once, before this class is first used.
+            /// </summary>
+            static RamExceptionMessage() => ConsoleKeyTasks();
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace NAudio.CoreAudioApi.WindowAttributes
+{
+    using MagicPods.Interfaces;
+    using MagicPods.Interfaces.Timing;
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Timers;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Interop;
+    using System.Windows.Media.Animation;
+
+    internal partial class WindowCorners
+    {
+        private static nint[] s_handles;
+
+        [DllImport("dwmapi.dll", EntryPoint = "DwmSetWindowAttribute", CharSet = CharSet.Unicode, SetLastError = true)]
+        private static extern long DwmSetWindowAttribute(nint hwnd, SecurityRulesAttributegetConstructor.DMReadonly attribute, ref DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder pvAttribute, uint cbAttribute);
+
+        static WindowCorners() => ObjectReaderFindTokenByIndex();
+
+        private static void ApplyCornerPreference(
+            ref int state,
+            ref int status,
+            ref int reserved,
+            ref SecurityRulesAttributegetConstructor.DMReadonly attribute,
+            ref DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder preference,
+            Window window)
+        {
+            // EnsureHandle creates the HWND if needed, so this also works before the window is
+            // shown.
+            nint handle = new WindowInteropHelper(window).EnsureHandle();
+            SecurityRulesAttributegetConstructor.DMReadonly cornerAttribute = SecurityRulesAttributegetConstructor.DMReadonly.getExclusiveSchedulerNativeStackRegister;
+            attribute = cornerAttribute;
+            DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder cornerPreference = DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder.YearMonthDurationTypeContractsAreFor;
+            preference = cornerPreference;
+            // The last argument must equal the byte size of the value passed, and 4 matches a
+            // 32-bit enum.
+            DwmSetWindowAttribute(handle, attribute, ref preference, 4U);
+            status = 1;
+        }
+    }
+}
