@@ -168,5 +168,66 @@ namespace MagicPods
 
 			await Task.Delay((int)(transitionTimeInSeconds * 1000));
 		}
+			/// <summary>
+		/// Fades the control into view (BasePopupWindow's Center position).
+		/// </summary>
+		public static Task FadeIn(this FrameworkElement control, float transitionTimeInSeconds = 0.5f) => control.FadeInAsync(transitionTimeInSeconds);
+		/// <summary>
+		/// Fades the control out of view.
+		/// </summary>
+		public static Task FadeOut(this FrameworkElement control, float transitionTimeInSeconds = 0.5f) => control.FadeOutAsync(transitionTimeInSeconds);
+		/// <summary>
+		/// Slides the control in from the left while it fades in.
+		/// </summary>
+		public static Task SlideAndFadeInFromLeft(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, true, storyboard => storyboard.AddSlideFromLeft(transitionTimeInSeconds, control.ActualWidth));
+		/// <summary>
+		/// Slides the control in from the right while it fades in.
+		/// </summary>
+		public static Task SlideAndFadeInFromRight(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, true, storyboard => storyboard.AddSlideFromRight(transitionTimeInSeconds, control.ActualWidth));
+		/// <summary>
+		/// Slides the control in from the top while it fades in.
+		/// </summary>
+		public static Task SlideAndFadeInFromTop(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, true, storyboard => storyboard.AddSlideFromTop(transitionTimeInSeconds, control.ActualHeight));
+		/// <summary>
+		/// Slides the control in from the bottom while it fades in.
+		/// </summary>
+		public static Task SlideAndFadeInFromBottom(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, true, storyboard => storyboard.AddSlideFromBottom(transitionTimeInSeconds, control.ActualHeight));
+		/// <summary>
+		/// Slides the control out to the left while it fades out.
+		/// </summary>
+		public static Task SlideAndFadeOutToLeft(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, false, storyboard => storyboard.AddSlideToLeft(transitionTimeInSeconds, control.ActualWidth));
+		/// <summary>
+		/// Slides the control out to the right while it fades out.
+		/// </summary>
+		public static Task SlideAndFadeOutToRight(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, false, storyboard => storyboard.AddSlideToRight(transitionTimeInSeconds, control.ActualWidth));
+		/// <summary>
+		/// Slides the control out to the top while it fades out.
+		/// </summary>
+		public static Task SlideAndFadeOutToTop(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, false, storyboard => storyboard.AddSlideToTop(transitionTimeInSeconds, control.ActualHeight));
+		/// <summary>
+		/// Slides the control out to the bottom while it fades out.
+		/// </summary>
+		public static Task SlideAndFadeOutToBottom(this FrameworkElement control, float transitionTimeInSeconds = 0.5f)
+			=> SlideAndFade(control, transitionTimeInSeconds, false, storyboard => storyboard.AddSlideToBottom(transitionTimeInSeconds, control.ActualHeight));
+
+		private static async Task SlideAndFade(FrameworkElement control, float transitionTimeInSeconds, bool fadeIn, System.Action<Storyboard> addSlide)
+		{
+			var storyboard = new Storyboard();
+			addSlide(storyboard);
+			if (fadeIn)
+				storyboard.AddFadeIn(transitionTimeInSeconds);
+			else
+				storyboard.AddFadeOut(transitionTimeInSeconds);
+			storyboard.Begin(control);
+
+			await Task.Delay((int)(transitionTimeInSeconds * 1000));
+		}
 	}
 }
