@@ -823,7 +823,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray
         {
             // A headphone without the FastSearch feature goes to state 6, the same end as a
             // missing headphone (1*3+3). A headphone with the feature goes to state 3.
-            int state = (self.currentHeadphone.Features.Contains(MagicPods.HeadphoneFeaturesName.FastSearch) ? 0 : 1) * 3 + 3;
+            int state = (self.currentHeadphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.FastSearch) ? 0 : 1) * 3 + 3;
             next = state;
             return default;
         }

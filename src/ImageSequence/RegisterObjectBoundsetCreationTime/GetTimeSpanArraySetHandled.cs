@@ -4,6 +4,7 @@ using global::System.Threading;
 using global::System.Threading.Tasks;
 using global::CSCore.CoreAudioAPI;
 using global::MagicPods;
+using global::MagicPods.Interfaces;
 using global::Windows.Devices.Bluetooth;
 using global::Windows.Foundation.Collections;
 using SetAuditRuleMethodDef = global::MagicPods.Pages.ForkJoinOperationTypeGetEvent.getHelpLinkSzArray.SetAuditRuleMethodDef;

@@ -80,7 +80,7 @@ namespace ImageSequence.ResolveRefNumEnd
 		/// earlier non-null check having routed here. A headset without low audio latency goes to
 		/// state 8; one with it goes to state 3.
 		/// </summary>
-		private static void EraYearDefault(ref Int32 nextState, ref Int32 leaveState, ref Int32 finallyState, Exception error, ref Object buffer, ref Object value, ref Int32? code, ref Exception caught, SubjectSystemAclProtected self) { nextState = self.RemotingConfigurationLifetimeServices.Features.Contains(MagicPods.HeadphoneFeaturesName.LowAudioLatency) ? 3 : 8; }
+		private static void EraYearDefault(ref Int32 nextState, ref Int32 leaveState, ref Int32 finallyState, Exception error, ref Object buffer, ref Object value, ref Int32? code, ref Exception caught, SubjectSystemAclProtected self) { nextState = self.RemotingConfigurationLifetimeServices.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.LowAudioLatency) ? 3 : 8; }
 		/// <summary>
 		/// Stop comes before CleanupPlayback so the player is halted before its resources are
 		/// released. Reversing the order would clean up a player that may still be running.

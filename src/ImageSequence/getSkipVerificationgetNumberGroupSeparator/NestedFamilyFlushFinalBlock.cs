@@ -57,7 +57,7 @@ namespace ImageSequence.getSkipVerificationgetNumberGroupSeparator
         {
             string targetDeviceId = string.Empty;
 
-            if (headphone != null && headphone.Features.Contains(MagicPods.HeadphoneFeaturesName.SwitchAudioOutput))
+            if (headphone != null && headphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.SwitchAudioOutput))
             {
                 object setting = MagicPodsUI.GlobalSettings.LoadHeadphoneSetting(headphone?.DeviceId, TargetDeviceSettingName);
 

@@ -34,7 +34,7 @@ static void WindowsPrincipalRedirectionProxy(ref int b,ref int c,ref int d,ref o
 /// AutoPlay support sends the sequence to 12, otherwise to 11. SoapQName clears the flag that
 /// BUILDNUMBER tests later.
 /// </summary>
-static void getVersionGenerateDefinitionKey(ref int b,ref int c,ref int d,ICustomAdapterSometimes e ){e	.AssignPrimaryTokenPrivateUse();c=0;}static void opModulusIMPLTYPEFLAGFDEFAULTVTABLE(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int i = (h.TryPopRangeTypeInitializationException.Features.Contains(MagicPods.HeadphoneFeaturesName.AutoPlay) ? 1 : 0) * 1 + 11;b = i;}static void EventHandlerTypeAddPathList(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){c=0;}static void SoapQNameGCLargeObjectHeapCompactionMode(ref int b,ref int c,ref int d,ICustomAdapterSometimes e ){e	.SetExceptionsMdConstant=false;c=0;}
+static void getVersionGenerateDefinitionKey(ref int b,ref int c,ref int d,ICustomAdapterSometimes e ){e	.AssignPrimaryTokenPrivateUse();c=0;}static void opModulusIMPLTYPEFLAGFDEFAULTVTABLE(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int i = (h.TryPopRangeTypeInitializationException.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.AutoPlay) ? 1 : 0) * 1 + 11;b = i;}static void EventHandlerTypeAddPathList(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){c=0;}static void SoapQNameGCLargeObjectHeapCompactionMode(ref int b,ref int c,ref int d,ICustomAdapterSometimes e ){e	.SetExceptionsMdConstant=false;c=0;}
 /// <summary>
 /// The flag is set before the log call, so BUILDNUMBERCompoundAceType sees true even if logging
 /// throws. The entry joins the device Name with fixed text, and g is reset so no numeric value goes
@@ -47,7 +47,7 @@ c=0;}
 /// support sends the sequence to 3, otherwise to 6. A set flag sends it to 19, a cleared flag to
 /// 15.
 /// </summary>
-static void NewLineEventAttribute(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int j;if(h.TryPopRangeTypeInitializationException.Features.Contains(MagicPods.HeadphoneFeaturesName.SwitchAudioOutput))j=0;else {j=1;}int i = j * 3 + 3;b = i;}static void BUILDNUMBERCompoundAceType(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int i = (h	.SetExceptionsMdConstant ? 1 : 0) * 4 + 15;b = i;}
+static void NewLineEventAttribute(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int j;if(h.TryPopRangeTypeInitializationException.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.SwitchAudioOutput))j=0;else {j=1;}int i = j * 3 + 3;b = i;}static void BUILDNUMBERCompoundAceType(ref int b,ref int c,ref int d,ref object e,ref object f,ref System.Nullable<int>g,ICustomAdapterSometimes h ){int i = (h	.SetExceptionsMdConstant ? 1 : 0) * 4 + 15;b = i;}
 /// <summary>
 /// Same effect as getVersionGenerateDefinitionKey, but it takes the long parameter list so it fits
 /// the other step signature.

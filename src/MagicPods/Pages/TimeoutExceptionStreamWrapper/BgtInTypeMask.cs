@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using MagicPods.Interfaces;
 
 namespace MagicPods.Pages.TimeoutExceptionStreamWrapper;
 

@@ -610,7 +610,7 @@ namespace MagicPods.Pages.UriSerializableValueClasses
             ref int position,
             Dictionary<string, int> levels)
         {
-            string template = Properties.Resources.Text_Battery_Single;
+            string template = global::MagicPods.Properties.Resources.Text_Battery_Single;
             string levelText;
             // A level of -1 is shown as a one-character placeholder instead of the number "-1".
             if (levels[key] != -1)
@@ -865,7 +865,7 @@ namespace MagicPods.Pages.UriSerializableValueClasses
             ref int position,
             Dictionary<string, int> levels)
         {
-            string error = Properties.Resources.Text_Battery_Error;
+            string error = global::MagicPods.Properties.Resources.Text_Battery_Error;
             exit = 0;
             return error;
         }
@@ -891,8 +891,8 @@ namespace MagicPods.Pages.UriSerializableValueClasses
         {
             string[] shortLabels = new string[]
                      {
-                        Properties.Resources.Battery_Short_Left,
-                        Properties.Resources.Battery_Short_Right
+                        global::MagicPods.Properties.Resources.Battery_Short_Left,
+                        global::MagicPods.Properties.Resources.Battery_Short_Right
             };
             labels = shortLabels;
             int start = 0;

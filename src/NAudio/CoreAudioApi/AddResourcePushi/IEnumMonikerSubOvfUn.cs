@@ -78,7 +78,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         {
             // An unsupported feature gives 1 * 6 + 3 = 9, the rejection state; a supported one
             // gives 3. headphone is non-null here, because state 2 already branched away on null.
-            int num = ((!instance.headphone.Features.Contains(MagicPods.HeadphoneFeaturesName.AutoConnect)) ? 1 : 0) * 6 + 3;
+            int num = ((!instance.headphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.AutoConnect)) ? 1 : 0) * 6 + 3;
             nextState = num;
             return false;
         }

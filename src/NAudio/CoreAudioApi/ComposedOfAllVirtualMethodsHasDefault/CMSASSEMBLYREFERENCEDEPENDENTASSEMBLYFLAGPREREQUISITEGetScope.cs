@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using NAudio.CoreAudioApi;
-using BelvaNex.Bluetooth;
+using MagicPods.Bluetooth;
 using BelvaNex.Interfaces;
 using Windows.Devices.Enumeration;
 using UTFEncodingSealedBinaryCompatibilityMap = BelvaNex.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;

@@ -89,7 +89,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
         {
             // No support gives 1 * 4 + 3 = 7, the rejection; support gives 3. headphone is
             // non-null here, because state 2 handled null.
-            int num = ((!instance.headphone.Features.Contains(MagicPods.HeadphoneFeaturesName.AutoPause)) ? 1 : 0) * 4 + 3;
+            int num = ((!instance.headphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.AutoPause)) ? 1 : 0) * 4 + 3;
             nextState = num;
             return false;
         }

@@ -699,7 +699,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		private static void CheckEarDetection(ref int next, ref int running, ref int reserved, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, ref Object buffer, ref System.Nullable<int> optionalValue, ref string settingText, ref int settingValue, PlayEmptyStruct self, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive args)
 		{
 			int offset;
-			if (self.headphone.Features.Contains(MagicPods.HeadphoneFeaturesName.EarDetection))
+			if (self.headphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.EarDetection))
 				offset = 0;
 			else
 			{

@@ -102,7 +102,7 @@ namespace NAudio.CoreAudioApi.getQuotaCHARINFO
             var num = default(int);
             // This reads device without a null check, so it relies on CheckDevice having routed a
             // null device to state 8 first.
-            if ((owner.device.Features.Contains(MagicPods.HeadphoneFeaturesName.LowAudioLatency)))
+            if ((owner.device.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.LowAudioLatency)))
             {
                 num = 0;
             }

@@ -42,7 +42,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
             // If the headphone lists the FastSearch feature, go to state 3; otherwise go to state
             // 6 (disabled). So the stored setting only matters for headphones that support the
             // feature.
-            int next = (self.headphone.Features.Contains(MagicPods.HeadphoneFeaturesName.FastSearch) ? 0 : 1) * 3 + 3;
+            int next = (self.headphone.Features.Contains(MagicPods.Interfaces.HeadphoneFeaturesName.FastSearch) ? 0 : 1) * 3 + 3;
             state = next;
             var handled = default(bool);
             return handled;
