@@ -31,7 +31,7 @@ namespace MagicPods
         private Page page;
         public bool IsClosed;
 
-        public BasePopupWindow(bool closeOnDeactivate, bool useSoftwareRendering, bool disableAutoClose, Page page,
+        public BasePopupWindow(Page page, bool closeOnDeactivate, bool useSoftwareRendering, bool disableAutoClose,
             string animationStyleSettingName, string themeSettingName, string sizeSettingName)
         {
             this.closeOnDeactivate = closeOnDeactivate;
