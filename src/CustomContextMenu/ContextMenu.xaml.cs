@@ -58,11 +58,11 @@ namespace CustomContextMenu
             // sees its default of false.
             if (isDarkTheme)
             {
-                themeResource.Source = new Uri("/CustomContextMenu;component/Themes/VisualStudioDarkTheme.xaml", UriKind.Relative);
+                themeResource.Source = new Uri("/MagicPods;component/CustomContextMenu/Themes/VisualStudioDarkTheme.xaml", UriKind.Relative);
             }
             else
             {
-                themeResource.Source = new Uri("/CustomContextMenu;component/Themes/VisualStudioLightTheme.xaml", UriKind.Relative);
+                themeResource.Source = new Uri("/MagicPods;component/CustomContextMenu/Themes/VisualStudioLightTheme.xaml", UriKind.Relative);
             }
             // Inserting at index 0 after Clear makes this theme the only merged dictionary.
             // FindResource lookups for the border, shadow and other keys resolve against it.
@@ -90,13 +90,13 @@ namespace CustomContextMenu
 
         private void ApplyRoundedCorners()
         {
-            NativeWindowHelper.SetRoundedCorners(this);
+            NAudio.CoreAudioApi.WindowAttributes.WindowCorners.SetRoundedCorners(this);
         }
 
         protected override void OnSourceInitialized(EventArgs e)
         {
             base.OnSourceInitialized(e);
-            Rect workingArea = ScreenHelper.MonitorRect;
+            Rect workingArea = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes.MonitorRect;
             double height = Math.Abs(workingArea.Height - position.Y);
             // Allows whichever is larger: the space above the cursor or the space below it. With a
             // 1080-high area and the cursor at Y = 300, the space below is 780, so the menu can
@@ -112,7 +112,7 @@ namespace CustomContextMenu
 
         private void UpdatePosition()
         {
-            Rect monitorRect = ScreenHelper.MonitorRect;
+            Rect monitorRect = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes.MonitorRect;
             // The menu opens above the cursor when it fits under the top edge of the monitor, and
             // otherwise drops down from the cursor.
             if (position.Y - ActualHeight >= monitorRect.Top)

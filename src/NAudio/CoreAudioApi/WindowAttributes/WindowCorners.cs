@@ -1,7 +1,6 @@
 namespace NAudio.CoreAudioApi.WindowAttributes
 {
     using MagicPods.Interfaces;
-    using MagicPods.Interfaces.Timing;
     using System;
     using System.Runtime.InteropServices;
     using System.Timers;
