@@ -15,5 +15,14 @@ namespace MagicPods
         public List<string> HardwareIds;
         private static IntPtr[] handles;
         static AudioEndpointInfo() => addDesignerNamespaceResolveRequiresStringComparison();
+
+        // The class has no steps, so its table is empty.
+        private static void addDesignerNamespaceResolveRequiresStringComparison() => handles = new IntPtr[0];
+
+        public AudioEndpointInfo(string deviceId, List<string> hardwareIds)
+        {
+            DeviceId = deviceId;
+            HardwareIds = hardwareIds;
+        }
     }
 }
