@@ -1,7 +1,7 @@
 using System;
 
 namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType {
-    internal partial struct getAsDateIsFromThisAppDomain {
+    internal unsafe partial struct getAsDateIsFromThisAppDomain {
         /// <summary>
         /// Plain value fields set together through InitializeFields.
         /// </summary>
@@ -29,6 +29,16 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType {
 
             // Exit state 1 marks the assignment as complete.
             exitState = 1;
+        }
+
+        private static void WhitespacesetPartialTrustVisibilityLevel() => handles = new IntPtr[] {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getAsDateIsFromThisAppDomain, Guid, int, int, void>)(&InitializeFields),
+        };
+
+        public getAsDateIsFromThisAppDomain(Guid id, int first, int second) {
+            this = default;
+            int next = 0, action, target = 0;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref getAsDateIsFromThisAppDomain, Guid, int, int, void>)handles[next])(ref next, ref action, ref target, ref this, id, first, second); } while (action == -1);
         }
     }
 }
