@@ -1,15 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using MagicPods.Interfaces.FilePathHasSpaces.Nested.BaseXMLSchema;
-using MagicPods.pdbInvariantGlobalizationSerializedName;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
-using NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute;
-using NAudio.CoreAudioApi.PositiveInfinitySymbolTrue;
+using setPercentGroupSeparatorEnableEvents = NAudio.CoreAudioApi.Interop.SystemTime;
 
 namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata {
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
-    partial struct getOriginalIssuergetGenerated {
+    unsafe partial struct getOriginalIssuergetGenerated {
         /// <summary>
         /// Size of this struct in bytes; the device-info calls read it and need it set before the
         /// call.
@@ -94,5 +91,40 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             c = 0;
         }
         static getOriginalIssuergetGenerated() => IsContainerChineseLunisolarCalendar();
+
+        static void IsContainerChineseLunisolarCalendar() => GetOrderableDynamicPartitionsgetTotalMilliseconds = new nint[] {
+            (nint)(delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, getOriginalIssuergetGenerated>)(&ToByteArraygetIsRetval),
+            (nint)(delegate*<ref int, ref int, ref int, ref object, ref getOriginalIssuergetGenerated, ulong, void>)(&BeginInvokeGenericAcl),
+            (nint)(delegate*<ref int, ref int, ref int, ref object, ref getOriginalIssuergetGenerated, long, void>)(&WindowsUserClaimReturnValueInline),
+            (nint)(delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, DateTime>)(&putSubscriptionIdasyncResult),
+            (nint)(delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, DateTime>)(&IIDIEnumSTOREDEPLOYMENTMETADATAPROPERTYLookForMyCallersCaller),
+        };
+
+        // A zeroed struct with its size field set, as the device-info calls need it.
+        internal static getOriginalIssuergetGenerated DataMisalignedExceptionApplicationUrl() {
+            int next = 0, action, target = 0; getOriginalIssuergetGenerated info = default, r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, getOriginalIssuergetGenerated>)GetOrderableDynamicPartitionsgetTotalMilliseconds[next])(ref next, ref action, ref target, ref info); } while (action == -1);
+            return r;
+        }
+
+        internal getOriginalIssuergetGenerated(ulong address) {
+            this = default;
+            int next = 1, action, target = 0; object buffer = null;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, ref getOriginalIssuergetGenerated, ulong, void>)GetOrderableDynamicPartitionsgetTotalMilliseconds[next])(ref next, ref action, ref target, ref buffer, ref this, address); } while (action == -1);
+        }
+
+        internal getOriginalIssuergetGenerated(long address) {
+            this = default;
+            int next = 2, action, target = 0; object buffer = null;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, ref getOriginalIssuergetGenerated, long, void>)GetOrderableDynamicPartitionsgetTotalMilliseconds[next])(ref next, ref action, ref target, ref buffer, ref this, address); } while (action == -1);
+        }
+
+        internal DateTime LastSeen {
+            get { int next = 3, action, target = 0; DateTime r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, DateTime>)GetOrderableDynamicPartitionsgetTotalMilliseconds[next])(ref next, ref action, ref target, ref this); } while (action == -1); return r; }
+        }
+
+        internal DateTime LastUsed {
+            get { int next = 4, action, target = 0; DateTime r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref getOriginalIssuergetGenerated, DateTime>)GetOrderableDynamicPartitionsgetTotalMilliseconds[next])(ref next, ref action, ref target, ref this); } while (action == -1); return r; }
+        }
     }
 }

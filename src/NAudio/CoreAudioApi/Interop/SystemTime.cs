@@ -3,7 +3,7 @@ using System.Windows;
 
 namespace NAudio.CoreAudioApi.Interop
 {
-	internal partial struct SystemTime
+	internal unsafe partial struct SystemTime
 	{
 		UInt16 year;
 		Int16 month;
@@ -126,6 +126,44 @@ namespace NAudio.CoreAudioApi.Interop
 			DateTime result = new DateTime(time.year, time.month, time.day, time.hour, time.minute, time.second, time.milliseconds, kind);
 			returnCode = 0;
 			return result;
+		}
+
+		// Slot i = step i. 0 and 1 are one-step members; 2..9 are ToDateTime
+		// (2..7 test year, month, day, hour, minute, second; 8 all zero -> MinValue; 9 convert).
+		static void IDispatchConstantAttributegetKeysOrderedAcrossPartitions() => handleTable = new IntPtr[]
+		{
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, byte[], int, SystemTime>)(&ReadFromBytes),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, ref DateTime, SystemTime>)(&FromDateTime),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckYear),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckMonth),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckDay),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckHour),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckMinute),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&CheckSecond),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&GetMinValue),
+			(IntPtr)(delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)(&ToDateTime),
+		};
+
+		public static SystemTime Parse(byte[] bytes, int offset)
+		{
+			int next = 0, action, target = 0; SystemTime time = default, r;
+			do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SystemTime, byte[], int, SystemTime>)handleTable[next])(ref next, ref action, ref target, ref time, bytes, offset); } while (action == -1);
+			return r;
+		}
+
+		public static SystemTime From(DateTime value)
+		{
+			int next = 1, action, target = 0; SystemTime time = default, r;
+			do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SystemTime, ref DateTime, SystemTime>)handleTable[next])(ref next, ref action, ref target, ref time, ref value); } while (action == -1);
+			return r;
+		}
+
+		// ToDateTime, under the name its caller uses; an all-zero time gives DateTime.MinValue.
+		public DateTime NumTimesuffSByte(DateTimeKind kind)
+		{
+			int next = 2, action, target = 0; DateTime r;
+			do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SystemTime, DateTimeKind, DateTime>)handleTable[next])(ref next, ref action, ref target, ref this, kind); } while (action == -1);
+			return r;
 		}
 	}
 }
