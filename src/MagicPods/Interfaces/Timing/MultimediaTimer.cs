@@ -9,7 +9,7 @@ namespace MagicPods.Interfaces.Timing
     using System.Windows.Controls;
     using System.Windows.Media.Animation;
 
-    internal partial class MultimediaTimer
+    internal unsafe partial class MultimediaTimer
     {
         private const int PeriodicEvent = 1;
 
@@ -67,5 +67,34 @@ namespace MagicPods.Interfaces.Timing
         /// Matches the winmm timer callback signature, so the field types must stay as they are.
         /// </summary>
         private delegate void TimerEventHandler(int id, int msg, nint user, int dw1, int dw2);
+
+        private static void getMutexLeaseState() => s_handles = new nint[]
+        {
+            (nint)(delegate*<ref int, ref int, ref int, MultimediaTimer, void>)(&InvokeTick),
+            (nint)(delegate*<ref int, ref int, ref int, MultimediaTimer, void>)(&Stop),
+        };
+
+        /// <summary>
+        /// Starts a periodic winmm timer at 1 ms resolution that runs tick every periodMs.
+        /// </summary>
+        public MultimediaTimer(Action tick, int periodMs)
+        {
+            _tick = tick;
+            _handler = OnTimerEvent;
+            TimeBeginPeriod(TimerResolution);
+            _timerId = TimeSetEvent(periodMs, TimerResolution, _handler, 0, PeriodicEvent);
+        }
+
+        private void OnTimerEvent(int id, int msg, nint user, int dw1, int dw2)
+        {
+            int next = 0, action, target = 0;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, MultimediaTimer, void>)s_handles[next])(ref next, ref action, ref target, this); } while (action == -1);
+        }
+
+        public void Stop()
+        {
+            int next = 1, action, target = 0;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, MultimediaTimer, void>)s_handles[next])(ref next, ref action, ref target, this); } while (action == -1);
+        }
     }
 }
