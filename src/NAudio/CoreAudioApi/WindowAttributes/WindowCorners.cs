@@ -10,7 +10,7 @@ namespace NAudio.CoreAudioApi.WindowAttributes
     using System.Windows.Interop;
     using System.Windows.Media.Animation;
 
-    internal partial class WindowCorners
+    internal unsafe partial class WindowCorners
     {
         private static nint[] s_handles;
 
@@ -38,6 +38,22 @@ namespace NAudio.CoreAudioApi.WindowAttributes
             // 32-bit enum.
             DwmSetWindowAttribute(handle, attribute, ref preference, 4U);
             status = 1;
+        }
+
+        private static void ObjectReaderFindTokenByIndex() => s_handles = new nint[]
+        {
+            (nint)(delegate*<ref int, ref int, ref int, ref SecurityRulesAttributegetConstructor.DMReadonly, ref DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder, Window, void>)(&ApplyCornerPreference),
+        };
+
+        /// <summary>
+        /// Asks DWM (Windows 11) to draw the window with rounded corners.
+        /// </summary>
+        public static void SetRoundedCorners(Window window)
+        {
+            int next = 0, action, target = 0;
+            SecurityRulesAttributegetConstructor.DMReadonly attribute = default;
+            DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder preference = default;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref SecurityRulesAttributegetConstructor.DMReadonly, ref DeclareLocalAssemblyTrademarkAttribute.IsBackgroundDefaultDecoder, Window, void>)s_handles[next])(ref next, ref action, ref target, ref attribute, ref preference, window); } while (action == -1);
         }
     }
 }
