@@ -10,7 +10,7 @@ namespace NAudio.CoreAudioApi.WindowEffects
     using System.Windows.Media;
     using System.Windows.Media.Animation;
 
-    internal static partial class AcrylicBlur
+    internal static unsafe partial class AcrylicBlur
     {
         private static nint[] s_handles;
 
@@ -146,6 +146,42 @@ namespace NAudio.CoreAudioApi.WindowEffects
             state = next;
             uint result = default;
             return result;
+        }
+
+        // Slot i = step i: 0 the blur, 1 the colour, 2..6 the opacity byte (2 > 1.0 ? 3 : 4; 3 and 4: < 0 ? 5 : 6).
+        private static void FieldEntrygetCategory() => s_handles = new nint[]
+        {
+            (nint)(delegate*<ref int, ref int, ref int, ref AccentPolicy, ref int, ref nint, ref WindowCompositionAttributeData, Window, double, Color, void>)(&ApplyBlur),
+            (nint)(delegate*<ref int, ref int, ref int, ref Color, uint>)(&ColorToBgr),
+            (nint)(delegate*<ref int, ref int, ref int, ref double, uint>)(&CheckOpacityAboveOne),
+            (nint)(delegate*<ref int, ref int, ref int, ref double, uint>)(&SetOpacityToOne),
+            (nint)(delegate*<ref int, ref int, ref int, ref double, uint>)(&CheckOpacityNegative),
+            (nint)(delegate*<ref int, ref int, ref int, ref double, uint>)(&SetOpacityToZero),
+            (nint)(delegate*<ref int, ref int, ref int, ref double, uint>)(&OpacityToByte),
+        };
+
+        /// <summary>
+        /// Gives the window an acrylic blur behind it, tinted with color at the given opacity (0..1).
+        /// </summary>
+        public static void EnableBlur(Window window, double opacity, Color color)
+        {
+            int next = 0, action, target = 0;
+            AccentPolicy accent = default; int accentSize = 0; nint accentPtr = 0; WindowCompositionAttributeData data = default;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref AccentPolicy, ref int, ref nint, ref WindowCompositionAttributeData, Window, double, Color, void>)s_handles[next])(ref next, ref action, ref target, ref accent, ref accentSize, ref accentPtr, ref data, window, opacity, color); } while (action == -1);
+        }
+
+        private static uint ObjectProgressNewobj(Color color)
+        {
+            int next = 1, action, target = 0; uint r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref Color, uint>)s_handles[next])(ref next, ref action, ref target, ref color); } while (action == -1);
+            return r;
+        }
+
+        private static uint ParamTypesGetComInterfaceForObjectInContext(double opacity)
+        {
+            int next = 2, action, target = 0; uint r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref double, uint>)s_handles[next])(ref next, ref action, ref target, ref opacity); } while (action == -1);
+            return r;
         }
     }
 }
