@@ -7,7 +7,7 @@ using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthG
 
 namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive
 {
-    internal static partial class sourceGuidSoapYear
+    internal static unsafe partial class sourceGuidSoapYear
     {
         private static IntPtr[] setTypeFormatHashValue;
 
@@ -95,6 +95,25 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive
             var nextState = (GetCursorPos(out point) ? 0 : 1) * 1 + 1;
             state = nextState;
             return default(CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents);
+        }
+
+        // Slot i = step i: 0 GetCursorPos (ok ? 1 : 2); 1 DPI-scale, then 3; 2 zero and log; 3 log.
+        private static void AnySchemeAssemblyBuilderLock() => setTypeFormatHashValue = new IntPtr[]
+        {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents, ref double, ref object, ref int?, CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents>)(&getEvidenceTypeSecuritySafeCriticalAttribute),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents, ref double, ref object, ref int?, CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents>)(&CrossMachineNtlmAuthenticationSid),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents, ref double, ref object, ref int?, CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents>)(&LdfldNoMangle),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents, ref double, ref object, ref int?, CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents>)(&FixedSizeArrayListSetLength),
+        };
+
+        /// <summary>
+        /// The cursor position in DPI-scaled units (0, 0 when it cannot be read), logged.
+        /// </summary>
+        public static CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents GetCursorPosition()
+        {
+            int next = 0, action, target = 0; CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents point = default, r; double scale = 0; object buffer = null; int? level = null;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents, ref double, ref object, ref int?, CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.ProcessorArchitectureINTELConfigEvents>)setTypeFormatHashValue[next])(ref next, ref action, ref target, ref point, ref scale, ref buffer, ref level); } while (action == -1);
+            return r;
         }
     }
 }

@@ -2,7 +2,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH {
     using System;
 
     
-    internal partial class LdindRAllowDashes {
+    internal unsafe partial class LdindRAllowDashes {
         
         /// <summary>
         /// Horizontal DPI scale, cached by InitializeScreenValues and RefreshScreenValues and
@@ -646,5 +646,75 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                 int done = 0;
                 status = done;
         }
+
+        // Slot i = step i. 0..4 and 11..12 are one-step members; 5..7 the work area (5: monitor info found ? 6 : 7),
+        // 8..10 the monitor bounds (8: found ? 9 : 10).
+        static LdindRAllowDashes() => stepTable = new System.IntPtr[] {
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, void>)(&InitializeScreenValues),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, void>)(&RefreshScreenValues),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, System.IntPtr>)(&GetPrimaryMonitorHandle),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, double>)(&GetCachedDpi),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref System.Windows.DpiScale, ref double, ref object, ref System.Nullable<int>, double>)(&ReadDpiScale),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&LoadMonitorInfoForWorkArea),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&GetScaledWorkArea),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&GetFullPrimaryScreenRect),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&LoadMonitorInfoForMonitorArea),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&GetScaledMonitorArea),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)(&GetPrimaryScreenRect),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, System.Windows.Rect>)(&GetCachedWorkArea),
+            (System.IntPtr)(delegate*<ref int, ref int, ref int, System.Windows.Rect>)(&GetCachedMonitorArea),
+        };
+
+        private static void RunVoid(int entry) {
+            int next = entry, action, target = 0;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, void>)stepTable[next])(ref next, ref action, ref target); } while (action == -1);
+        }
+
+        private static System.Windows.Rect RunCached(int entry) {
+            int next = entry, action, target = 0; System.Windows.Rect r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, System.Windows.Rect>)stepTable[next])(ref next, ref action, ref target); } while (action == -1);
+            return r;
+        }
+
+        private static System.Windows.Rect RunArea(int entry) {
+            int next = entry, action, target = 0; System.Windows.Rect r;
+            NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled monitorInfo = null; object buffer = null; System.Nullable<int> logContext = null; System.Windows.Rect area = default;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.RemotingConfigInfoNVTraceI.CurrencyWrappersetMonitoringIsEnabled, ref object, ref System.Nullable<int>, ref System.Windows.Rect, System.Windows.Rect>)stepTable[next])(ref next, ref action, ref target, ref monitorInfo, ref buffer, ref logContext, ref area); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>Reads DPI, work area and monitor bounds of the primary monitor and caches them.</summary>
+        public static void Initialize() => RunVoid(0);
+
+        /// <summary>Reads the three values again, after a display change.</summary>
+        public static void Refresh() => RunVoid(1);
+
+        private static System.IntPtr EndDocumentArchive() {
+            int next = 2, action, target = 0; System.IntPtr r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, System.IntPtr>)stepTable[next])(ref next, ref action, ref target); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>The cached horizontal DPI scale (1.0 = 96 DPI).</summary>
+        public static double Dpi {
+            get { int next = 3, action, target = 0; double r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, double>)stepTable[next])(ref next, ref action, ref target); } while (action == -1); return r; }
+        }
+
+        private static double ObjectArrayLazyCancellation() {
+            int next = 4, action, target = 0; double r;
+            System.Windows.DpiScale dpiScale = default; double scaleX = 0; object buffer = null; System.Nullable<int> logContext = null;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref System.Windows.DpiScale, ref double, ref object, ref System.Nullable<int>, double>)stepTable[next])(ref next, ref action, ref target, ref dpiScale, ref scaleX, ref buffer, ref logContext); } while (action == -1);
+            return r;
+        }
+
+        private static System.Windows.Rect AssemblyPathLockgetIsNestedPrivate() => RunArea(5);
+
+        private static System.Windows.Rect MemberEndForegroundBlue() => RunArea(8);
+
+        /// <summary>The cached work area, DPI-scaled.</summary>
+        public static System.Windows.Rect WorkRect => RunCached(11);
+
+        /// <summary>The cached monitor bounds, DPI-scaled.</summary>
+        public static System.Windows.Rect MonitorRect => RunCached(12);
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 namespace NAudio.CoreAudioApi.DeviceIcons
 {
-    internal partial class DeviceIconResolver
+    internal unsafe partial class DeviceIconResolver
     {
         /// <summary>
         /// Filled once by the static constructor before any member of the class runs.
@@ -173,6 +173,33 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             string key = (string)f;
             b = ((obj == obj2[key]) ? 9 : 10);
             return default;
+        }
+
+        // Slot i = step i. Even steps 0..14 set the icon of their group and test one model key (match -> the odd
+        // step after it, which returns that icon; 14 tests any known model); 15 returns Headphones; 16 returns the
+        // icon set. The odd steps return the icon set, as 16 does. The CheckModelKeyN/CheckKnownModel steps are
+        // the same tests without setting the icon (another version's split of the same blocks) and are not in the table.
+        private static void ViewLayout() => handles = new IntPtr[]
+        {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckEarphonesKey7), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),          // 0-1
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsMaxKey1), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 2-3
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsMaxKey4), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 4-5
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsMaxKey2), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 6-7
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsMaxKey5), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 8-9
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsMaxKey3), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 10-11
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckAirPodsProKey6), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),         // 12-13
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&CheckKnownAirPodsProModel), (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnHeadphonesIcon), // 14-15
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)(&ReturnIcon),                                               // 16
+        };
+
+        /// <summary>
+        /// The tray-menu icon for a headphone model (the model text as the payload tables hold it).
+        /// </summary>
+        internal static CustomContextMenu.Icons FreeBSTRopBitwiseOr(string model)
+        {
+            int next = 0, action, target = 0; CustomContextMenu.Icons icon = default, r; object buffer = null;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>)handles[next])(ref next, ref action, ref target, ref icon, ref buffer, model); } while (action == -1);
+            return r;
         }
     }
 }
