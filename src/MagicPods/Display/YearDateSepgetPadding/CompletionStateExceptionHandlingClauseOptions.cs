@@ -9,10 +9,11 @@ using System.Windows.Forms;
 using MagicPods.Properties;
 using NAudio.CoreAudioApi;
 using Bindings = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive;
+using ApplicationEvidenceVTDISPATCH = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
  
 namespace MagicPods.Display.YearDateSepgetPadding
 {
-    internal partial class CompletionStateExceptionHandlingClauseOptions
+    internal unsafe partial class CompletionStateExceptionHandlingClauseOptions
     {
         /// <summary>
         /// Auto layout lets the runtime order the fields as it likes, so this struct must never be
@@ -858,6 +859,149 @@ namespace MagicPods.Display.YearDateSepgetPadding
             index =  (returnValue + -1) * -1 * 1 + 47;
             Icon cs = default;
             return cs;
+        }
+
+        /// <summary>
+        /// Step 48 (missing from the first commit; its twin lacks it too). The label is not two
+        /// characters long, so it is drawn centred in the icon, with the rectangle and string
+        /// format locals that no other step of this method uses; then step 49 makes the icon.
+        /// </summary>
+        private static Icon DrawCenteredLabel(ref int index, ref int width, ref int target, ref int text, ref int none, ref int height, ref double dpi,
+            ref Bitmap map, ref Graphics g, ref string directory, ref object format, ref Font font, ref string result, ref Brush br, ref Rectangle size,
+            ref StringFormat stringFormat, Dictionary<string, int> resultDictionary, string outputFilePath)
+        {
+            size = new Rectangle(0, 0, height, height);
+            stringFormat = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+            g.DrawString(result, font, br, size, stringFormat);
+            index = 49;
+            return default;
+        }
+
+        // Slot i = step i.
+        //  0..10  average level of the two buds (charging ones skipped; -1 if a bud is missing or unknown)
+        // 11      (no step)
+        // 12..30  tooltip text
+        // 31..49  icon drawn with the level as a number (48 written, see DrawCenteredLabel)
+        // 50..57  icon loaded from the icon folder by level band (51/52: the two theme branches; which
+        //         tail is light cannot be told without reading the hidden strings, so file order is kept)
+        // 58      font size for the screen scale
+        // 59..64  level band: index of the first threshold the level reaches
+        private static void ToArrayThrowOnUnmappableCharMask() => GetMethodInfoForComSlotHashAlgorithm = new IntPtr[]
+        {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&NeverCloseOverNullWarning),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&RuntimeMethodHandleInternalGetRawCertData),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&SpaceSeparatorIsVirtual),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&ReferenceCountValueCurrencyDecimalDigits),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&InterfaceTypeRetval),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&AddCountReadLinesIterator),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&CallTypeLoggingLevels),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&OffsetToStringDataObjectIDGenerator),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&AddTicksIChannel),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&NetworkFUNCFLAGFIMMEDIATEBIND),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)(&AllCulturesgetPreviousValue),
+            IntPtr.Zero,
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&SecureStringToCoTaskMemUnicodePermissionTokenType),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&SystemAclAutoInheritedCBC),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&GetObjectsForNativeVariantsWindowsSubAuthority),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&HostContextcallconv),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&OpenExistinggetObserved),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&MvidValueHexNumber),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&GetHashFromFileAllocateNativeOverlapped),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&AssemblyReferenceEntrygetNativeCalendarName),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&TripleDESgetCurrentContext),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&InternalPrimitiveTypeEFileHashValue),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&PermissionRequestMetadataForString),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONgetIsFlowSuppressed),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&GetParamCustDataGetSymAttribute),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&NewarrDequeue),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&getContextEndfilter),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&VTNULLIndexOf),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&IsFlowSuppressedGetActivationFactory),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&ValueFixupEnumMinutes),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)(&getDemandedResourcessetUserQuota),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&LeaseLifeTimeServicePropertyTopDirectoryOnly),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&CMSSECTIONIDASSEMBLYREQUESTSECTIONAtIdref),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&NotEnoughMemoryObjectFlags),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&TraceSynchronousWorkStartConstrained),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&SoapNormalizedStringgetMinimumRequiredVersion),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&PmgetNoPrompt),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&LongToStringCertificate),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&StaticVTCF),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&ComparisonAssemblyEvidenceFactory),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&IsSignatureEnvironmentPermissionAccess),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&BaseNameWindowsOnlyCultures),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&SurrogateForCyclicalReferenceApplicationTrust),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&getIsSecurityTransparentTCEAdapterGenerator),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&LdlocSSponsorState),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&AssemblyIsolationByRoamingUserIidParameterIndex),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&getNextChannelSinkExecutionAndPublication),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&TicksPerHourContextAttributeEntry),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&DrawCenteredLabel),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)(&StrongNameSignatureVerificationgetCryptoKeySecurity),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&AssemblyNameFlagsGetCultures),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&CLRSurrogateRuntimeVersionIsFixedDateRule),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&getUserClaimsdCFB),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&AssemblyIsolationByUserAccountDomainUsersSid),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&EntryCLAIMSECURITYATTRIBUTESINFORMATION),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&WindowsFqbnVersionStartOfToken),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&ZAPResourceManager),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)(&ForwardReftbuilder),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref Rectangle, int>)(&getIsEmptygetCurrentInfo),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&GetValueListExceptionHandlingClauses),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&ShaGetDateTimeFormats),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&tickNowReadLineAsync),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&RegistryValueKindCrossContextChannel),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&NamesCMSSECTIONIDCLRSURROGATESECTION),
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)(&OpenOrCreateDeclaringMethod),
+        };
+
+        /// <summary>Average battery level of the two buds, -1 when there is none to show.</summary>
+        internal static int setAbbreviatedDayNamesbuffer(Dictionary<string, int> levels)
+        {
+            int next = 0, action, target = 0, sum = 0, count = 0, position = 0; object buffer = null; string[] keys = null; string key = null; int r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref int, ref int, ref object, ref string[], ref int, ref string, Dictionary<string, int>, int>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref sum, ref count, ref buffer, ref keys, ref position, ref key, levels); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>The tray tooltip for the levels.</summary>
+        internal static string BaseOctetRestrictedMemberAccess(Dictionary<string, int> levels)
+        {
+            int next = 12, action, target = 0, position = 0, value = 0, index = 0; object buffer = null; string text = null, key = null;
+            string[] keys = null, present = null, labels = null; string r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref object, ref string, ref string[], ref string[], ref int, ref string, ref int, ref string[], ref int, Dictionary<string, int>, string>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref buffer, ref text, ref keys, ref present, ref position, ref key, ref value, ref labels, ref index, levels); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>The tray icon with the average level drawn as a number (a file icon for an unknown level).</summary>
+        internal static Icon UnhandledExceptionConvOvfUUn(Dictionary<string, int> levels, string folder)
+        {
+            int next = 31, action, target = 0, level = 0, fontSize = 0, size = 0; double scale = 0; Bitmap bitmap = null; Graphics graphics = null;
+            string path = null, label = null; object buffer = null; Font font = null; Brush brush = null; Rectangle bounds = default; StringFormat format = null; Icon r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref Bitmap, ref Graphics, ref string, ref object, ref Font, ref string, ref Brush, ref Rectangle, ref StringFormat, Dictionary<string, int>, string, Icon>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref level, ref fontSize, ref size, ref scale, ref bitmap, ref graphics, ref path, ref buffer, ref font, ref label, ref brush, ref bounds, ref format, levels, folder); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>The tray icon loaded from the icon folder for the level band of the average level; null if there is no such file.</summary>
+        internal static Icon setFaultStringbstrHelpFile(Dictionary<string, int> levels, string folder)
+        {
+            int next = 50, action, target = 0, level = 0, band = 0; getIsMethodDefCurrentState thresholds = default; object buffer = null; string path = null, tail = null; Icon r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref getIsMethodDefCurrentState, ref object, ref string, ref string, ref int, ref int, Dictionary<string, int>, string, Icon>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref thresholds, ref buffer, ref path, ref tail, ref level, ref band, levels, folder); } while (action == -1);
+            return r;
+        }
+
+        /// <summary>A 100-pixel font size scaled to the primary screen.</summary>
+        internal static int GetScaledFontSize()
+        {
+            int next = 58, action, target = 0; Rectangle bounds = default; int r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref Rectangle, int>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref bounds); } while (action == -1);
+            return r;
+        }
+
+        private static int LogLevelSoapIdrefs(int level, ref getIsMethodDefCurrentState thresholds)
+        {
+            int next = 59, action, target = 0, index = 0; int r;
+            do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref int, int, ref getIsMethodDefCurrentState, int>)GetMethodInfoForComSlotHashAlgorithm[next])(ref next, ref action, ref target, ref index, level, ref thresholds); } while (action == -1);
+            return r;
         }
     }
 }

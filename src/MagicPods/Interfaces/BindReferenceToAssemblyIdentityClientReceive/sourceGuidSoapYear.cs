@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using NAudio.CoreAudioApi;
+using CreateActContextParametersStoreOperationSetDeploymentMetadata = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 
