@@ -1,11 +1,8 @@
 using System;
 
-// Joined: the hotkey-pressed event args that App and the hotkey manager name
-// NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled
-// (formerly ImageSequence.CommitFileIOAccess.RemotingSurrogateSelectorNativeException).
-namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
+namespace ImageSequence.CommitFileIOAccess
 {
-    internal unsafe partial class KOREAThrowOnUnmappableCharDisabled : EventArgs
+    internal partial class RemotingSurrogateSelectorNativeException : EventArgs
     {
         /// <summary>
         /// The three readonly strings are assigned only at construction, so each getter below
@@ -20,13 +17,13 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
         /// The getters read from the event arguments and never change them. Only exit is written,
         /// to tell the caller which path was taken.
         /// </summary>
-        private static string ResourceLocatorgetDayNames(ref int next, ref int exit, ref int handler, KOREAThrowOnUnmappableCharDisabled instance)
+        private static string ResourceLocatorgetDayNames(ref int next, ref int exit, ref int handler, RemotingSurrogateSelectorNativeException instance)
         {
             var value = instance.AnalyticCryptoConfig;
             exit = 0;
             return value;
         }
-        private static string SoapAssertgetCurrencyPositivePattern(ref int next, ref int exit, ref int handler, KOREAThrowOnUnmappableCharDisabled instance)
+        private static string SoapAssertgetCurrencyPositivePattern(ref int next, ref int exit, ref int handler, RemotingSurrogateSelectorNativeException instance)
         {
             var value = instance.SiteIdentityPermissionExtraInfo;
             // This getter reports exit code 2 while its siblings report 0. Code that reads exit
@@ -34,7 +31,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
             exit = 2;
             return value;
         }
-        private static string NextBytesGetHostSuppliedAppDomainEvidenceTypes(ref int next, ref int exit, ref int handler, KOREAThrowOnUnmappableCharDisabled instance)
+        private static string NextBytesGetHostSuppliedAppDomainEvidenceTypes(ref int next, ref int exit, ref int handler, RemotingSurrogateSelectorNativeException instance)
         {
             var value = instance.getMutexRightsStoreCategoryInstanceEnumeration;
             exit = 0;
@@ -44,34 +41,9 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
         /// Runs once before the first use of the type, whether that is an instance or a static
         /// member.
         /// </summary>
-        static KOREAThrowOnUnmappableCharDisabled()
+        static RemotingSurrogateSelectorNativeException()
         {
             ApplicationExceptionSoapMessageSurrogate();
         }
-
-        private static void ApplicationExceptionSoapMessageSurrogate() => SetExceptionGetEra = new IntPtr[]
-        {
-            (IntPtr)(delegate*<ref int, ref int, ref int, KOREAThrowOnUnmappableCharDisabled, string>)(&SoapAssertgetCurrencyPositivePattern),
-            (IntPtr)(delegate*<ref int, ref int, ref int, KOREAThrowOnUnmappableCharDisabled, string>)(&NextBytesGetHostSuppliedAppDomainEvidenceTypes),
-            (IntPtr)(delegate*<ref int, ref int, ref int, KOREAThrowOnUnmappableCharDisabled, string>)(&ResourceLocatorgetDayNames),
-        };
-
-        public KOREAThrowOnUnmappableCharDisabled(string settingName, string data, string hotkeyText)
-        {
-            SiteIdentityPermissionExtraInfo = settingName;
-            getMutexRightsStoreCategoryInstanceEnumeration = data;
-            AnalyticCryptoConfig = hotkeyText;
-        }
-
-        private string Get(int entry)
-        {
-            int next = entry, action, target = 0; string r;
-            do { action = -1; r = ((delegate*<ref int, ref int, ref int, KOREAThrowOnUnmappableCharDisabled, string>)SetExceptionGetEra[next])(ref next, ref action, ref target, this); } while (action == -1);
-            return r;
-        }
-
-        public string SettingName => Get(0);
-        public string Data => Get(1);
-        public string HotkeyText => Get(2);
     }
 }
