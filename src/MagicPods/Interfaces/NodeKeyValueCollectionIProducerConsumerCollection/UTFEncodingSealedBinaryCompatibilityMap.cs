@@ -18,7 +18,7 @@ namespace MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection
         /// </summary>
         private static void DisconnectStep(ref int b, ref int c, ref int d, UTFEncodingSealedBinaryCompatibilityMap e)
         {
-            e.OnDisconnected();
+            e.BaseOnDisconnected();
             c = 0;
         }
         private static void RunListenersFirstPhaseStep(ref int b, ref int c, ref int d, UTFEncodingSealedBinaryCompatibilityMap e)
@@ -67,19 +67,19 @@ namespace MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection
         {
             // The monitor call runs before OnDisconnected is raised.
             e.audioDeviceMonitor.getEvidenceIncrement();
-            e.OnDisconnected();
+            e.BaseOnDisconnected();
             c = 0;
         }
         private static void ConnectStep(ref int b, ref int c, ref int d, UTFEncodingSealedBinaryCompatibilityMap e)
         {
-            e.OnConnected();
+            e.BaseOnConnected();
             c = 0;
         }
         private static void WatchDeviceAndConnectStep(ref int b, ref int c, ref int d, UTFEncodingSealedBinaryCompatibilityMap e)
         {
             // If AudioSink is null, a null device id is passed rather than skipping the call.
             e.audioDeviceMonitor.GetHourConverter(e.AudioSink?.DeviceId);
-            e.OnConnected();
+            e.BaseOnConnected();
             c = 0;
         }
         static UTFEncodingSealedBinaryCompatibilityMap() => IsPrimeInternalResolve();

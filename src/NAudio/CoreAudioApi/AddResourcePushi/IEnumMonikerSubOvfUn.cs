@@ -3,19 +3,19 @@ using static NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.getRepla
 using System.Runtime.CompilerServices;
 using System.Configuration.Assemblies;
 using System.Runtime.ExceptionServices;
-using static NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction;
+using static NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
 using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using System.Linq;
 using static MagicPodsUI.GlobalSettings;
-using static NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
+using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using static NAudio.CoreAudioApi.FieldTypessetNegativeSign.LocalSiteStringAllGroups;
 
 namespace NAudio.CoreAudioApi.AddResourcePushi
 {
     partial class IEnumMonikerSubOvfUn
     {
-        private readonly getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction headphone;
+        private readonly Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra headphone;
 
         private bool autoConnectTriggered;
 

@@ -96,7 +96,7 @@ target.lastReportTime = now.AddYears(-1);
 // The state is set before OnDisconnected runs, so code called from there already sees
 // Disconnected.
 self.programState = MagicPods.ProgramState.Disconnected;
-((MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap)self).OnDisconnected();
+self.BaseOnDisconnected();
 exit = 0;
 }
 private static void DataHandlerAddRetry(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
@@ -230,7 +230,7 @@ self.watcher = new NAudio.CoreAudioApi.CreateActContextParametersStoreOperationS
 // Delegate equality lets -= find them even though new delegate objects are made.
 self.watcher.Received += new DataHandler(self.ExecuteAssemblySUPPORTED);
 self.watcher.Stopped += new System.EventHandler<Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStoppedEventArgs>(self.AddDaysPerform);
-((MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap)self).ExtendedConstructor();
+self.BaseExtendedConstructor();
 exit = 0;
 }
 private static void Done(ref int next, ref int exit, ref int resume) 
@@ -403,7 +403,7 @@ private static void StopWatcher(ref int next, ref int exit, ref int resume, Obje
 // released.
 self.watcher.Received -= new DataHandler(self.ExecuteAssemblySUPPORTED);
 self.watcher.Stopped -= new System.EventHandler<Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementWatcherStoppedEventArgs>(self.AddDaysPerform);
-self.Dispose();
+self.BaseDispose();
 exit = 0;
 }
 private static void CheckReportDue(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
@@ -437,7 +437,7 @@ self.QuestionmarkGetDirectories.FromBaseStringInterfaceIsIInspectable();
 // The state is set to Searching before OnConnected and before the watcher is started, so the first
 // data received already finds the program searching.
 self.programState = MagicPods.ProgramState.Searching;
-((MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap)self).OnConnected();
+self.BaseOnConnected();
 self.watcher.MuiResourceTypeIdIntEntryReadByte();
 exit = 0;
 }

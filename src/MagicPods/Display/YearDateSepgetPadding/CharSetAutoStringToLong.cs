@@ -1,0 +1,14 @@
+using System;
+
+namespace MagicPods.Display.YearDateSepgetPadding
+{
+    /// <summary>
+    /// A headphone whose battery the program shows (declared nowhere in the first commit; written from
+    /// its callers: App subscribes to the battery event of each added headphone, and the tray service
+    /// tests items for it).
+    /// </summary>
+    internal interface CharSetAutoStringToLong
+    {
+        event EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive> HeadphonesBatteryChanged;
+    }
+}

@@ -1,0 +1,116 @@
+// Runners of ObjectAceFlagsGetEra's steps that issue 5 covers: the table initializer (all 40 slots),
+// the constructor, ProgramState, and the ExtendedConstructor/OnConnected/OnDisconnected overrides.
+// The advertisement, battery and usage members (steps 0-11, 19-29, 33-39) are run by issue 6's file.
+using System;
+using KeyEnumerator = System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator;
+
+namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
+{
+    using DataHandler = System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>;
+    using UsageHandler = System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>;
+    using AdvRecord = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive;
+    using HeadphonesChangedArgs = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
+    using ValueSet = Windows.Foundation.Collections.ValueSet;
+    using UsageMap = System.Collections.Generic.Dictionary<string, int>;
+    using unsafe DataEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ObjectAceFlagsGetEra, System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, void>;
+    using unsafe UsageEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ObjectAceFlagsGetEra, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, void>;
+    using unsafe SelfStep = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, void>;
+    using unsafe ResetStep = delegate*<ref int, ref int, ref int, ref DateTime, ObjectAceFlagsGetEra, void>;
+    using unsafe StateGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, MagicPods.ProgramState>;
+    using unsafe RaiseStep = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN, void>;
+    using unsafe InfoStep = delegate*<ref int, ref int, ref int, ref object, ObjectAceFlagsGetEra, Windows.Foundation.Collections.ValueSet, Windows.Foundation.Collections.ValueSet>;
+    using unsafe DataStep = delegate*<ref int, ref int, ref int, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, ObjectAceFlagsGetEra, void>;
+    using unsafe ReportStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, ObjectAceFlagsGetEra, System.Collections.Generic.Dictionary<string, int>, void>;
+    using unsafe DevicesGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, System.Collections.Generic.List<string>>;
+    using unsafe UsageGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, System.Collections.Generic.Dictionary<string, int>>;
+    using unsafe DoneStep = delegate*<ref int, ref int, ref int, void>;
+    using unsafe ValuesStep = delegate*<ref int, ref int, ref int, Exception, ref Windows.Foundation.Collections.ValueSet, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator, ref string, System.Collections.Generic.Dictionary<string, int>, Windows.Foundation.Collections.ValueSet>;
+
+    internal unsafe partial class ObjectAceFlagsGetEra
+    {
+        // (d) slot i = step i. 0-2/3-5 add/remove a data handler, 6-8/9-11 a usage handler, 19-24 the
+        // advertisement handler, 25-29 the usage report, 33-39 usage to ValueSet (try 34..37, finally 38).
+        private static void GetLastWriteTimeUtcIndexOutOfRangeException() => nativeHandles = new IntPtr[]
+        {
+            (IntPtr)(DataEv)(&DataHandlerAddFirst), (IntPtr)(DataEv)(&DataHandlerAddRetry), (IntPtr)(DataEv)(&DataHandlerAddDone),                  // 0-2
+            (IntPtr)(DataEv)(&DataHandlerRemoveFirst), (IntPtr)(DataEv)(&DataHandlerRemoveRetry), (IntPtr)(DataEv)(&DataHandlerRemoveLeave),        // 3-5
+            (IntPtr)(UsageEv)(&UsageHandlerAddFirst), (IntPtr)(UsageEv)(&UsageHandlerAddRetry), (IntPtr)(UsageEv)(&UsageHandlerAddDone),            // 6-8
+            (IntPtr)(UsageEv)(&UsageHandlerRemoveFirst), (IntPtr)(UsageEv)(&UsageHandlerRemoveRetry), (IntPtr)(UsageEv)(&UsageHandlerRemoveDone),   // 9-11
+            (IntPtr)(SelfStep)(&Initialize), (IntPtr)(SelfStep)(&StartSearching), (IntPtr)(ResetStep)(&ResetState), (IntPtr)(SelfStep)(&StopWatcher), // 12-15
+            (IntPtr)(StateGet)(&GetProgramState), (IntPtr)(RaiseStep)(&RaiseHeadphonesChanged), (IntPtr)(InfoStep)(&BuildHeadphoneInfo),           // 16-18
+            (IntPtr)(DataStep)(&CheckSignal), (IntPtr)(DataStep)(&CheckOwnDevice), (IntPtr)(DataStep)(&CheckSearching),                          // 19-21
+            (IntPtr)(DataStep)(&HandleConnected), (IntPtr)(DataStep)(&HandleDataUpdated), (IntPtr)(DataStep)(&DataReceivedDone),                   // 22-24
+            (IntPtr)(ReportStep)(&CheckUsageChanged), (IntPtr)(ReportStep)(&CheckReportDue), (IntPtr)(ReportStep)(&ReportUsage),                   // 25-27
+            (IntPtr)(ReportStep)(&MarkReported), (IntPtr)(ReportStep)(&ReportUsageDone),                                                          // 28-29
+            (IntPtr)(DevicesGet)(&GetDevices), (IntPtr)(UsageGet)(&GetUsage), (IntPtr)(DoneStep)(&Done),                                          // 30-32
+            (IntPtr)(ValuesStep)(&UsageValuesCreate), (IntPtr)(ValuesStep)(&UsageValuesLoop), (IntPtr)(ValuesStep)(&UsageValuesAddCurrent),       // 33-35
+            (IntPtr)(ValuesStep)(&UsageValuesMoveFirst), (IntPtr)(ValuesStep)(&UsageValuesFinally), (IntPtr)(ValuesStep)(&UsageValuesDispose),     // 36-38
+            (IntPtr)(ValuesStep)(&UsageValuesReturn),                                                                                            // 39
+        };
+
+        public ObjectAceFlagsGetEra(Windows.Devices.Bluetooth.BluetoothDevice device, Guid containerId, ushort vendorId, ushort productId, string name)
+            : base(device, containerId, vendorId, productId, name)
+        {
+        }
+
+        public MagicPods.ProgramState ProgramState
+        {
+            get
+            {
+                int next = 16, action, target = 0; MagicPods.ProgramState r = default;
+                do { action = -1; r = ((StateGet)nativeHandles[next])(ref next, ref action, ref target, this); } while (action == -1);
+                return r;
+            }
+        }
+
+        protected override void ExtendedConstructor()
+        {
+            int next = 12, action, target = 0;
+            do { action = -1; ((SelfStep)nativeHandles[next])(ref next, ref action, ref target, this); } while (action == -1);
+        }
+
+        protected override void OnConnected()
+        {
+            int next = 13, action, target = 0;
+            do { action = -1; ((SelfStep)nativeHandles[next])(ref next, ref action, ref target, this); } while (action == -1);
+        }
+
+        protected override void OnDisconnected()
+        {
+            int next = 14, action, target = 0; DateTime now = default;
+            do { action = -1; ((ResetStep)nativeHandles[next])(ref next, ref action, ref target, ref now, this); } while (action == -1);
+        }
+
+        // The battery event of the Display interface: steps 0-2 add a handler, 3-5 remove one.
+        public event DataHandler HeadphonesBatteryChanged
+        {
+            add
+            {
+                int next = 0, action, target = 0; DataHandler current = null, original = null, updated = null;
+                do { action = -1; ((DataEv)nativeHandles[next])(ref next, ref action, ref target, ref current, ref original, ref updated, this, value); } while (action == -1);
+            }
+            remove
+            {
+                int next = 3, action, target = 0; DataHandler current = null, original = null, updated = null;
+                do { action = -1; ((DataEv)nativeHandles[next])(ref next, ref action, ref target, ref current, ref original, ref updated, this, value); } while (action == -1);
+            }
+        }
+
+        /// <summary>Unhooks the advertisement watcher, then releases what the base holds.</summary>
+        public override void Dispose()
+        {
+            int next = 15, action, target = 0;
+            do { action = -1; ((SelfStep)nativeHandles[next])(ref next, ref action, ref target, this); } while (action == -1);
+        }
+
+        private void BaseDispose() => base.Dispose();
+
+        // The steps call the base class's members here (flattened from base calls); a static step
+        // cannot make a non-virtual call, so these carry it.
+        private void BaseExtendedConstructor() => base.ExtendedConstructor();
+
+        private void BaseOnConnected() => base.OnConnected();
+
+        private void BaseOnDisconnected() => base.OnDisconnected();
+    }
+}
