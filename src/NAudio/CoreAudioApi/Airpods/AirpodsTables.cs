@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace NAudio.CoreAudioApi.Airpods
+namespace NAudio.CoreAudioApi.AddResourcePushi
 {
-    internal partial class AirpodsTables
+    // Callers name this class AddResourcePushi.getDefaultStringResourceReader.
+    internal partial class getDefaultStringResourceReader
     {
         public static string Marker;
 
