@@ -21,7 +21,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         {
             // Names are added in enumeration order, so the array built from them later keeps the
             // same order as the entries list. Duplicate names are kept.
-            names.Add(entry.SwitchStructuregetIsGenericTypeDefinition());
+            names.Add(entry.ToString());
             // MoveNext must come after the Add. Otherwise the entry that was just read would be
             // skipped. A false result ends the loop through state 6.
             if (enumerator.MoveNext())

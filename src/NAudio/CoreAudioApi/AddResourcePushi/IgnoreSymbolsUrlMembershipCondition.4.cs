@@ -96,7 +96,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         /// enumerator is exhausted it becomes 22.
         /// </summary>
         private static string[] opMultiplyIEnumerator(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref List<CreateActContextParametersSourceDefinitionAppidArgumentCount> entries, ref IEnumerator<ShellObject> shellEnumerator, ref ShellObject shellObject, ref CreateActContextParametersSourceDefinitionAppidArgumentCount shellEntry, ref List<string> names, ref List<CreateActContextParametersSourceDefinitionAppidArgumentCount>.Enumerator entryEnumerator, ref CreateActContextParametersSourceDefinitionAppidArgumentCount entry)
-          { CreateActContextParametersSourceDefinitionAppidArgumentCount current = entryEnumerator.Current; entry = current; names.Add(entry.SwitchStructuregetIsGenericTypeDefinition()); int next = ((entryEnumerator.MoveNext() ? 1 : 0) * -2 + 22); state = next; return default(string[]); }
+          { CreateActContextParametersSourceDefinitionAppidArgumentCount current = entryEnumerator.Current; entry = current; names.Add(entry.ToString()); int next = ((entryEnumerator.MoveNext() ? 1 : 0) * -2 + 22); state = next; return default(string[]); }
         /// <summary>
         /// The names list and the enumerator are created fresh on each pass, so names from an
         /// earlier pass do not carry over. The walk continues at state 19.

@@ -1,9 +1,12 @@
 using System;
 using System.Windows.Forms;
 
-namespace NAudio.CoreAudioApi.HotkeyFormatting
+using unsafe Step = delegate*<ref int, ref int, ref int, ref string, ref object, ref System.Windows.Forms.Keys, ref int, int, string>;
+
+namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata
 {
-    internal static partial class HotkeyText
+    // Hotkey text; its callers name it IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind.
+    internal static unsafe partial class IEnumStringASSEMBLYFLAGSFRAMEWORK
     {
         private static IntPtr[] handlerTable;
 
@@ -281,6 +284,33 @@ namespace NAudio.CoreAudioApi.HotkeyFormatting
             return default;
         }
 
-        static HotkeyText() => ExceptionMessageKindgetDeploymentId();
+        static IEnumStringASSEMBLYFLAGSFRAMEWORK() => ExceptionMessageKindgetDeploymentId();
+
+        // Runners (DISPATCH.md shapes): slot i = step i.
+        private static void ExceptionMessageKindgetDeploymentId() => handlerTable = new IntPtr[]
+        {
+            (IntPtr)(Step)(&Begin),                   // 0
+            (IntPtr)(Step)(&RemoveNoRepeat),          // 1
+            (IntPtr)(Step)(&CheckWin),                // 2
+            (IntPtr)(Step)(&AppendWin),               // 3
+            (IntPtr)(Step)(&CheckShift),              // 4
+            (IntPtr)(Step)(&AppendShift),             // 5
+            (IntPtr)(Step)(&CheckControl),            // 6
+            (IntPtr)(Step)(&AppendControl),           // 7
+            (IntPtr)(Step)(&CheckAlt),                // 8
+            (IntPtr)(Step)(&AppendAlt),               // 9
+            (IntPtr)(Step)(&CheckShortForm),          // 10
+            (IntPtr)(Step)(&CheckLongForm),           // 11
+            (IntPtr)(Step)(&NormalizeAndAppendKey),   // 12
+            (IntPtr)(Step)(&AppendKey),               // 13
+        };
+
+        /// <summary>Hotkey text from the modifier mask and the key code.</summary>
+        public static string MultitargetingHelpersFDisplayBind(int modifiers, int keyCode)
+        {
+            int next = 0, action, target = 0; string text = null, r; object buffer = null; Keys key = default;
+            do { action = -1; r = ((Step)handlerTable[next])(ref next, ref action, ref target, ref text, ref buffer, ref key, ref modifiers, keyCode); } while (action == -1);
+            return r;
+        }
     }
 }

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using MagicPods.Interfaces.FromMinutesStoreLocation;
+using LdindROemPeriod = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase;
 using Windows.Foundation.Collections;
 using Windows.Storage;
 
 namespace NAudio.CoreAudioApi.Hotkeys
 {
-    internal static partial class HotkeyDispatch
+    internal static unsafe partial class HotkeyDispatch
     {
         private static IntPtr[] handlerTable;
 
@@ -39,6 +39,21 @@ namespace NAudio.CoreAudioApi.Hotkeys
 
         static HotkeyDispatch() => GetParamDefPropsgetIsAllocated();
 
+        // Runners (DISPATCH.md shapes): slot i = step i.
+        private static void GetParamDefPropsgetIsAllocated() => handlerTable = new IntPtr[]
+        {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref ResetClosure, LdindROemPeriod, void>)(&ScheduleReset),   // 0
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref LoadClosure, LdindROemPeriod, void>)(&ScheduleLoad),     // 1
+        };
+
+        /// <summary>Drops every hotkey of the manager, on the UI thread.</summary>
+        internal static void Reset(LdindROemPeriod manager)
+        { int next = 0, action, target = 0; ResetClosure closure = null; do { action = -1; ((delegate*<ref int, ref int, ref int, ref ResetClosure, LdindROemPeriod, void>)handlerTable[next])(ref next, ref action, ref target, ref closure, manager); } while (action == -1); }
+
+        /// <summary>Registers the hotkeys saved in the settings with the manager, on the UI thread.</summary>
+        internal static void Load(LdindROemPeriod manager)
+        { int next = 1, action, target = 0; LoadClosure closure = null; do { action = -1; ((delegate*<ref int, ref int, ref int, ref LoadClosure, LdindROemPeriod, void>)handlerTable[next])(ref next, ref action, ref target, ref closure, manager); } while (action == -1); }
+
         private sealed partial class LoadClosure
         {
             public LdindROemPeriod Manager;
@@ -49,7 +64,7 @@ namespace NAudio.CoreAudioApi.Hotkeys
             {
                 // This makes the same manager call Reset makes, before any saved entry is read.
                 // Loading therefore starts from that point even when the saved list is empty.
-                closure.Manager.EndScopeCOREFILELOAD();
+                closure.Manager.RealRemoveReference();
                 // State 2 only forwards to the advance step, so the first MoveNext happens there.
                 // An empty list leaves the loop without registering anything.
                 List<ValueSet>.Enumerator enumerator = MagicPodsUI.GlobalSettings.GetHotkeysValueSetList().GetEnumerator();
@@ -96,7 +111,7 @@ namespace NAudio.CoreAudioApi.Hotkeys
                 ((char[])buffer)[2] = unchecked((char)(1562858099u ^ 1562857994u));
                 int second = (int)((IDictionary<string, object>)secondValues)[new string(secondChars)];
                 secondNumber = second;
-                closure.Manager.GetGenericMethodDefinitionGetLastAccessTime(name, keyText, firstNumber, secondNumber);
+                closure.Manager.Add(name, keyText, firstNumber, secondNumber);
                 // If MoveNext is true, 1 * -5 + 8 = 3 and the next entry is read. If false, 0 * -5
                 // + 8 = 8 and the loop ends.
                 int nextState = (entries.MoveNext() ? 1 : 0) * -5 + 8;
@@ -172,6 +187,44 @@ namespace NAudio.CoreAudioApi.Hotkeys
             }
 
             static LoadClosure() => NodeIncreaseBasePriority();
+
+            // Runners: slot i = step i (the entry is 1; slot 0 holds no step).
+            private static void NodeIncreaseBasePriority() => handlerTable = new IntPtr[]
+            {
+                IntPtr.Zero,  // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&BeginLoad),  // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&SkipEntry),  // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&ReadCurrentEntry),  // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&ReadEntryValues),  // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&CheckEntryCount),  // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&RegisterEntry),  // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&AdvanceEntries),  // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&EnterFinally),  // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&DisposeEntries),  // 9
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)(&Finish),  // 10
+            };
+
+            private void Step(ref int next, ref int action, ref int target, Exception error, ref List<ValueSet>.Enumerator entries, ref ValueSet current, ref string name, ref ApplicationDataCompositeValue values, ref object buffer, ref string keyText, ref int firstNumber, ref int secondNumber)
+                => ((delegate*<ref int, ref int, ref int, Exception, ref List<ValueSet>.Enumerator, ref ValueSet, ref string, ref ApplicationDataCompositeValue, ref object, ref string, ref int, ref int, LoadClosure, void>)handlerTable[next])(ref next, ref action, ref target, error, ref entries, ref current, ref name, ref values, ref buffer, ref keyText, ref firstNumber, ref secondNumber, this);
+
+            // foreach over the saved hotkeys: try { 2..8 } finally { 9 }, then 10.
+            public void UseSpacesInMonthNamesInternalLow()
+            {
+                int next = 1, action, target = 0;
+                List<ValueSet>.Enumerator entries = default; ValueSet current = null; string name = null, keyText = null;
+                ApplicationDataCompositeValue values = null; object buffer = null; int firstNumber = 0, secondNumber = 0;
+                for (;;)
+                {
+                    if (next == 2)
+                    {
+                        try { do { action = -1; Step(ref next, ref action, ref target, null, ref entries, ref current, ref name, ref values, ref buffer, ref keyText, ref firstNumber, ref secondNumber); } while (action == -1); }
+                        finally { next = 9; do { action = -1; Step(ref next, ref action, ref target, null, ref entries, ref current, ref name, ref values, ref buffer, ref keyText, ref firstNumber, ref secondNumber); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; Step(ref next, ref action, ref target, null, ref entries, ref current, ref name, ref values, ref buffer, ref keyText, ref firstNumber, ref secondNumber);
+                    if (action != -1) return;
+                }
+            }
         }
 
         private sealed partial class ResetClosure
@@ -183,11 +236,19 @@ namespace NAudio.CoreAudioApi.Hotkeys
             private static void Reset(ref int state, ref int exit, ref int handler, ResetClosure closure)
             {
                 // Reset makes only this manager call and registers nothing afterwards.
-                closure.Manager.EndScopeCOREFILELOAD();
+                closure.Manager.RealRemoveReference();
                 exit = 0;
             }
 
             static ResetClosure() => IsSystemAclCanonicalResolveTypeHandle();
+
+            private static void IsSystemAclCanonicalResolveTypeHandle() => handlerTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, ResetClosure, void>)(&Reset),   // 0
+            };
+
+            public void destinationVTUINT()
+            { int next = 0, action, target = 0; do { action = -1; ((delegate*<ref int, ref int, ref int, ResetClosure, void>)handlerTable[next])(ref next, ref action, ref target, this); } while (action == -1); }
         }
     }
 }

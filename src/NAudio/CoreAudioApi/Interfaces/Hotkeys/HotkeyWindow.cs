@@ -30,6 +30,14 @@ namespace NAudio.CoreAudioApi.Interfaces.Hotkeys
 		public event HotkeyPressedHandler HotkeyPressed;
 
 		/// <summary>
+		/// Creates the window handle the hotkeys are registered against.
+		/// </summary>
+		public HotkeyWindow()
+		{
+			CreateHandle(new CreateParams());
+		}
+
+		/// <summary>
 		/// Registers a global hotkey and remembers its id when registration succeeds.
 		/// </summary>
 		public void Register(int id, Hotkey.Modifiers modifiers, Keys key)

@@ -1,21 +1,42 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MagicPods.Interfaces;
+using ITypeCompHString = MagicPods.Interfaces.ITypeCompHString;
 
 
-namespace MagicPods.Interfaces.FromMinutesStoreLocation
+namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
 {
-    class LdindROemPeriod : ApplicationContext
+    // The hotkey manager App uses (readable twin of the flattened HotkeyContext).
+    class AttributesAssemblyReferenceDependentAssemblyCodebase : ApplicationContext
     {
         List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem> dOlections = new List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem>();
         int idx = 1;
 
 
 
-        NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityPolicy.setOffsetHighgetMonthDayPattern rMain;
+        NAudio.CoreAudioApi.Interfaces.Hotkeys.HotkeyWindow rMain;
 
-        public event EventHandler<NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled> Executing;
+        public event EventHandler<NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled> HotkeyPressed;
+
+        public AttributesAssemblyReferenceDependentAssemblyCodebase()
+        {
+            rMain = new NAudio.CoreAudioApi.Interfaces.Hotkeys.HotkeyWindow();
+            rMain.HotkeyPressed += OnHotkeyPressed;
+        }
+
+        /// <summary>Registers the hotkeys saved in the settings (on the UI thread).</summary>
+        public void ResolvePolicyGroupsHashDefinition()
+        {
+            NAudio.CoreAudioApi.Hotkeys.HotkeyDispatch.Load(this);
+        }
+
+        /// <summary>Drops every hotkey and closes the hotkey window.</summary>
+        public void CMSFILEFLAGOPTIONALIComparable()
+        {
+            NAudio.CoreAudioApi.Hotkeys.HotkeyDispatch.Reset(this);
+            rMain.HotkeyPressed -= OnHotkeyPressed;
+            rMain.Close();
+        }
 
         public void OnHotkeyPressed(int id)
         {
@@ -24,13 +45,13 @@ namespace MagicPods.Interfaces.FromMinutesStoreLocation
             {
                 if (item.ID == id)
                 {
-                    Executing?.Invoke(this, new NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled(item.SettingName, item.Data, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(item.Modifiers, item.Key)));
+                    HotkeyPressed?.Invoke(this, new NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled(item.SettingName, item.Data, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(item.Modifiers, item.Key)));
                     return;
                 }
             }
         }
 
-        public ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem FindHotkey(string settingName, string data)
+        public ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem CoClassParameterType(string settingName, string data)
         {
             foreach (var item in dOlections)
             {
@@ -61,8 +82,8 @@ namespace MagicPods.Interfaces.FromMinutesStoreLocation
 
                         // Changing keys means unregistering the old id and registering it again
                         // with the new combination, keeping the same id.
-                        rMain.CryptoStreamModegetDisallowCodeDownload(item.ID);
-                        rMain.ArgRegKeyStrLenBugNamedPermissionSets(item.ID, (Hotkey.Modifiers)item.Modifiers, (Keys)item.Key);
+                        rMain.Unregister(item.ID);
+                        rMain.Register(item.ID, (Hotkey.Modifiers)item.Modifiers, (Keys)item.Key);
 
                         WriteLog("" + item.SettingName + "" + item.Data + "", modifiers, key);
                     }
@@ -77,7 +98,7 @@ namespace MagicPods.Interfaces.FromMinutesStoreLocation
 
             // Registration happens before the entry is added to the list; the id ties a fired
             // hotkey back to its entry in OnHotkeyPressed.
-            rMain.ArgRegKeyStrLenBugNamedPermissionSets(collelem.ID, (Hotkey.Modifiers)collelem.Modifiers, (Keys)collelem.Key);
+            rMain.Register(collelem.ID, (Hotkey.Modifiers)collelem.Modifiers, (Keys)collelem.Key);
             dOlections.Add(collelem);
 
             WriteLog("" + collelem.SettingName + "" + collelem.Data + "", collelem.Modifiers, collelem.Key);
@@ -90,7 +111,7 @@ namespace MagicPods.Interfaces.FromMinutesStoreLocation
                 // Only the first entry with this setting name is removed, whatever its value.
                 if (item.SettingName == settingName)
                 {
-                    rMain.CryptoStreamModegetDisallowCodeDownload(item.ID);
+                    rMain.Unregister(item.ID);
                     // Removing from the list inside the foreach is only valid because the method
                     // returns at once; continuing the loop would throw on the changed collection.
                     dOlections.Remove(item);
@@ -101,7 +122,7 @@ namespace MagicPods.Interfaces.FromMinutesStoreLocation
 
         public void RealRemoveReference()
         {
-            rMain.InheritableIndexOfValue();
+            rMain.UnregisterAll();
             dOlections.Clear();
 
             // Logs an empty entry after everything is cleared.

@@ -1,19 +1,25 @@
 using System;
 
 
-namespace MagicPods.Interfaces
+namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid
 {
-    internal class CreateActContextParameters
+    // Installed-app descriptor "AppName|AppUserModelID|IconPath" (the apps list's AppInfo).
+    internal class CreateActContextParametersSourceDefinitionAppidArgumentCount
     {
         public string AppName { get; set; }
         public string AppUserModelID { get; set; }
         public string IconPath { get; set; }
+        public string Executable { get; set; }
+
+        public CreateActContextParametersSourceDefinitionAppidArgumentCount()
+        {
+        }
 
         /// <summary>
         /// Expects "name|id|icon"; fewer than three fields throws IndexOutOfRangeException, and
         /// fields past the third are ignored.
         /// </summary>
-        public CreateActContextParameters(string value)
+        public CreateActContextParametersSourceDefinitionAppidArgumentCount(string value)
         {
             string[] parts = value.Split('|');
             AppName = parts[0];
