@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using MagicPods;
 using ITypeCompHString = MagicPods.Interfaces.ITypeCompHString;
 
 

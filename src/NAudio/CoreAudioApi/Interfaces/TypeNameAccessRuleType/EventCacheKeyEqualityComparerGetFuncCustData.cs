@@ -11,13 +11,129 @@ using Windows.Foundation.Collections;
 
 namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 {
-    internal partial class EventCacheKeyEqualityComparerGetFuncCustData
+    internal unsafe partial class EventCacheKeyEqualityComparerGetFuncCustData
     {
         private static string LogCategory;
         private static AppServiceConnection Connection;
 
         private static EventHandler<UwpConnectionMessages> MessageReceivedHandlers;
         private static nint[] FlowTable;
+
+        // Name of the companion's app service: a hidden string that is not in the tree.
+        private static string AppServiceName;
+
+        // Runners (DISPATCH.md shapes): slot i = step i.
+        private static unsafe void InitializeFlowTable() => FlowTable = new IntPtr[]
+        {
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&AddMessageHandlerStep), // 0
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&AddMessageHandlerRetryStep), // 1
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&HandlerReturn), // 2
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&RemoveMessageHandlerStep), // 3
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&RemoveMessageHandlerRetryStep), // 4
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&HandlerExit), // 5
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref object, void>)(&InitializeStatics), // 6
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref InitializeStateMachine, void>)(&StartInitialize), // 7
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestGetMessageTypes), // 8
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestSkipToCheck), // 9
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestCheckCurrentKey), // 10
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestRaiseMessage), // 11
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestMoveNext), // 12
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestLeaveTry), // 13
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestGetDisposable), // 14
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestDisposeEnumerator), // 15
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestExitLoop), // 16
+            (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)(&RequestReturn), // 17
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref ConnectStateMachine, Task<bool>>)(&StartConnect), // 18
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref SendValueSetStateMachine, ValueSet, Task<AppServiceResponse>>)(&StartSendValueSet), // 19
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref SendAndForgetStateMachine, UwpConnectionMessages, object, void>)(&StartSendAndForget), // 20
+            (IntPtr)(delegate*<ref int, ref int, ref int, ref SendMessageStateMachine, UwpConnectionMessages, object, Task<AppServiceResponse>>)(&StartSendMessage), // 21
+        };
+
+        static EventCacheKeyEqualityComparerGetFuncCustData()
+        {
+            InitializeFlowTable();
+            int next = 6, action, target = 0; object content = null;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, void>)FlowTable[next])(ref next, ref action, ref target, ref content); } while (action == -1);
+        }
+
+        /// <summary>Raised for each request from the companion, with the request args as sender.</summary>
+        public static event EventHandler<UwpConnectionMessages> EventConnectionRequestReceived
+        {
+            add
+            {
+                int next = 0, action, target = 0; EventHandler<UwpConnectionMessages> current = null, comparand = null, updated = null;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)FlowTable[next])(ref next, ref action, ref target, ref current, ref comparand, ref updated, value); } while (action == -1);
+            }
+            remove
+            {
+                int next = 3, action, target = 0; EventHandler<UwpConnectionMessages> current = null, comparand = null, updated = null;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)FlowTable[next])(ref next, ref action, ref target, ref current, ref comparand, ref updated, value); } while (action == -1);
+            }
+        }
+
+        private static void Initialize()
+        {
+            int next = 7, action, target = 0; InitializeStateMachine machine = default;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref InitializeStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref machine); } while (action == -1);
+        }
+
+        // Request from the companion: raise the event for the first message type the request holds.
+        // try { 9..13 } finally { 14..16 }, then 17.
+        private static void OnRequestReceived(AppServiceConnection sender, AppServiceRequestReceivedEventArgs args)
+        {
+            int next = 8, action, target = 0; IEnumerator enumerator = null; object obj = null; System.IDisposable disposable = null;
+            for (;;)
+            {
+                if (next == 9)
+                {
+                    try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)FlowTable[next])(ref next, ref action, ref target, null, ref enumerator, ref obj, ref disposable, args); } while (action == -1); }
+                    finally { next = 14; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)FlowTable[next])(ref next, ref action, ref target, null, ref enumerator, ref obj, ref disposable, args); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref IEnumerator, ref object, ref System.IDisposable, AppServiceRequestReceivedEventArgs, void>)FlowTable[next])(ref next, ref action, ref target, null, ref enumerator, ref obj, ref disposable, args);
+                if (action != -1) return;
+            }
+        }
+
+        /// <summary>Opens the connection to the companion; false when it could not be opened.</summary>
+        public static Task<bool> MixedIsPositiveInfinity()
+        {
+            int next = 18, action, target = 0; ConnectStateMachine machine = default;
+            Task<bool> r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref ConnectStateMachine, Task<bool>>)FlowTable[next])(ref next, ref action, ref target, ref machine); } while (action == -1); return r;
+        }
+
+        private static Task<AppServiceResponse> setTimeSeparatorDynamicPartitionEnumeratorAbstract(ValueSet valueSet)
+        {
+            int next = 19, action, target = 0; SendValueSetStateMachine machine = default;
+            Task<AppServiceResponse> r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SendValueSetStateMachine, ValueSet, Task<AppServiceResponse>>)FlowTable[next])(ref next, ref action, ref target, ref machine, valueSet); } while (action == -1); return r;
+        }
+
+        /// <summary>Sends one message to the companion without waiting for its answer.</summary>
+        public static void GetTransparentProxypermissionSetID(UwpConnectionMessages uwpConnectionMessages, object obj)
+        {
+            int next = 20, action, target = 0; SendAndForgetStateMachine machine = default;
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref SendAndForgetStateMachine, UwpConnectionMessages, object, void>)FlowTable[next])(ref next, ref action, ref target, ref machine, uwpConnectionMessages, obj); } while (action == -1);
+        }
+
+        /// <summary>Sends one message to the companion and returns its answer.</summary>
+        public static Task<AppServiceResponse> SendMessageAsync(UwpConnectionMessages uwpConnectionMessages, object obj)
+        {
+            int next = 21, action, target = 0; SendMessageStateMachine machine = default;
+            Task<AppServiceResponse> r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SendMessageStateMachine, UwpConnectionMessages, object, Task<AppServiceResponse>>)FlowTable[next])(ref next, ref action, ref target, ref machine, uwpConnectionMessages, obj); } while (action == -1); return r;
+        }
+
+        /// <summary>Closes the connection to the companion.</summary>
+        public static void setUrlAnonymous()
+        {
+            AppServiceConnection connection = Connection;
+            Connection = null;
+            if (connection != null)
+            {
+                connection.RequestReceived -= OnRequestReceived;
+                connection.Dispose();
+            }
+        }
+
         private static void RequestSkipToCheck(
       ref int num,
       ref int num0,
@@ -630,6 +746,51 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
 
             static InitializeStateMachine() => NullReferenceExceptionOnAVIsMemberRef();
+
+            // Runners (DISPATCH.md shapes): slot i = step i.
+            private static unsafe void NullReferenceExceptionOnAVIsMemberRef() => FlowTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&LoadStateStep), // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&CheckStateStep), // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&ConnectStartStep), // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&AwaitStep), // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&ResumeStep), // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&GetResultStep), // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&FailStep), // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&CompleteStep), // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&ExitStep), // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, ref InitializeStateMachine, IAsyncStateMachine, void>)(&SetStateMachineStep), // 9
+            };
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, action, target = 0; int state = default; object buffer = default; string category = default; int? nullable = default; TaskAwaiter<bool> awaiter = default; System.Exception ex = default;
+                for (;;)
+                {
+                    if (next == 1)
+                    {
+                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref buffer, ref category, ref nullable, ref awaiter, ref ex, ref this); } while (action == -1); }
+                        catch (Exception e) { next = 6; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref buffer, ref category, ref nullable, ref awaiter, ref ex, ref this); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref buffer, ref category, ref nullable, ref awaiter, ref ex, ref this);
+                    if (action != -1) return;
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine asyncStateMachine)
+            {
+                int next = 9, action, target = 0;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref InitializeStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
+            }
+
+            // Step 2 (absent from the steps): await the connect.
+            private static void ConnectStartStep(ref int num, ref int num0, ref int num1, System.Exception ex_State, ref int state, ref object buffer, ref string category, ref int? nullable, ref TaskAwaiter<bool> awaiter, ref System.Exception ex, ref InitializeStateMachine machine)
+            {
+                TaskAwaiter<bool> connectAwaiter = MixedIsPositiveInfinity().GetAwaiter();
+                awaiter = connectAwaiter;
+                num = ((awaiter.IsCompleted ? 1 : 0) * 2) + 3;
+            }
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -921,6 +1082,60 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
 
             static ConnectStateMachine() => ViewAccessControlCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONAL();
+
+            // Runners (DISPATCH.md shapes): slot i = step i.
+            private static unsafe void ViewAccessControlCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONAL() => FlowTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&LoadStateStep), // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&CheckStateStep), // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&OpenStep), // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&AwaitStep), // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&ResumeStep), // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&CheckStatusStep), // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&LogFailureStep), // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&SucceedStep), // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&FailStep), // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&CompleteStep), // 9
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&ExitStep), // 10
+                (IntPtr)(delegate*<ref int, ref int, ref int, ref ConnectStateMachine, IAsyncStateMachine, void>)(&SetStateMachineStep), // 11
+            };
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, action, target = 0; int state = default; object buffer = default; int? nullable = default; AppServiceConnection connection = default; TaskAwaiter<AppServiceConnectionStatus> awaiter = default; AppServiceConnectionStatus status = default; string category = default; bool succeeded = default; System.Exception ex = default;
+                for (;;)
+                {
+                    if (next == 1)
+                    {
+                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref buffer, ref nullable, ref connection, ref awaiter, ref status, ref category, ref succeeded, ref ex, ref this); } while (action == -1); }
+                        catch (Exception e) { next = 8; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref buffer, ref nullable, ref connection, ref awaiter, ref status, ref category, ref succeeded, ref ex, ref this); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref buffer, ref nullable, ref connection, ref awaiter, ref status, ref category, ref succeeded, ref ex, ref this);
+                    if (action != -1) return;
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine asyncStateMachine)
+            {
+                int next = 11, action, target = 0;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref ConnectStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
+            }
+
+            // Step 2 (absent from the steps): create the connection to the companion's app service and
+            // open it. The service name is a hidden string that is not in the tree (see AppServiceName).
+            private static void OpenStep(ref int num, ref int num0, ref int num1, System.Exception ex_State, ref int state, ref object buffer, ref int? nullable, ref AppServiceConnection connection, ref TaskAwaiter<AppServiceConnectionStatus> awaiter, ref AppServiceConnectionStatus status, ref string category, ref bool succeeded, ref System.Exception ex, ref ConnectStateMachine machine)
+            {
+                AppServiceConnection created = new AppServiceConnection();
+                connection = created;
+                connection.AppServiceName = AppServiceName;
+                connection.PackageFamilyName = Windows.ApplicationModel.Package.Current.Id.FamilyName;
+                connection.RequestReceived += OnRequestReceived;
+                Connection = connection;
+                TaskAwaiter<AppServiceConnectionStatus> openAwaiter = System.WindowsRuntimeSystemExtensions.GetAwaiter(connection.OpenAsync());
+                awaiter = openAwaiter;
+                num = ((awaiter.IsCompleted ? 1 : 0) * 2) + 3;
+            }
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -1118,6 +1333,43 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
 
             static SendAndForgetStateMachine() => GetTypeHandleCaseInsensitive();
+
+            // Runners (DISPATCH.md shapes): slot i = step i.
+            private static unsafe void GetTypeHandleCaseInsensitive() => FlowTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&LoadStateStep), // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&CheckStateStep), // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&SendStep), // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&AwaitStep), // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&ResumeStep), // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&GetResultStep), // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&FailStep), // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&CompleteStep), // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&ExitStep), // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, ref SendAndForgetStateMachine, IAsyncStateMachine, void>)(&SetStateMachineStep), // 9
+            };
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, action, target = 0; int state = default; TaskAwaiter<AppServiceResponse> awaiter = default; System.Exception ex = default;
+                for (;;)
+                {
+                    if (next == 1)
+                    {
+                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref awaiter, ref ex, ref this); } while (action == -1); }
+                        catch (Exception e) { next = 6; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref awaiter, ref ex, ref this); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref awaiter, ref ex, ref this);
+                    if (action != -1) return;
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine asyncStateMachine)
+            {
+                int next = 9, action, target = 0;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref SendAndForgetStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
+            }
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -1318,6 +1570,43 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
 
             static SendMessageStateMachine() => getOutputBlockSizeUseGenitiveMonth();
+
+            // Runners (DISPATCH.md shapes): slot i = step i.
+            private static unsafe void getOutputBlockSizeUseGenitiveMonth() => FlowTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&LoadStateStep), // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&CheckStateStep), // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&SendStep), // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&AwaitStep), // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&ResumeStep), // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&GetResultStep), // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&FailStep), // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&CompleteStep), // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&ExitStep), // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, ref SendMessageStateMachine, IAsyncStateMachine, void>)(&SetStateMachineStep), // 9
+            };
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, action, target = 0; int state = default; TaskAwaiter<AppServiceResponse> awaiter = default; AppServiceResponse appServiceResponse = default; System.Exception ex = default;
+                for (;;)
+                {
+                    if (next == 1)
+                    {
+                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref awaiter, ref appServiceResponse, ref ex, ref this); } while (action == -1); }
+                        catch (Exception e) { next = 6; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref awaiter, ref appServiceResponse, ref ex, ref this); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref awaiter, ref appServiceResponse, ref ex, ref this);
+                    if (action != -1) return;
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine asyncStateMachine)
+            {
+                int next = 9, action, target = 0;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref SendMessageStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
+            }
         }
 
         [StructLayout(LayoutKind.Auto)]
@@ -1832,6 +2121,66 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
 
             static SendValueSetStateMachine() => LoaderAllocatorScoutInstanceCount();
+
+            // Runners (DISPATCH.md shapes): slot i = step i.
+            private static unsafe void LoaderAllocatorScoutInstanceCount() => FlowTable = new IntPtr[]
+            {
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&LoadStateStep), // 0
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&DispatchStateStep), // 1
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&CheckStateStep), // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&CheckSendStateStep), // 3
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&CheckConnectionStep), // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&ConnectStep), // 5
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&AwaitConnectStep), // 6
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&ResumeConnectStep), // 7
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&SendAfterConnectStep), // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&SendStep), // 9
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&AwaitSendStep), // 10
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&ResumeSendStep), // 11
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&GetResponseStep), // 12
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&LogFailureStep), // 13
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&ClearResponseStep), // 14
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&FailStep), // 15
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&CompleteStep), // 16
+                (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&ExitStep), // 17
+                (IntPtr)(delegate*<ref int, ref int, ref int, ref SendValueSetStateMachine, IAsyncStateMachine, void>)(&SetStateMachineStep), // 18
+            };
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                int next = 0, action, target = 0; int state = default; TaskAwaiter<bool> connectAwaiter = default; TaskAwaiter<AppServiceResponse> sendAwaiter = default; AppServiceResponse appServiceResponse = default; System.Exception ex = default; object buffer = default; string category = default; int? nullable = default; System.Exception ex_State2 = default;
+                for (;;)
+                {
+                    if (next == 1)
+                    {
+                        try
+                        {
+                            for (;;)
+                            {
+                                if (next == 2)
+                                {
+                                    try { do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref connectAwaiter, ref sendAwaiter, ref appServiceResponse, ref ex, ref buffer, ref category, ref nullable, ref ex_State2, ref this); } while (action == -1); }
+                                    catch (Exception e) { next = 13; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref connectAwaiter, ref sendAwaiter, ref appServiceResponse, ref ex, ref buffer, ref category, ref nullable, ref ex_State2, ref this); } while (action == -1); }
+                                    if (target < 1 || target >= 15) break;
+                                    next = target; continue;
+                                }
+                                action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref connectAwaiter, ref sendAwaiter, ref appServiceResponse, ref ex, ref buffer, ref category, ref nullable, ref ex_State2, ref this);
+                                if (action != -1) break;
+                            }
+                        }
+                        catch (Exception e) { next = 15; do { action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, e, ref state, ref connectAwaiter, ref sendAwaiter, ref appServiceResponse, ref ex, ref buffer, ref category, ref nullable, ref ex_State2, ref this); } while (action == -1); }
+                        next = target; continue;
+                    }
+                    action = -1; ((delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, null, ref state, ref connectAwaiter, ref sendAwaiter, ref appServiceResponse, ref ex, ref buffer, ref category, ref nullable, ref ex_State2, ref this);
+                    if (action != -1) return;
+                }
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine asyncStateMachine)
+            {
+                int next = 18, action, target = 0;
+                do { action = -1; ((delegate*<ref int, ref int, ref int, ref SendValueSetStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
+            }
         }
     }
 }
