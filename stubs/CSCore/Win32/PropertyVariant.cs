@@ -24,6 +24,8 @@ namespace CSCore.Win32
                 throw new ObjectDisposedException(nameof(PropertyVariant));
             if (_variant.vt == 0) // VT_EMPTY
                 return null;
+            if (_variant.vt == 72) // VT_CLSID, e.g. an endpoint's container id
+                return Marshal.PtrToStructure<Guid>(_variant.pointerValue);
             try
             {
                 return _variant.Value;
