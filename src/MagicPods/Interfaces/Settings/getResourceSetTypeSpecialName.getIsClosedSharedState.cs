@@ -9,7 +9,7 @@ namespace MagicPods.Interfaces.Settings
 	/// Holds the built-in preference set for the service. CreateDefaults fills it, and the rest of
 	/// the service reads it through Defaults.
 	/// </summary>
-	internal class DefaultSettings
+	internal partial class DefaultSettings
 	{
 		/// <summary>
 		/// Version number of this default set. It is a const, so assemblies that reference it copy
