@@ -13,25 +13,25 @@ namespace MagicPods
         /// <summary>
         /// Kept read-only so every step that reads it sees the value set at construction.
         /// </summary>
-        private readonly string storedKey;
+        private readonly string EncodingNameLockCookie;
         /// <summary>
         /// Held for the life of the process. Startup either opens an existing mutex under a fixed
         /// name or creates and owns a new one.
         /// </summary>
-        private Mutex instanceMutex;
+        private Mutex AllocateBufferFromNotGenISubcategoryMembershipEntry;
         public static string iconFolder;
-        internal static string sharedValue;
+        internal static string msystemTimeZonesWasUsed;
         public static bool Is64BitOperatingSystem;
-        private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership headphonesListener;
-        private NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.wMajorVerNumRemoveAtEnd audioNotificationClient;
-        private NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope headphonesController;
-        private NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted audioMonitor;
-        private MagicPods.Interfaces.getResourceSetTypeSpecialName.getPermitOnlySetInstanceCMSFILEFLAG headphonesStatusHandler;
-        private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.SetDiscretionaryAclProtectiongetHandlerLength audioInterface;
-        private NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase audioSession;
-        private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences collectionHandler;
-        private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.setApplicationEvidencegetRemotingIdentityIDGuid menuExtension;
-        private bool isHandled = false;
+        private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership getRevisionVersionRightToLeft;
+        private NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.wMajorVerNumRemoveAtEnd MethodHandleSecurityRuleSet;
+        private NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope getSignatureAlgorithmReleaseFuncDesc;
+        private NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted getOperandTypesetPerMilleSymbol;
+        private MagicPods.Interfaces.getResourceSetTypeSpecialName.getPermitOnlySetInstanceCMSFILEFLAG MinSupportedDateTimeFindMethod;
+        private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.SetDiscretionaryAclProtectiongetHandlerLength IsPrivateRecordDelayedFixup;
+        private NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase StringTypeInfoVTRECORD;
+        private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences SetGlobalResourceContextDefaultCultureSetUnderlyingWriter;
+        private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.setApplicationEvidencegetRemotingIdentityIDGuid TimeZoneInformationNullableTypeInfo;
+        private bool SetLastAccessTimeTaskSchedulerException = false;
         /// <summary>
         /// Shared across all App instances because it is static.
         /// </summary>
@@ -44,8 +44,8 @@ namespace MagicPods
         /// </summary>
         private static void DetachHeadphonesHandlers(ref int state, ref int result, ref int flags, Exception error, ref object buffer, ref int? code, ref string text, ExitEventArgs args, App app)
         {
-            app.headphonesController.OnHeadphonesCollctionChanged -= app.AppDomainManagerInitializationOptionsStringToLong;
-            app.headphonesController.OnHeadphonesCollctionChanged -= app.collectionHandler.PascalSharedLong;
+            app.getSignatureAlgorithmReleaseFuncDesc.OnHeadphonesCollctionChanged -= app.AppDomainManagerInitializationOptionsStringToLong;
+            app.getSignatureAlgorithmReleaseFuncDesc.OnHeadphonesCollctionChanged -= app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter.PascalSharedLong;
             // Picks the next step from the OS build check. True gives k = 0, so state 67; false
             // gives k = 1, so state 68.
             int k = NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.COMExceptionAlloc.Is10Build19041OrGreater ? 0 : 1;
@@ -76,8 +76,8 @@ namespace MagicPods
             ((char[]) buffer)[13] = unchecked((char) (1204883983u ^ 1204884087u));
             // TryOpenExisting returns true when the named mutex already exists, giving 1*1+1 = 2.
             // Otherwise it gives 0+1 = 1 and startup goes on to create the mutex. On success the
-            // opened handle is stored in instanceMutex.
-            state = (((Mutex.TryOpenExisting(new string(nameChars), out app.instanceMutex)) ? 1 : 0) * 1) + 1; // 2, 1
+            // opened handle is stored in AllocateBufferFromNotGenISubcategoryMembershipEntry.
+            state = (((Mutex.TryOpenExisting(new string(nameChars), out app.AllocateBufferFromNotGenISubcategoryMembershipEntry)) ? 1 : 0) * 1) + 1; // 2, 1
         }
 
         /// <summary>
@@ -149,15 +149,15 @@ namespace MagicPods
             menu.AddSeparator();
             // With no menu extension, the extension items and the headphones count check are both
             // skipped and the chain goes straight to state 32.
-            if (app.menuExtension is null)
+            if (app.TimeZoneInformationNullableTypeInfo is null)
             {
                 state = 32;
                 return;
             }
-            app.menuExtension.AddItemsToMenu(menu);
+            app.TimeZoneInformationNullableTypeInfo.AddItemsToMenu(menu);
             // With at least one paired headphone, (1 - 1) * -1 * 17 + 33 = 33. With none, (0 - 1)
             // * -1 * 17 + 33 = 50.
-            int next = (((app.headphonesController.PairedHeadphones.Count > 0) ? 1 : 0) + -1) * -1 * 17 + 33;
+            int next = (((app.getSignatureAlgorithmReleaseFuncDesc.PairedHeadphones.Count > 0) ? 1 : 0) + -1) * -1 * 17 + 33;
             state = next;
         }
 
@@ -185,8 +185,8 @@ namespace MagicPods
             // One static handler and two instance handlers are attached. Each one runs on every
             // HeadphonesChanged.
             addedHeadphones.HeadphonesChanged += NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall.FromHandlegetMillisecond;
-            addedHeadphones.HeadphonesChanged += app.headphonesStatusHandler.IActContextAppDomainID;
-            addedHeadphones.HeadphonesChanged += app.headphonesListener.getReturnValueInstallerReference;
+            addedHeadphones.HeadphonesChanged += app.MinSupportedDateTimeFindMethod.IActContextAppDomainID;
+            addedHeadphones.HeadphonesChanged += app.getRevisionVersionRightToLeft.getReturnValueInstallerReference;
             // NewItems may be null, and the cast may fail; either case leaves addedDisplay null. A
             // display gives state 8, anything else gives 9.
             int next = (((addedDisplay = args.NewItems?[0] as MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong) is not null) ? 0 : 1) * 1 + 8;
@@ -198,12 +198,12 @@ namespace MagicPods
         /// </summary>
         private static void StartStartupHandler(ref int state, ref int result, ref int flags, ref GetFieldStopListening stateMachine, App app, StartupEventArgs args)
         {
-            stateMachine.StrongNameTokenFromAssemblyExO = AsyncVoidMethodBuilder.Create();
-            stateMachine.EnvironmentVariableTargetLoad = app;
-            stateMachine.setRNGConvertTimeFromUtc = args;
+            stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+            stateMachine.Owner = app;
+            stateMachine.StartupArgs = args;
             // -1 marks the machine as not yet started.
-            stateMachine.ISerializableUCOMIStream = -1;
-            stateMachine.StrongNameTokenFromAssemblyExO.Start(ref stateMachine);
+            stateMachine.State = -1;
+            stateMachine.Builder.Start(ref stateMachine);
             result = 0;
         }
 
@@ -243,7 +243,7 @@ namespace MagicPods
             ((char[]) buffer)[12] = unchecked((char) (1007128916u ^ 1007128881u));
             ((char[]) buffer)[13] = unchecked((char) (1552021393u ^ 1552021481u));
             // The handle is stored on the App so the mutex stays alive as long as the App does.
-            target.instanceMutex = new Mutex(initiallyOwned, new string(nameChars));
+            target.AllocateBufferFromNotGenISubcategoryMembershipEntry = new Mutex(initiallyOwned, new string(nameChars));
             app.MinusOneDump(args);
             // Result 3 is distinct from the 0 used by the plain terminal steps.
             result = 3;
@@ -309,7 +309,7 @@ namespace MagicPods
             ((char[]) buffer)[19] = unchecked((char) (1248592192u ^ 1248592165u));
             ((char[]) buffer)[20] = unchecked((char) (1564777790u ^ 1564777818u));
             string name = new string(nameChars);
-            key = app.storedKey;
+            key = app.EncodingNameLockCookie;
             // code is reset to null before each call, so no value from an earlier step is passed
             // on.
             code = default;
@@ -401,7 +401,7 @@ namespace MagicPods
             ((char[]) buffer)[17] = unchecked((char) (16649169u ^ 16649140u));
             ((char[]) buffer)[18] = unchecked((char) (271943452u ^ 271943544u));
             string name = new string(nameChars);
-            key = app.storedKey;
+            key = app.EncodingNameLockCookie;
             code = default;
             NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(name, null, code, key);
             // Headphones in NewItems[0] give state 6; a null list or another type gives 7.
@@ -437,12 +437,12 @@ namespace MagicPods
         /// <summary>
         /// Starts a parameterless async-void worker. It does not wait for the worker to finish.
         /// </summary>
-        private static void StartAsyncWorker(ref int state, ref int result, ref int flags, ref ReturnValueVoidStartingMigrated stateMachine)
+        private static void StartAsyncWorker(ref int state, ref int result, ref int flags, ref SetPrincipalPolicyEnableEvents stateMachine)
         {
-            stateMachine.ContractInvariantMethodAttributeDynamicILGenerator = AsyncVoidMethodBuilder.Create();
+            stateMachine.SByteEnumEqualityComparerGetDayName = AsyncVoidMethodBuilder.Create();
             // -1 marks the machine as not yet started.
-            stateMachine.EmptyArrayVariant = -1;
-            stateMachine.ContractInvariantMethodAttributeDynamicILGenerator.Start(ref stateMachine);
+            stateMachine.getMemberTarget = -1;
+            stateMachine.SByteEnumEqualityComparerGetDayName.Start(ref stateMachine);
             result = 0;
         }
     }
