@@ -8,9 +8,9 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
     using MagicPods.Display.YearDateSepgetPadding;
     using global::NAudio.CoreAudioApi.FieldTypessetNegativeSign;
     using MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive;
+    using INVOKEKINDAnonymousSid = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid;
     using System.Drawing;
     using MagicPods.Properties;
-    using MagicPods.Functions;
     using global::NAudio.CoreAudioApi;
 
     internal partial class EnvoySinksUsers {
