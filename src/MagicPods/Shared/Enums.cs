@@ -92,6 +92,19 @@ namespace MagicPods
         CenterBottom,
     }
 
+    /// <summary>How a popup animates in, saved by name in the settings; each style enters from the
+    /// WindowPosition of the same name (BasePopupWindow).</summary>
+    public enum WindowAnimationStyles
+    {
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        Center,
+        CenterTop,
+        CenterBottom,
+    }
+
     public static class Hotkey
     {
         /// <summary>The fsModifiers flags of RegisterHotKey (the value is passed on as an int).</summary>
