@@ -82,7 +82,7 @@ namespace ImageSequence.DarkRedLevelFinal
             logId = null;
             // This start entry is logged with the instance's _source, and the step ends with exit
             // code 3.
-            global::ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(message, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, source);
             exitCode = 3;
             }
         }
@@ -131,7 +131,7 @@ namespace ImageSequence.DarkRedLevelFinal
             logId = null;
             // The entry is logged after the message is sent, so a send that throws leaves no log
             // line.
-            global::ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.ReadOnlyArrayListAuditFailure(message, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, source);
             exitCode = 0;
             }
         }
@@ -185,7 +185,7 @@ namespace ImageSequence.DarkRedLevelFinal
             string text = new string(chars);
             string current = source = self._source;
             logId = null;
-            global::ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(text, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, logId, source);
             exitCode = 0;
             }
         }

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using MagicPods;
 
 namespace ImageSequence.SafeCspHashHandleRuntimeVersion
 {
@@ -205,7 +206,7 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(modifiers, key);
             string text = string.Concat(parts);
             logContext = null;
-            DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
             // Leaves the update loop through exit 4 and resumes at 19, so the enumerator is
             // disposed before returning. An update never falls through to the add path.
             exit = 4;
@@ -371,7 +372,7 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             buffer = obj;
             string text = new string((char[])buffer);
             logContext = null;
-            DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
             exit = 0;
         }
 
@@ -450,7 +451,7 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(created.Modifiers, created.Key);
             string text = string.Concat(parts);
             logContext = null;
-            DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
             exit = 0;
         }
 
@@ -635,7 +636,7 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(modifiers, key);
             string text = string.Concat(parts);
             logContext = null;
-            DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
             // The same exit as an update, so the enumerator is disposed and no new entry is added.
             exit = 4;
             resume = 19;

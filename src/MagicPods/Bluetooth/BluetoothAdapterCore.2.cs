@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using MagicPods.Logging;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using Windows.Devices.Bluetooth;
 using Windows.Devices.Enumeration;
 using Windows.Devices.Radios;
@@ -22,7 +22,7 @@ namespace MagicPods.Bluetooth
             // Zero adapters passes this check; that case is caught by the null default below.
             if (adapters.Count > 1)
             {
-                Logger.Log("UNREADABLE_MESSAGE_MULTIPLE_ADAPTERS", null, null, LogSource);
+                Logger.LogWarning("UNREADABLE_MESSAGE_MULTIPLE_ADAPTERS", null, null, LogSource);
                 SetState(BluetoothAdapterCoreStates.MultipleAdaptersFound);
                 return;
             }
@@ -30,7 +30,7 @@ namespace MagicPods.Bluetooth
             BluetoothAdapter adapter = await BluetoothAdapter.GetDefaultAsync();
             if (adapter == null)
             {
-                Logger.Log("UNREADABLE_MESSAGE_INITIALIZE_ERROR", null, null, LogSource);
+                Logger.LogWarning("UNREADABLE_MESSAGE_INITIALIZE_ERROR", null, null, LogSource);
                 SetState(BluetoothAdapterCoreStates.InitializeAdapterError);
                 return;
             }
@@ -38,7 +38,7 @@ namespace MagicPods.Bluetooth
             // Central role support is the only Low Energy capability tested here.
             if (!adapter.IsCentralRoleSupported)
             {
-                Logger.Log("UNREADABLE_MESSAGE_BLE_NOT_SUPPORTED", null, null, LogSource);
+                Logger.LogWarning("UNREADABLE_MESSAGE_BLE_NOT_SUPPORTED", null, null, LogSource);
                 SetState(BluetoothAdapterCoreStates.BleBluetoothNotSupported);
                 return;
             }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Windows.Foundation.Collections;
 using MagicPods;
 using MagicPods.Interfaces.Serialization;
-using MagicPodsUI.Logging;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using MagicPodsUI.Uwp;
 
 namespace MagicPodsUI.Services
@@ -52,7 +52,7 @@ namespace MagicPodsUI.Services
 				(char)(1930579271u ^ 1930579234u),
 				(char)(1517760517u ^ 1517760609u)
 			});
-			Logger.Debug(message, null, null, _logTag);
+			Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, null, _logTag);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace MagicPodsUI.Services
 					(char)(1947041149u ^ 1947041048u),
 					(char)(2106718382u ^ 2106718410u)
 				});
-				Logger.Info(message, null, null, _logTag);
+				Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, null, _logTag);
 			}
 			else
 			{
@@ -156,7 +156,7 @@ namespace MagicPodsUI.Services
 					(char)(2030495215u ^ 2030495114u),
 					(char)(2128705919u ^ 2128705804u)
 				});
-				Logger.Debug(message, null, null, _logTag);
+				Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, null, _logTag);
 			}
 		}
 	}

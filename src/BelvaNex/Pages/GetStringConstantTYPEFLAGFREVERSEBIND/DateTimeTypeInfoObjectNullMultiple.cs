@@ -244,7 +244,7 @@ namespace BelvaNex.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 text = source;
                 // The log call is given a null code.
                 code = default(int?);
-                ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
                 exitAction = 19;
                 exitTarget = 13;
             }
@@ -342,7 +342,7 @@ namespace BelvaNex.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string source = owner.UseNewMaxArraySizeAnnotation;
                 text = source;
                 code = default(int?);
-                ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
                 AudioEndpointInfo endpoint = machine.DecoderAssembly;
                 result = endpoint;
                 exitAction = 19;

@@ -9,7 +9,7 @@ using MagicPods.Interfaces.Devices;
 using NAudio.CoreAudioApi.DeviceEvents;
 using NAudio.CoreAudioApi.Formatting;
 using NAudio.CoreAudioApi.Interfaces.Core;
-using NAudio.CoreAudioApi.Logging;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using NAudio.CoreAudioApi.ViewModels;
 
 #endregion
@@ -318,7 +318,7 @@ internal partial class UwpConnectionNotifier
 
         // The log text is the fixed prefix followed by the formatted battery levels.
         string n = new string(m) + BatteryDescription.Format(i.Battery);
-        // A null level is passed on to Logger.Write.
+        // A null level is passed on to the logger.
         h = null;
         int? o = h;
         var p = new char[27];
@@ -379,7 +379,7 @@ internal partial class UwpConnectionNotifier
 
         ((char[]) g)[26] = unchecked ((char)(669384997u ^ 669385047u));
 
-        Logger.Write(n, null, o, new string(p));
+        Logger.GetFilterAsTuplegetStackBehaviourPush(n, null, o, new string(p));
 
         // c = 0 lets the caller continue after logging. The battery message has already been sent
         // by this point, so a logging failure cannot suppress it.

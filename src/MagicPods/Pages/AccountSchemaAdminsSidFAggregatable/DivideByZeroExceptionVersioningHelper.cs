@@ -474,7 +474,7 @@ namespace MagicPods.Pages.AccountSchemaAdminsSidFAggregatable
 				h = default(int?);
 				// Logged with no extra data and no numeric code. Only the text and the source name
 				// are sent.
-				ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.getKeySizesetDenySetInstance(text, null, h, l);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(text, null, h, l);
 				// A failed connection yields false. The connection field is not set here.
 				bool flag = false;
 				m = flag;
@@ -930,7 +930,7 @@ namespace MagicPods.Pages.AccountSchemaAdminsSidFAggregatable
 				string vmTpInitializedEvidenceCollection = DivideByZeroExceptionVersioningHelper.vmTpInitializedEvidenceCollection;
 				l = vmTpInitializedEvidenceCollection;
 				m = default(int?);
-				ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.getKeySizesetDenySetInstance(text, null, m, l);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(text, null, m, l);
 				c = 22;
 				d = 14;
 			}

@@ -96,8 +96,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
    // No numeric code goes with this log entry. The second argument is null and the source tag
    // comes from the owner.
    code = default;
-   ImageSequence
-    .DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(message, null, code, source);
+   global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
    leave = 0;
   }
 
@@ -251,7 +250,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
     string tag = owner.UseNewMaxArraySizeAnnotation;
     source = tag;
     code = default;
-    ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.ReadOnlyArrayListAuditFailure(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(
      message, null, code, source);
     // Resolution starts while the lock is held, so other device handlers queue behind it until it
     // finishes.
@@ -692,7 +691,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
     var tag = owner.UseNewMaxArraySizeAnnotation;
     source = tag;
     code = default;
-    ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.getKeySizesetDenySetInstance(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(
      message, null, code, source);
     leave = 30;
     target = 16;

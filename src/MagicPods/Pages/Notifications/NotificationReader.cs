@@ -1,5 +1,5 @@
 using CSCore.CoreAudioAPI;
-using MagicPods.Logging;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,7 +104,7 @@ namespace MagicPods.Pages.Notifications
             // this entry.
             logId = default;
             // This entry passes a null tag, unlike most steps here, which pass reader.logTag.
-            Logger.Error(message, null, logId, null);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
             action = 5;
             target = 68;
         }
@@ -234,7 +234,7 @@ namespace MagicPods.Pages.Notifications
             // errors that are logged without one.
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 4;
             target = 51;
         }
@@ -346,7 +346,7 @@ namespace MagicPods.Pages.Notifications
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             // WPF objects may only be touched on the dispatcher thread. Invoke blocks this
             // callback until the status update has run there.
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusUpdate));
@@ -404,7 +404,7 @@ namespace MagicPods.Pages.Notifications
             string created = string.Format(new string((char[])chars), notification.CreationTime);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(created, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(created, null, logId, tag);
             chars = buffer = new char[6];
             ((char[])buffer)[0] = unchecked((char)(909245020u ^ 909244949u));
             ((char[])buffer)[1] = unchecked((char)(1916652592u ^ 1916652628u));
@@ -415,7 +415,7 @@ namespace MagicPods.Pages.Notifications
             string id = string.Format(new string((char[])chars), notification.AppInfo.Id);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(id, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(id, null, logId, tag);
             chars = buffer = new char[21];
             ((char[])buffer)[0] = unchecked((char)(1827296470u ^ 1827296390u));
             ((char[])buffer)[1] = unchecked((char)(732659890u ^ 732659923u));
@@ -441,7 +441,7 @@ namespace MagicPods.Pages.Notifications
             string family = string.Format(new string((char[])chars), notification.AppInfo.PackageFamilyName);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(family, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(family, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(353334959u ^ 353335019u));
             ((char[])buffer)[1] = unchecked((char)(325603189u ^ 325603100u));
@@ -473,7 +473,7 @@ namespace MagicPods.Pages.Notifications
             string displayName = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.DisplayName);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(displayName, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(displayName, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(573713643u ^ 573713583u));
             ((char[])buffer)[1] = unchecked((char)(1979012691u ^ 1979012666u));
@@ -505,7 +505,7 @@ namespace MagicPods.Pages.Notifications
             string description = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.Description);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(description, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(description, null, logId, tag);
             chars = buffer = new char[18];
             ((char[])buffer)[0] = unchecked((char)(1494553119u ^ 1494553182u));
             ((char[])buffer)[1] = unchecked((char)(2107603856u ^ 2107603936u));
@@ -528,7 +528,7 @@ namespace MagicPods.Pages.Notifications
             string modelId = string.Format(new string((char[])chars), notification.AppInfo.AppUserModelId);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(modelId, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(modelId, null, logId, tag);
             // The first text element is taken as the title and all the others form the body.
             textElements = binding.GetTextElements();
             // FirstOrDefault returns null when the binding has no text elements, and the empty
@@ -608,7 +608,7 @@ namespace MagicPods.Pages.Notifications
             ((char[])buffer)[17] = unchecked((char)(1628564955u ^ 1628564905u));
             var message = place + new string((char[])chars);
             logId = default;
-            Logger.Debug(message, null, logId, null);
+            Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, null);
             chars = buffer = new char[16];
             ((char[])buffer)[0] = unchecked((char)(1850740101u ^ 1850740211u));
             ((char[])buffer)[1] = unchecked((char)(276081382u ^ 276081289u));
@@ -689,7 +689,7 @@ namespace MagicPods.Pages.Notifications
             string message = string.Format(new string((char[])chars), reader.currentDevice?.Name, reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 0;
         }
         private static void StepExitNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
@@ -817,7 +817,7 @@ namespace MagicPods.Pages.Notifications
             string message = string.Format(string.Format(new string((char[])chars), reader.currentDevice?.Name, 0), reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 0;
         }
         /// <summary>
@@ -911,7 +911,7 @@ namespace MagicPods.Pages.Notifications
             });
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             // string.Equals is ordinal and handles nulls, so a null target id matches only a null
             // event id.
             int branch = ((string.Equals(reader.targetAudioDeviceId, args.DeviceId) ? 1 : 0) * 1) + 39;
@@ -1267,7 +1267,7 @@ namespace MagicPods.Pages.Notifications
             ((char[])buffer)[54] = unchecked((char)(476563982u ^ 476564007u));
             string message = string.Format(new string((char[])chars), caught.HResult, caught.Message);
             logId = default;
-            Logger.Error(message, null, logId, null);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
             action = 3;
             target = 71;
         }
@@ -1320,7 +1320,7 @@ namespace MagicPods.Pages.Notifications
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusReset));
             action = 0;
         }

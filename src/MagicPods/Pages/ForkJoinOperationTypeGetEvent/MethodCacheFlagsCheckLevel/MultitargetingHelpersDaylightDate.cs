@@ -49,7 +49,7 @@ internal partial class MultitargetingHelpersDaylightDate
             unchecked((char)(1334058415u ^ 1334058461u)), unchecked((char)(1159498496u ^ 1159498597u))
         };
         buffer = source;
-        ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(str,
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(str,
             null, nums, new string(source));
         var queue = true;
         exitCode = 0;
