@@ -149,17 +149,17 @@ namespace MagicPods.Bluetooth
 
 namespace CustomContextMenu
 {
-    /// <summary>Icons of the tray menu items.</summary>
+    /// <summary>Icons of the tray menu items. The icon lookup switches on 1..8; 0 (default) is no icon.</summary>
     public enum Icons
     {
-        Settings,
-        Exit,
-        VoiceOver,
-        Streaming,
-        Headphones,
-        Earphones,
-        AirPodsPro,
-        AirPodsMax,
+        Settings = 1,
+        Exit = 2,
+        VoiceOver = 3,
+        Streaming = 4,
+        Headphones = 5,
+        Earphones = 6,
+        AirPodsPro = 7,
+        AirPodsMax = 8,
     }
 }
 

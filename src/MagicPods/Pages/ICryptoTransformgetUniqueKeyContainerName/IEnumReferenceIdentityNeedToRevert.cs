@@ -1,3 +1,4 @@
+using MagicPods.Interfaces;
 using EventKind = MagicPods.Pages.ForkJoinOperationTypeGetEvent.SurrogateHashtablegetInnerException.ChannelDataFree;
 using HeadphoneDevice = MagicPods.Pages.ForkJoinOperationTypeGetEvent.TokenRestrictedSidsWriteKey.InTypeChainFlagProcessMessageStart;
 using AudioSwitcher = ImageSequence.getSkipVerificationgetNumberGroupSeparator.NestedFamilyFlushFinalBlock;

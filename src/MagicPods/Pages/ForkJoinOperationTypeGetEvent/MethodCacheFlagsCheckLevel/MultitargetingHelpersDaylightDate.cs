@@ -1,3 +1,4 @@
+using MagicPods.Interfaces;
 namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLevel;
 
 internal partial class MultitargetingHelpersDaylightDate

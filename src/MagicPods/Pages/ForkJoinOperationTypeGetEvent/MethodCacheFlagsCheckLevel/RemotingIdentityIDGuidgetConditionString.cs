@@ -1,3 +1,4 @@
+using MagicPods.Interfaces;
 using System;
 
 namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLevel;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MagicPods;
+using MagicPods.Interfaces;
 using MagicPodsUI;
 using NAudio.CoreAudioApi;
 
