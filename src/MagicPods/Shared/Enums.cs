@@ -92,6 +92,19 @@ namespace MagicPods
         CenterBottom,
     }
 
+    /// <summary>Popup animation style saved in the settings (parsed by name). Its only use is
+    /// ConvertWindowsAnimationStyleToWindowPosition, so there is one style per WindowPosition.</summary>
+    public enum WindowAnimationStyles
+    {
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        Center,
+        CenterTop,
+        CenterBottom,
+    }
+
     public static class Hotkey
     {
         /// <summary>The fsModifiers flags of RegisterHotKey (the value is passed on as an int).</summary>
