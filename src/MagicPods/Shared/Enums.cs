@@ -92,6 +92,19 @@ namespace MagicPods
         CenterBottom,
     }
 
+    /// <summary>Popup animation style saved in the settings (parsed by name). Its only use is
+    /// ConvertWindowsAnimationStyleToWindowPosition, so there is one style per WindowPosition.</summary>
+    public enum WindowAnimationStyles
+    {
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        Center,
+        CenterTop,
+        CenterBottom,
+    }
+
     public static class Hotkey
     {
         /// <summary>The fsModifiers flags of RegisterHotKey (the value is passed on as an int).</summary>
@@ -149,17 +162,17 @@ namespace MagicPods.Bluetooth
 
 namespace CustomContextMenu
 {
-    /// <summary>Icons of the tray menu items.</summary>
+    /// <summary>Icons of the tray menu items. The icon lookup switches on 1..8; 0 (default) is no icon.</summary>
     public enum Icons
     {
-        Settings,
-        Exit,
-        VoiceOver,
-        Streaming,
-        Headphones,
-        Earphones,
-        AirPodsPro,
-        AirPodsMax,
+        Settings = 1,
+        Exit = 2,
+        VoiceOver = 3,
+        Streaming = 4,
+        Headphones = 5,
+        Earphones = 6,
+        AirPodsPro = 7,
+        AirPodsMax = 8,
     }
 }
 
