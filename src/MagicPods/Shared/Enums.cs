@@ -92,8 +92,8 @@ namespace MagicPods
         CenterBottom,
     }
 
-    /// <summary>How a popup animates in, saved by name in the settings; each style enters from the
-    /// WindowPosition of the same name (BasePopupWindow).</summary>
+    /// <summary>Popup animation style saved in the settings (parsed by name). Its only use is
+    /// ConvertWindowsAnimationStyleToWindowPosition, so there is one style per WindowPosition.</summary>
     public enum WindowAnimationStyles
     {
         TopLeft,
@@ -162,17 +162,17 @@ namespace MagicPods.Bluetooth
 
 namespace CustomContextMenu
 {
-    /// <summary>Icons of the tray menu items.</summary>
+    /// <summary>Icons of the tray menu items. The icon lookup switches on 1..8; 0 (default) is no icon.</summary>
     public enum Icons
     {
-        Settings,
-        Exit,
-        VoiceOver,
-        Streaming,
-        Headphones,
-        Earphones,
-        AirPodsPro,
-        AirPodsMax,
+        Settings = 1,
+        Exit = 2,
+        VoiceOver = 3,
+        Streaming = 4,
+        Headphones = 5,
+        Earphones = 6,
+        AirPodsPro = 7,
+        AirPodsMax = 8,
     }
 }
 

@@ -1,3 +1,4 @@
+using MagicPods.Interfaces;
 namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLevel;
 
 internal partial class MultitargetingHelpersDaylightDate
@@ -49,7 +50,7 @@ internal partial class MultitargetingHelpersDaylightDate
             unchecked((char)(1334058415u ^ 1334058461u)), unchecked((char)(1159498496u ^ 1159498597u))
         };
         buffer = source;
-        ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.UnwrapPromiseL(str,
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(str,
             null, nums, new string(source));
         var queue = true;
         exitCode = 0;
