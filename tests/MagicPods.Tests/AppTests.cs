@@ -11,7 +11,7 @@ namespace MagicPods.Tests
         [Fact]
         public void TrayMenuIconsEachGetTheirOwnImage()
         {
-            Icons[] icons = { Icons.Exit, Icons.VoiceOver, Icons.Streaming, Icons.Headphones, Icons.Earphones, Icons.AirPodsPro, Icons.AirPodsMax };
+            Icons[] icons = Enum.GetValues<Icons>();
             string[] images = icons.Select(XCertificatesetAllLocalFiles.GetIconPath).ToArray();
             Assert.All(images, image => Assert.False(string.IsNullOrEmpty(image)));
             Assert.Equal(images.Length, images.Distinct().Count());
@@ -22,7 +22,8 @@ namespace MagicPods.Tests
         {
             string image = XCertificatesetAllLocalFiles.GetIconPath((Icons)99);
             Assert.False(string.IsNullOrEmpty(image));
-            Assert.Equal(image, XCertificatesetAllLocalFiles.GetIconPath((Icons)(-5)));
+            Assert.Equal(image, XCertificatesetAllLocalFiles.GetIconPath((Icons)0));
+            Assert.DoesNotContain(image, Enum.GetValues<Icons>().Select(XCertificatesetAllLocalFiles.GetIconPath));
         }
     }
 }
