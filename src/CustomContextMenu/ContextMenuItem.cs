@@ -26,11 +26,15 @@ namespace CustomContextMenu
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
 
+            // The lookup gives the icon's image; a name relative to the program's folder is shown only
+            // when that file is there.
             string iconPath = XCertificatesetAllLocalFiles.GetIconPath(icon);
-            if (!string.IsNullOrEmpty(iconPath) && Uri.TryCreate(iconPath, UriKind.RelativeOrAbsolute, out Uri iconUri))
+            if (!string.IsNullOrEmpty(iconPath))
             {
-                Image image = new Image { Width = 16, Height = 16, Source = new BitmapImage(iconUri) };
-                grid.Children.Add(image);
+                Uri iconUri = Uri.TryCreate(iconPath, UriKind.Absolute, out Uri absolute) ? absolute
+                    : new Uri(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, iconPath.TrimStart('/', '\\')));
+                if (!iconUri.IsFile || System.IO.File.Exists(iconUri.LocalPath))
+                    grid.Children.Add(new Image { Width = 16, Height = 16, Source = new BitmapImage(iconUri) });
             }
 
             StackPanel texts = new StackPanel { Margin = new Thickness(4, 2, 8, 2) };
