@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Windows.Foundation.Collections;
 using MagicPods;
-using MagicPods.Interfaces.Serialization;
 using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
-using MagicPodsUI.Uwp;
 
 namespace MagicPodsUI.Services
 {
@@ -28,10 +26,10 @@ namespace MagicPodsUI.Services
 				return;
 			}
 			ValueSet valueSet = new ValueSet();
-			valueSet.Add(tileName, DictionarySerializer.Serialize(values));
+			valueSet.Add(tileName, MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership.getIsNotPublicPublicKeyToken(values));
 			// The message goes out before logging, so the debug entry records that a send was
 			// attempted, not that the tile changed.
-			UwpConnection.SendMessage(UwpConnectionMessages.UpdateTile, valueSet);
+			NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.EventCacheKeyEqualityComparerGetFuncCustData.GetTransparentProxypermissionSetID(UwpConnectionMessages.UpdateTile, valueSet);
 			string message = new string(new[]
 			{
 				(char)(1993610522u ^ 1993610582u),
@@ -65,7 +63,7 @@ namespace MagicPodsUI.Services
 			// that it was skipped.
 			if (_isEnabled)
 			{
-				UwpConnection.SendMessage(UwpConnectionMessages.ClearTile, null);
+				NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.EventCacheKeyEqualityComparerGetFuncCustData.GetTransparentProxypermissionSetID(UwpConnectionMessages.ClearTile, null);
 				string message = new string(new[]
 				{
 					(char)(1223082594u ^ 1223082542u),

@@ -14,7 +14,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
     using TrayIconState = NAudio.CoreAudioApi.FieldTypessetNegativeSign.IAppDomainSetupgetDependentAssembly;
     using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
     using BatteryReport = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
-    using AudioWatcher = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IsSubsetOfTypeLatinEncoding;
+    using AudioWatcher = MagicPodsUI.Services.TileService;
 
     using unsafe ClickHandlerStep = delegate*<ref int, ref int, ref int, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, EventHandler, void>;
     using unsafe MouseHandlerStep = delegate*<ref int, ref int, ref int, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, MouseEventHandler, void>;
@@ -147,8 +147,8 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref ResourceManagerNeutralResourcesSufficientObjectWithMapAssemId, TrayService, void>)stepTable[next])(ref next, ref action, ref target, ref machine, this); } while (action == -1);
         }
 
-        /// <summary>The battery levels as a ValueSet (component name -> level).</summary>
-        private static ValueSet GetBatteryValues(Dictionary<string, int> levels)
+        /// <summary>The battery levels as a ValueSet (component name -> level); the live tile sends it.</summary>
+        internal static ValueSet getIsNotPublicPublicKeyToken(Dictionary<string, int> levels)
         {
             int next = 5, action, target = 0; ValueSet values = null; Dictionary<string, int>.KeyCollection.Enumerator keys = default; string key = null; ValueSet r;
             for (;;)

@@ -15,7 +15,7 @@ using HeadphoneDevice = MagicPods.Interfaces.NodeKeyValueCollectionIProducerCons
 using TrayIconState = NAudio.CoreAudioApi.FieldTypessetNegativeSign.IAppDomainSetupgetDependentAssembly;
 using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
 using BatteryReport = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
-using AudioWatcher = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IsSubsetOfTypeLatinEncoding;
+using AudioWatcher = MagicPodsUI.Services.TileService;
 using TrayIconMenu = NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatelliteAssemblySucceeded.EnvoySinksUsers;
 using ServiceLog = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using BatteryFormatter = NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace;
@@ -1017,7 +1017,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       TrayService self)
     {
       // Stopping the audio watcher ends the routine, with no icon change in this step.
-      self.audioWatcher.GetObjectSinkFUiDefault();
+      self.audioWatcher.ClearTile();
       flow = 0;
     }
 
@@ -1084,7 +1084,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
     {
       // The audio watcher gets every battery update before any display choice is made, so it runs
       // even when nothing is shown.
-      self.audioWatcher.getExceptionHandlingClausesCDRom(levels, deviceId);
+      self.audioWatcher.UpdateTile(deviceId, levels);
       char[] chars = new char[17];
       buffer = chars;
       ((char[]) buffer)[0] = (char) (735974298U ^ 735974392U);
@@ -1362,7 +1362,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       self.OSDescriptionSetAttribute(TrayIconState.CMSSECTIONIDgetUseStdAsciiRules, MagicPods.Properties.Resources.Text_Icon_Bluetooth_Not_Supported_Classic);
       // When Classic Bluetooth is unsupported, the audio watcher stops here. This path ends the
       // routine and does not go through 41.
-      self.audioWatcher.GetObjectSinkFUiDefault();
+      self.audioWatcher.ClearTile();
       flow = 0;
     }
 
@@ -1626,7 +1626,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
     {
       iconState = TrayIconState.setSynchronizationMEMORYSTATUSEX;
       // The watcher is stopped while the status's default icon is chosen. Then 84 applies it.
-      self.audioWatcher.GetObjectSinkFUiDefault();
+      self.audioWatcher.ClearTile();
       next = 84;
     }
 
@@ -1799,7 +1799,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       // The handler is removed first, so a display change during shutdown cannot reach a disposed
       // icon.
       SystemEvents.DisplaySettingsChanged -= new EventHandler(self.IsSoapActionValidForMethodBaseResize);
-      self.audioWatcher.GetObjectSinkFUiDefault();
+      self.audioWatcher.ClearTile();
       // The icon is disposed after the watcher stops, so nothing can update it afterwards.
       self.notifyIcon.Dispose();
       char[] chars = new char[8];
