@@ -1,0 +1,169 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+using Windows.ApplicationModel.AppService;
+using Windows.Foundation.Collections;
+
+namespace MagicPods
+{
+    using HotkeyPressedArgs = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled;
+    using VoiceOver = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.ConcurrentDictionaryAcquiringAllLocksHidden;
+
+    /// <summary>
+    /// App's handlers for the companion link and the hotkeys (link part). The steps they run stand
+    /// in App.xaml.cs and App.2.xaml.cs; the runners call them by name.
+    /// </summary>
+    public partial class App
+    {
+        /// <summary>
+        /// EventConnectionRequestReceived handler: the sender is the request's
+        /// AppServiceRequestReceivedEventArgs, the argument the message type it holds.
+        /// </summary>
+        private void GetTraitgetLegalKeySizes(object sender, UwpConnectionMessages message)
+        {
+            int state = 0, result, flags = 0; LibraryArrayListDebugView machine = default;
+            do { result = -1; StartConnectionMessageHandler(ref state, ref result, ref flags, ref machine, this, sender, message); } while (result == -1);
+        }
+
+        /// <summary>
+        /// The request handler's async machine (its body stands nowhere; written after App.6's
+        /// readable OnRequestReceived): it awaits <see cref="AnswerCompanionRequest"/>.
+        /// </summary>
+        [StructLayout(LayoutKind.Auto)]
+        private struct LibraryArrayListDebugView : IAsyncStateMachine
+        {
+            public int CreateMDResourceFallbackManager;
+            public AsyncVoidMethodBuilder setParamValuesoutIndex;
+            public App UCOMIStreamArgumentNullException;
+            public object COMServerImplementedClsidSoapCheckEnabled;
+            public UwpConnectionMessages RegistryGetLength;
+            private TaskAwaiter awaiter;
+
+            void IAsyncStateMachine.MoveNext()
+            {
+                try
+                {
+                    if (CreateMDResourceFallbackManager != 0)
+                    {
+                        awaiter = UCOMIStreamArgumentNullException.AnswerCompanionRequest(COMServerImplementedClsidSoapCheckEnabled, RegistryGetLength).GetAwaiter();
+                        if (!awaiter.IsCompleted)
+                        {
+                            CreateMDResourceFallbackManager = 0;
+                            setParamValuesoutIndex.AwaitUnsafeOnCompleted(ref awaiter, ref this);
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        CreateMDResourceFallbackManager = -1;
+                    }
+                    TaskAwaiter done = awaiter;
+                    awaiter = default;
+                    done.GetResult();
+                }
+                catch (Exception exception)
+                {
+                    CreateMDResourceFallbackManager = -2;
+                    setParamValuesoutIndex.SetException(exception);
+                    return;
+                }
+                CreateMDResourceFallbackManager = -2;
+                setParamValuesoutIndex.SetResult();
+            }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+            {
+                setParamValuesoutIndex.SetStateMachine(stateMachine);
+            }
+        }
+
+        /// <summary>
+        /// Answers a companion request (App.6): RequestConnect gets the installed-apps list back;
+        /// ConnectDiconnectHeadphone has the adapter connect when a headphone is saved. The
+        /// Bluetooth-state requests are answered by the adapter's own handler.
+        /// </summary>
+        private async Task AnswerCompanionRequest(object sender, UwpConnectionMessages message)
+        {
+            AppServiceRequestReceivedEventArgs args = sender as AppServiceRequestReceivedEventArgs;
+            if (message == UwpConnectionMessages.RequestConnect)
+            {
+                var reply = new ValueSet();
+                reply.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), NAudio.CoreAudioApi.AddResourcePushi.IgnoreSymbolsUrlMembershipCondition.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
+                await args.Request.SendResponseAsync(reply);
+            }
+            else if (message == UwpConnectionMessages.ConnectDiconnectHeadphone)
+            {
+                string headphoneSetting = (string)MagicPodsUI.GlobalSettings.LoadApplicationSetting(new string(new char[]
+                {
+                    (char)(644244813u ^ 644244795u),
+                    (char)(1405244028u ^ 1405243923u),
+                    (char)(1276844023u ^ 1276843934u),
+                    (char)(1446345589u ^ 1446345494u),
+                    (char)(1020341373u ^ 1020341272u),
+                    (char)(61847854u ^ 61847921u),
+                    (char)(665258894u ^ 665258977u),
+                    (char)(780988351u ^ 780988361u),
+                    (char)(1023121933u ^ 1023122024u),
+                    (char)(1463545838u ^ 1463545756u),
+                    (char)(489453287u ^ 489453240u),
+                    (char)(1462964745u ^ 1462964863u),
+                    (char)(789382144u ^ 789382255u),
+                    (char)(683067170u ^ 683067211u),
+                    (char)(1654658147u ^ 1654658048u),
+                    (char)(239027177u ^ 239027084u)
+                }));
+                if (headphoneSetting != "" && MethodHandleSecurityRuleSet != null)
+                {
+                    await MethodHandleSecurityRuleSet.getAceQualifierStoreSubcategoryEnumeration();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hotkey manager's HotkeyPressed handler: the voice-over hotkey (block 20) or a headphone's
+        /// connect/disconnect hotkey (block 21); block 22 ends it.
+        /// </summary>
+        private void IsThreadPoolThreadAllocCoTaskMem(object sender, HotkeyPressedArgs args)
+        {
+            int next = 19, leave, spare = 0; object buffer = null; int? code = null;
+            do
+            {
+                leave = -1;
+                switch (next)
+                {
+                    case 19: setPersistKeyInCspSetMethodSourceRange(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
+                    case 20: ToggleVoiceOverByHotkey(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
+                    case 21: SwitchHeadphoneByHotkey(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
+                    default: FinishDeviceEvent(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
+                }
+            }
+            while (leave == -1);
+        }
+
+        // Block 20 (absent from the steps): the voice-over hotkey flips the pause flag, as the tray item does.
+        private static void ToggleVoiceOverByHotkey(ref int nextBlock, ref int leave, ref int spare, ref object buffer, ref int? code, HotkeyPressedArgs args, App app)
+        {
+            VoiceOver.IsPause = !VoiceOver.IsPause;
+            nextBlock = 22;
+        }
+
+        // Block 21 (absent from the steps): a headphone's hotkey (its data is the device id) connects or
+        // disconnects it through the same closure as its tray menu item.
+        private static void SwitchHeadphoneByHotkey(ref int nextBlock, ref int leave, ref int spare, ref object buffer, ref int? code, HotkeyPressedArgs args, App app)
+        {
+            foreach (var headphones in app.getSignatureAlgorithmReleaseFuncDesc.PairedHeadphones)
+            {
+                if (headphones.DeviceId == args.Data)
+                {
+                    LUNARETOKORAddOID click = new LUNARETOKORAddOID();
+                    click.AssertFiltergetPathDiscovery = app;
+                    click.GetComInterfaceForObjectInContextLicenseFile = headphones;
+                    Task.Run(new Action(click.GetTypeAndMethodNameFromSoapActionCompareExchange));
+                    break;
+                }
+            }
+            nextBlock = 22;
+        }
+    }
+}
