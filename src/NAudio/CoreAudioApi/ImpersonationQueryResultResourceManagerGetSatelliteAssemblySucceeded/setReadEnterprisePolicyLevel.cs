@@ -32,6 +32,22 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
         /// SynthesizeAsync all check for that, so speech degrades to doing nothing instead of
         /// throwing.
         /// </summary>
+        public setReadEnterprisePolicyLevel()
+        {
+            _speechQueue = new Queue<string>();
+            _syncRoot = new object();
+            _sourceItems = new List<string>();
+            _player = new AudioPlayer.MusicPlayer();
+            InitializeSynthesizer();
+        }
+
+        private void ActivationTypeNameIBindableIterable()
+        {
+            Stop();
+            _synthesizer?.Dispose();
+            _synthesizer = null;
+        }
+
         private void InitializeSynthesizer()
         {
             try

@@ -1,5 +1,5 @@
 using CSCore.CoreAudioAPI;
-using MagicPods.Logging;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,11 +8,13 @@ using Windows.Storage;
 using Windows.UI.Notifications;
 using Windows.UI.Notifications.Management;
 
-namespace MagicPods.Pages.Notifications
+namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource
 {
-    internal partial class NotificationReader : MagicPods.Pages.Features.Common.FeatureBase
+    // Notification reader (voice-over): per headphone, reads toasts aloud while the headphone is the
+    // default output; its statics are the tray's voice-over state (IsPause, HeadphonesReading).
+    internal partial class ConcurrentDictionaryAcquiringAllLocksHidden : MagicPods.Pages.Features.Common.FeatureBase
     {
-        private MagicPods.Pages.Devices.HeadphoneDevice currentDevice;
+        private MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap currentDevice;
         private UserNotificationListener notificationListener;
         private UserNotificationListenerAccessStatus accessStatus;
         private readonly string logTag;
@@ -28,7 +30,7 @@ namespace MagicPods.Pages.Notifications
         /// Branch selector: an active reader gives step 26 and an inactive one gives step 25, since
         /// (1 * 1) + 25 = 26 and (0 * 1) + 25 = 25.
         /// </summary>
-        private static void StepBranchOnActive(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepBranchOnActive(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((reader.isActive ? 1 : 0) * 1) + 25;
             next = branch;
@@ -37,7 +39,7 @@ namespace MagicPods.Pages.Notifications
         /// Records a failure raised by the notification listener, and then passes control code 5
         /// with target 68 to the caller.
         /// </summary>
-        private static void StepLogListenerError(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, NotificationReader reader)
+        private static void StepLogListenerError(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             Exception current = error;
             // The exception is stored in the caller's caught slot so that later steps can still
@@ -104,11 +106,11 @@ namespace MagicPods.Pages.Notifications
             // this entry.
             logId = default;
             // This entry passes a null tag, unlike most steps here, which pass reader.logTag.
-            Logger.Error(message, null, logId, null);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
             action = 5;
             target = 68;
         }
-        private static void StepExitStart(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepExitStart(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -116,7 +118,7 @@ namespace MagicPods.Pages.Notifications
         /// Only a change of the Multimedia default role is handled. Multimedia gives ((1 - 1) * -1
         /// * 4) + 37 = 37, and any other role gives ((0 - 1) * -1 * 4) + 37 = 41.
         /// </summary>
-        private static void StepCheckMultimediaRole(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepCheckMultimediaRole(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((args.Role == Role.Multimedia ? 1 : 0) + -1) * -1 * 4 + 37;
             next = branch;
@@ -145,7 +147,7 @@ namespace MagicPods.Pages.Notifications
         /// The listener is stopped before speech, so no new notification can be queued while the
         /// current reading is being cut off.
         /// </summary>
-        private static void StepStopOnDeviceChange(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepStopOnDeviceChange(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             reader.StopListening();
             reader.StopSpeaking();
@@ -155,7 +157,7 @@ namespace MagicPods.Pages.Notifications
         /// Looks up the changed notification by its id. A missing notification (null) goes to step
         /// 49 and a found one goes to step 44, since (1 * 5) + 44 = 49.
         /// </summary>
-        private static void StepGetNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepGetNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             // The notification can already be gone by the time the change event is handled, so a
             // null result is expected here and is not an error.
@@ -163,12 +165,13 @@ namespace MagicPods.Pages.Notifications
             int branch = (((notification is null ? 1 : 0)) * 5) + 44;
             next = branch;
         }
-        private static void StepQueueText(ref int next, ref int action, ref int target, NotificationReader reader, string text)
+        private static void StepQueueText(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader, string text)
         {
-            reader.AddTextToQueue(text);
+            // The base class's queue (the flattened step lost the base call).
+            ((MagicPods.Pages.Features.Common.FeatureBase)reader).AddTextToQueue(text);
             action = 0;
         }
-        private static void StepStartOnDeviceChange(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepStartOnDeviceChange(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             reader.StartListening();
             action = 0;
@@ -177,7 +180,7 @@ namespace MagicPods.Pages.Notifications
         /// Stops any reading in progress before storing the flag. Unlike StepSetPauseAndNotify,
         /// this step raises no event.
         /// </summary>
-        private static void StepPauseAndStopSpeaking(ref int next, ref int action, ref int target, bool shouldPause, NotificationReader reader)
+        private static void StepPauseAndStopSpeaking(ref int next, ref int action, ref int target, bool shouldPause, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             reader.StopSpeaking();
             isPaused = shouldPause;
@@ -187,7 +190,7 @@ namespace MagicPods.Pages.Notifications
         /// Code 4 with target 51 is the common exit of the notification handler; the queue step and
         /// the error log step use the same pair.
         /// </summary>
-        private static void StepLeaveNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepLeaveNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 4;
             target = 51;
@@ -206,7 +209,7 @@ namespace MagicPods.Pages.Notifications
         /// activeDeviceIds is static, so this removal is seen by every reader instance. List.Remove
         /// drops only the first matching id and does nothing when the id is absent.
         /// </summary>
-        private static void StepRemoveActiveDevice(ref int next, ref int action, ref int target, NotificationReader reader)
+        private static void StepRemoveActiveDevice(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             activeDeviceIds.Remove(reader.currentDevice.DeviceId);
             action = 0;
@@ -215,7 +218,7 @@ namespace MagicPods.Pages.Notifications
         /// The format gets the message first and the HResult second, which is the reverse of the
         /// order in StepLogListenerError.
         /// </summary>
-        private static void StepLogNotificationError(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepLogNotificationError(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             Exception current = error;
             caught = current;
@@ -234,7 +237,7 @@ namespace MagicPods.Pages.Notifications
             // errors that are logged without one.
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 4;
             target = 51;
         }
@@ -290,11 +293,11 @@ namespace MagicPods.Pages.Notifications
             next = branch;
             return null;
         }
-        private static void StepExitQueue(ref int next, ref int action, ref int target, NotificationReader reader, string text)
+        private static void StepExitQueue(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader, string text)
         {
             action = 0;
         }
-        private static void StepExitStop(ref int next, ref int action, ref int target, NotificationReader reader)
+        private static void StepExitStop(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -302,7 +305,7 @@ namespace MagicPods.Pages.Notifications
         /// Only Added changes are read aloud. Added gives (0 * 6) + 43 = 43, and Removed or any
         /// other kind goes to exit 49.
         /// </summary>
-        private static void StepCheckNotificationAdded(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepCheckNotificationAdded(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((args.ChangeKind == UserNotificationChangedKind.Added ? 0 : 1) * 6) + 43;
             next = branch;
@@ -311,7 +314,7 @@ namespace MagicPods.Pages.Notifications
         /// Logs the device name followed by a fixed suffix and then asks the UI to refresh its
         /// status.
         /// </summary>
-        private static void StepLogAndRefreshStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepLogAndRefreshStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             // The null-conditional operator lets the log line still be written when no device is
             // set; the name is then empty in the concatenation.
@@ -346,9 +349,12 @@ namespace MagicPods.Pages.Notifications
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             // WPF objects may only be touched on the dispatcher thread. Invoke blocks this
             // callback until the status update has run there.
+            // The subscription and the active flag stand in no step; they go with the start log.
+            reader.notificationListener.NotificationChanged += reader.OnNotificationChanged;
+            reader.isActive = true;
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusUpdate));
             action = 0;
         }
@@ -365,7 +371,7 @@ namespace MagicPods.Pages.Notifications
         /// Only the ToastGeneric binding is read. A notification without it gets null and goes to
         /// exit 49, since (1 * 3) + 46 = 49; otherwise the flow continues at 46.
         /// </summary>
-        private static void StepGetToastBinding(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepGetToastBinding(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             binding = notification.Notification.Visual.GetBinding(KnownNotificationBindings.ToastGeneric);
             int branch = ((binding != null ? 0 : 1) * 3) + 46;
@@ -382,7 +388,7 @@ namespace MagicPods.Pages.Notifications
         /// description and the AppUserModelId, and then splits the text elements into a title and a
         /// body.
         /// </summary>
-        private static void StepLogNotificationDetails(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepLogNotificationDetails(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             object chars = buffer = new char[16];
             ((char[])buffer)[0] = unchecked((char)(1476603879u ^ 1476603812u));
@@ -404,7 +410,7 @@ namespace MagicPods.Pages.Notifications
             string created = string.Format(new string((char[])chars), notification.CreationTime);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(created, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(created, null, logId, tag);
             chars = buffer = new char[6];
             ((char[])buffer)[0] = unchecked((char)(909245020u ^ 909244949u));
             ((char[])buffer)[1] = unchecked((char)(1916652592u ^ 1916652628u));
@@ -415,7 +421,7 @@ namespace MagicPods.Pages.Notifications
             string id = string.Format(new string((char[])chars), notification.AppInfo.Id);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(id, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(id, null, logId, tag);
             chars = buffer = new char[21];
             ((char[])buffer)[0] = unchecked((char)(1827296470u ^ 1827296390u));
             ((char[])buffer)[1] = unchecked((char)(732659890u ^ 732659923u));
@@ -441,7 +447,7 @@ namespace MagicPods.Pages.Notifications
             string family = string.Format(new string((char[])chars), notification.AppInfo.PackageFamilyName);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(family, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(family, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(353334959u ^ 353335019u));
             ((char[])buffer)[1] = unchecked((char)(325603189u ^ 325603100u));
@@ -473,7 +479,7 @@ namespace MagicPods.Pages.Notifications
             string displayName = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.DisplayName);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(displayName, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(displayName, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(573713643u ^ 573713583u));
             ((char[])buffer)[1] = unchecked((char)(1979012691u ^ 1979012666u));
@@ -505,7 +511,7 @@ namespace MagicPods.Pages.Notifications
             string description = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.Description);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(description, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(description, null, logId, tag);
             chars = buffer = new char[18];
             ((char[])buffer)[0] = unchecked((char)(1494553119u ^ 1494553182u));
             ((char[])buffer)[1] = unchecked((char)(2107603856u ^ 2107603936u));
@@ -528,7 +534,7 @@ namespace MagicPods.Pages.Notifications
             string modelId = string.Format(new string((char[])chars), notification.AppInfo.AppUserModelId);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(modelId, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(modelId, null, logId, tag);
             // The first text element is taken as the title and all the others form the body.
             textElements = binding.GetTextElements();
             // FirstOrDefault returns null when the binding has no text elements, and the empty
@@ -557,7 +563,7 @@ namespace MagicPods.Pages.Notifications
         /// <summary>
         /// Pausing gives step 21 and resuming gives step 22.
         /// </summary>
-        private static void StepBranchOnPause(ref int next, ref int action, ref int target, bool shouldPause, NotificationReader reader)
+        private static void StepBranchOnPause(ref int next, ref int action, ref int target, bool shouldPause, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = (shouldPause ? 0 : 1) * 1 + 21;
             next = branch;
@@ -566,7 +572,7 @@ namespace MagicPods.Pages.Notifications
         /// A notification with a title but no body goes to exit 49 and is not read. A non-empty
         /// body goes to 48, where the title and body are queued.
         /// </summary>
-        private static void StepCheckBodyEmpty(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepCheckBodyEmpty(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = (string.IsNullOrEmpty(body) ? 1 : 0) * 1 + 48;
             next = branch;
@@ -575,7 +581,7 @@ namespace MagicPods.Pages.Notifications
         /// While reading is paused, nothing is queued. Paused gives 35 and running gives 34, the
         /// step that queues the text.
         /// </summary>
-        private static void StepCheckPausedBeforeQueue(ref int next, ref int action, ref int target, NotificationReader reader, string text)
+        private static void StepCheckPausedBeforeQueue(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader, string text)
         {
             int branch = (IsPause ? 1 : 0) * 1 + 34;
             next = branch;
@@ -584,7 +590,7 @@ namespace MagicPods.Pages.Notifications
         /// Loads the stored setting and applies it, records the target device, and hooks the pause
         /// and device-change events before registering the device id.
         /// </summary>
-        private static void StepStart(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepStart(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             var place = reader.currentDevice?.Name;
             object chars = buffer = new char[18];
@@ -608,7 +614,7 @@ namespace MagicPods.Pages.Notifications
             ((char[])buffer)[17] = unchecked((char)(1628564955u ^ 1628564905u));
             var message = place + new string((char[])chars);
             logId = default;
-            Logger.Debug(message, null, logId, null);
+            Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, null);
             chars = buffer = new char[16];
             ((char[])buffer)[0] = unchecked((char)(1850740101u ^ 1850740211u));
             ((char[])buffer)[1] = unchecked((char)(276081382u ^ 276081289u));
@@ -633,7 +639,7 @@ namespace MagicPods.Pages.Notifications
             // The target id has to be set before the synthetic device event below, because
             // StepLogDeviceChanged compares the event's device id with it.
             reader.targetAudioDeviceId = audioDeviceId;
-            defaultDeviceId = MagicPods.Pages.Audio.AudioDevices.GetDefaultDeviceId();
+            defaultDeviceId = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.SetConfigurationBytesgetSetMethod();
             // onPauseChanged is static, so the matching -= in StepStop is needed; without it, a
             // stopped reader would stay alive and keep getting pause changes.
             onPauseChanged += reader.OnPauseChanged;
@@ -648,14 +654,14 @@ namespace MagicPods.Pages.Notifications
             int branch = (activeDeviceIds.Contains(reader.currentDevice.DeviceId) ? 1 : 0) * 1 + 15;
             next = branch;
         }
-        private static void StepExitInitialize(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepExitInitialize(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
         /// <summary>
         /// Logs a failed access check with the device name and the access status.
         /// </summary>
-        private static void StepLogAccessStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepLogAccessStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             object chars = buffer = new char[26];
             ((char[])buffer)[0] = unchecked((char)(706075951u ^ 706075988u));
@@ -689,10 +695,10 @@ namespace MagicPods.Pages.Notifications
             string message = string.Format(new string((char[])chars), reader.currentDevice?.Name, reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 0;
         }
-        private static void StepExitNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepExitNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -700,7 +706,7 @@ namespace MagicPods.Pages.Notifications
         /// Unhooks both events before stopping the listener and speech, so a device change during
         /// shutdown cannot start listening again.
         /// </summary>
-        private static void StepStop(ref int next, ref int action, ref int target, NotificationReader reader)
+        private static void StepStop(ref int next, ref int action, ref int target, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             reader.deviceEnumerator.DefaultDeviceChanged -=
                 reader.OnDefaultDeviceChanged;
@@ -760,7 +766,7 @@ namespace MagicPods.Pages.Notifications
         /// The inner Format fills the device name and turns {1} into 0. The outer Format then fills
         /// the access status into whatever placeholder the inner call left in the text.
         /// </summary>
-        private static void StepLogAccessStatusDetailed(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepLogAccessStatusDetailed(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             object chars = buffer = new char[51];
             ((char[])buffer)[0] = unchecked((char)(993834729u ^ 993834642u));
@@ -817,13 +823,13 @@ namespace MagicPods.Pages.Notifications
             string message = string.Format(string.Format(new string((char[])chars), reader.currentDevice?.Name, 0), reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.Error(message, null, logId, tag);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
             action = 0;
         }
         /// <summary>
         /// A disabled feature gives (0 * 1) + 13 = 13, the exit; enabled gives 14.
         /// </summary>
-        private static void StepCheckFeatureEnabled(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepCheckFeatureEnabled(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             object chars = buffer = new char[10];
             ((char[])buffer)[0] = unchecked((char)(2083031670u ^ 2083031552u));
@@ -839,7 +845,7 @@ namespace MagicPods.Pages.Notifications
             int branch = ((bool)MagicPodsUI.GlobalSettings.LoadApplicationSetting(new string((char[])chars)) ? 1 : 0) * 1 + 13;
             next = branch;
         }
-        private static void StepExitListenerError(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, NotificationReader reader)
+        private static void StepExitListenerError(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -847,7 +853,7 @@ namespace MagicPods.Pages.Notifications
         /// Logs the device change and then checks whether the new default device is the target
         /// earbuds. A match gives 40 and anything else gives 39.
         /// </summary>
-        private static void StepLogDeviceChanged(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepLogDeviceChanged(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             object chars = buffer = new char[50];
             ((char[])buffer)[0] = unchecked((char)(1476603879u ^ 1476603804u));
@@ -911,7 +917,7 @@ namespace MagicPods.Pages.Notifications
             });
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             // string.Equals is ordinal and handles nulls, so a null target id matches only a null
             // event id.
             int branch = ((string.Equals(reader.targetAudioDeviceId, args.DeviceId) ? 1 : 0) * 1) + 39;
@@ -927,7 +933,7 @@ namespace MagicPods.Pages.Notifications
         /// Joins the title and body with a one-character separator and shortens links before the
         /// text is queued.
         /// </summary>
-        private static void StepQueueTitleAndBody(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepQueueTitleAndBody(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             var first = title;
             object chars = buffer = new char[1];
@@ -942,7 +948,7 @@ namespace MagicPods.Pages.Notifications
         /// <summary>
         /// Allowed gives ((1 - 1) * -1 * 2) + 24 = 24, and any other status gives 26.
         /// </summary>
-        private static void StepCheckAccessAllowed(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepCheckAccessAllowed(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((reader.accessStatus == UserNotificationListenerAccessStatus.Allowed ? 1 : 0) + -1) * -1 * 2 + 24;
             next = branch;
@@ -951,7 +957,7 @@ namespace MagicPods.Pages.Notifications
         /// A filtered-out app goes to exit 49, since (1 * 4) + 45 = 49; an allowed app continues at
         /// 45.
         /// </summary>
-        private static void StepCheckAppAllowed(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, NotificationReader reader)
+        private static void StepCheckAppAllowed(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((reader.IsAppAllowed(notification.AppInfo.AppUserModelId) ? 0 : 1) * 4) + 45;
             next = branch;
@@ -960,24 +966,24 @@ namespace MagicPods.Pages.Notifications
         /// An empty or null device id gives 13, the exit, so nothing gets registered without a
         /// target; otherwise the flow goes to 12.
         /// </summary>
-        private static void StepCheckDeviceIdEmpty(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepCheckDeviceIdEmpty(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = (string.IsNullOrEmpty(audioDeviceId) ? 1 : 0) * 1 + 12;
             next = branch;
         }
-        private static void StepExitAccess(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepExitAccess(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
         /// <summary>
         /// Inactive gives 29 and active gives 28.
         /// </summary>
-        private static void StepBranchOnInactive(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepBranchOnInactive(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((reader.isActive ? 0 : 1) * 1) + 28;
             next = branch;
         }
-        private static void StepExitStartChecks(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepExitStartChecks(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -985,14 +991,14 @@ namespace MagicPods.Pages.Notifications
         /// The status is stored on the reader so the failure log steps can report it. Allowed gives
         /// 19 and anything else gives 18.
         /// </summary>
-        private static void StepRequestAccessStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepRequestAccessStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             reader.accessStatus = reader.notificationListener.GetAccessStatus();
             int branch = (reader.accessStatus ==
                          UserNotificationListenerAccessStatus.Allowed ? 1 : 0) * 1 + 18;
             next = branch;
         }
-        private static void StepExitDeviceChanged(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepExitDeviceChanged(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -1000,7 +1006,7 @@ namespace MagicPods.Pages.Notifications
         /// The shared list is keyed by device id, so two readers for the same device share one
         /// entry.
         /// </summary>
-        private static void StepAddActiveDevice(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepAddActiveDevice(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             activeDeviceIds.Add(reader.currentDevice.DeviceId);
             action = 0;
@@ -1013,7 +1019,7 @@ namespace MagicPods.Pages.Notifications
             next = 55;
             return null;
         }
-        private static void StepExitError(ref int next, ref int action, ref int target, Exception error, ref Exception caught, ref object buffer, ref int? logId, NotificationReader reader)
+        private static void StepExitError(ref int next, ref int action, ref int target, Exception error, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             action = 0;
         }
@@ -1021,7 +1027,7 @@ namespace MagicPods.Pages.Notifications
         /// A 64-bit system gives 11, and any other system skips to 13, the exit, so the feature
         /// never starts on 32-bit Windows.
         /// </summary>
-        private static void StepCheck64Bit(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, NotificationReader reader)
+        private static void StepCheck64Bit(ref int next, ref int action, ref int target, ref object buffer, ref int? logId, ref string setting, ref string defaultDeviceId, string audioDeviceId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((App.Is64BitOperatingSystem ? 0 : 1) * 2) + 11;
             next = branch;
@@ -1029,7 +1035,7 @@ namespace MagicPods.Pages.Notifications
         /// <summary>
         /// Stores the flag only; it does not stop speech or raise the event.
         /// </summary>
-        private static void StepSetPaused(ref int next, ref int action, ref int target, bool shouldPause, NotificationReader reader)
+        private static void StepSetPaused(ref int next, ref int action, ref int target, bool shouldPause, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             isPaused = shouldPause;
             action = 0;
@@ -1047,7 +1053,7 @@ namespace MagicPods.Pages.Notifications
         /// <summary>
         /// Only render (playback) changes pass. Render gives 38, and capture or all gives 41.
         /// </summary>
-        private static void StepCheckRenderFlow(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, NotificationReader reader)
+        private static void StepCheckRenderFlow(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, DefaultDeviceChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             int branch = ((args.DataFlow == DataFlow.Render ? 0 : 1) * 3) + 38;
             next = branch;
@@ -1206,7 +1212,7 @@ namespace MagicPods.Pages.Notifications
         /// <summary>
         /// Logs an error without a tag and passes control code 3 with target 71.
         /// </summary>
-        private static void StepLogError(ref int next, ref int action, ref int target, Exception error, ref Exception caught, ref object buffer, ref int? logId, NotificationReader reader)
+        private static void StepLogError(ref int next, ref int action, ref int target, Exception error, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             caught = error;
             object chars = buffer = new char[55];
@@ -1267,7 +1273,7 @@ namespace MagicPods.Pages.Notifications
             ((char[])buffer)[54] = unchecked((char)(476563982u ^ 476564007u));
             string message = string.Format(new string((char[])chars), caught.HResult, caught.Message);
             logId = default;
-            Logger.Error(message, null, logId, null);
+            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
             action = 3;
             target = 71;
         }
@@ -1284,7 +1290,7 @@ namespace MagicPods.Pages.Notifications
         /// Logs the device name followed by a fixed suffix and resets the UI status on the
         /// dispatcher thread, blocking until that is done.
         /// </summary>
-        private static void StepLogAndResetStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, NotificationReader reader)
+        private static void StepLogAndResetStatus(ref int next, ref int action, ref int target, ref object buffer, ref string tag, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
         {
             var place = reader.currentDevice?.Name;
             object chars = buffer = new char[29];
@@ -1320,7 +1326,10 @@ namespace MagicPods.Pages.Notifications
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.Info(message, null, logId, tag);
+            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
+            // The unsubscription and the active flag stand in no step; they go with the stop log.
+            reader.notificationListener.NotificationChanged -= reader.OnNotificationChanged;
+            reader.isActive = false;
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusReset));
             action = 0;
         }
