@@ -80,7 +80,8 @@ namespace MagicPods
 
         /// <summary>
         /// Answers a companion request (App.6): RequestConnect gets the installed-apps list back;
-        /// ConnectDiconnectHeadphone has the adapter connect when a headphone is saved. The
+        /// (HaveSecondRegistry, twin of IgnoreSymbolsUrlMembershipCondition); ConnectDiconnectHeadphone
+        /// has the adapter connect when a headphone is saved. The
         /// Bluetooth-state requests are answered by the adapter's own handler.
         /// </summary>
         private async Task AnswerCompanionRequest(object sender, UwpConnectionMessages message)
@@ -89,7 +90,7 @@ namespace MagicPods
             if (message == UwpConnectionMessages.RequestConnect)
             {
                 var reply = new ValueSet();
-                reply.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), NAudio.CoreAudioApi.AddResourcePushi.IgnoreSymbolsUrlMembershipCondition.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
+                reply.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), Timers.TicksPerSecondRenew.HaveSecondRegistry.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
                 await args.Request.SendResponseAsync(reply);
             }
             else if (message == UwpConnectionMessages.ConnectDiconnectHeadphone)

@@ -1,4 +1,4 @@
-using MagicPods.Pages.UriSerializableValueClasses;
+using GetFieldSigHelperITypeLibConverter = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.CreateActContextParametersSourceDefinitionAppidArgumentCount;
 using Microsoft.Win32;
 using Microsoft.WindowsAPICodePack.Shell;
 using System;
@@ -277,9 +277,8 @@ namespace Timers.TicksPerSecondRenew
 
 
             var synхronizeionesetDefaultRequestSetConvertimLDIY =
-                ImageSequence.DarkRedLevelFinal
-                    .GetMachineStoreForApplicationsetDefaultRequestSet
-                    .GetNextArgTypeGetMethodSignature
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition
+                    .PolicyRightsIsDynamic
                     .Path;
 
             var randomValuesSetToken = Path.Combine(synхronizeionesetDefaultRequestSetConvertimLDIY,
@@ -306,14 +305,14 @@ namespace Timers.TicksPerSecondRenew
                 (char)(539679144u ^ 539679224u), (char)(573062975u ^ 573062989u), (char)(1494850569u ^ 1494850662u), (char)(1307881762u ^ 1307881797u),
                 (char)(137158991u ^ 137158973u), (char)(1337425428u ^ 1337425525u), (char)(776352710u ^ 776352683u), (char)(1451603044u ^ 1451602967u)
             };
-            ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.EmptySetExpired(ldlocListBitmapg, null, l, new string(g as char[]));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.DeniedPermissionsgetContext(ldlocListBitmapg, null, l, new string(g as char[]));
             b = 31;
             return default(List<GetFieldSigHelperITypeLibConverter>);
         }
 
         private static string[] InvokeTypeInfoClassInterfaceAttribute(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref List<GetFieldSigHelperITypeLibConverter>.Enumerator g, ref GetFieldSigHelperITypeLibConverter h, bool i)
         {
-            f.Add(h.GetShortestDayNameRest());
+            f.Add(h.ToString());
             b = ((g.MoveNext() ? 1 : 0) * -4 + 6);
             return default(string[]);
         }
@@ -480,8 +479,8 @@ namespace Timers.TicksPerSecondRenew
                 string.Format(new string(f as char[]), i.HResult, i.Message);
 
             j = default(int?);
-            ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet
-                .getKeySizesetDenySetInstance(peSigGetRedirectedFurthestPointerObjAssemblyRefergetFullName, null, j, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition
+                .KeyContainerPermissionAttributegetSecurityZone(peSigGetRedirectedFurthestPointerObjAssemblyRefergetFullName, null, j, null);
             var newSmithWriteFileInternaldecoderInErrorModequering =
                 (string.Empty);
 
@@ -811,7 +810,7 @@ namespace Timers.TicksPerSecondRenew
                 (char)(1986103915u ^ 1986103867u), (char)(1296966559u ^ 1296966637u), (char)(993716301u ^ 993716258u), (char)(1877434928u ^ 1877434967u),
                 (char)(489974916u ^ 489975030u), (char)(1356787603u ^ 1356787698u), (char)(893884472u ^ 893884501u), (char)(1871288056u ^ 1871287947u)
             };
-            ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet.EmptySetExpired(logMessage, null, l, new string(g as char[]));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.DeniedPermissionsgetContext(logMessage, null, l, new string(g as char[]));
             var app = new GetFieldSigHelperITypeLibConverter();
             m = app;
             m.AppUserModelID = k;
@@ -1107,7 +1106,7 @@ namespace Timers.TicksPerSecondRenew
         {
             var currentApp = k.Current;
             l = currentApp;
-            j.Add(l.GetShortestDayNameRest());
+            j.Add(l.ToString());
             b = ((k.MoveNext() ? 1 : 0) * -2 + 22);
             return default(string[]);
         }
