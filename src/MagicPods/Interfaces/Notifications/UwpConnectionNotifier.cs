@@ -4,13 +4,13 @@ using System;
 using System.Collections.Specialized;
 using Windows.Foundation.Collections;
 using MagicPods.Bluetooth;
-using MagicPods.Interfaces.BatteryData;
-using MagicPods.Interfaces.Devices;
-using NAudio.CoreAudioApi.DeviceEvents;
-using NAudio.CoreAudioApi.Formatting;
-using NAudio.CoreAudioApi.Interfaces.Core;
+using HeadphoneDevice = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
+using MessageService = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.EventCacheKeyEqualityComparerGetFuncCustData;
+using BatteryChangedEventArgs = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
+using BleDeviceViewModel = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
+using BatteryDescription = NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace;
+using BatteryPayload = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership;
 using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
-using NAudio.CoreAudioApi.ViewModels;
 
 #endregion
 
@@ -32,7 +32,7 @@ internal partial class UwpConnectionNotifier
                                               NotifyCollectionChangedEventArgs g)
     {
         // f may be null here, in which case null is sent as the payload instead of throwing.
-        MessageService.SendMessage(UwpConnectionMessages.HeadphonesRemoved, f?.GetHeadphoneInfo(null));
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesRemoved, f?.GetHeadphoneInfo(null));
 
         // Reset gives (1 - 1) * -1 + 7 = 7. Any other action gives (0 - 1) * -1 + 7 = 8.
         int h = ((g.Action == NotifyCollectionChangedAction.Reset ? 1 : 0) + -1) * -1 * 1 + 7;
@@ -41,14 +41,14 @@ internal partial class UwpConnectionNotifier
 
     /// <summary>
     /// Reports a changed view model and ends the step with c = 0. e must not be null, since
-    /// HeadphoneUiInfo is read unguarded.
+    /// Info is read unguarded.
     /// </summary>
     private static void SendHeadphonesUpdated(ref int b,
                                               ref int c,
                                               ref int d,
                                               BleDeviceViewModel e)
     {
-        MessageService.SendMessage(UwpConnectionMessages.HeadphonesUpdated, e.HeadphoneUiInfo);
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesUpdated, e.Info);
 
         c = 0;
     }
@@ -74,7 +74,7 @@ internal partial class UwpConnectionNotifier
     /// </summary>
     private static void SendProgramStateChanged(ref int b, ref int c, ref int d, BluetoothAdapterCoreStates e)
     {
-        MessageService.SendMessage(UwpConnectionMessages.ProgramStateChanged, (int) e);
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.ProgramStateChanged, (int) e);
 
         c = 0;
     }
@@ -144,7 +144,7 @@ internal partial class UwpConnectionNotifier
                                             ref HeadphoneDevice f,
                                             NotifyCollectionChangedEventArgs g)
     {
-        MessageService.SendMessage(UwpConnectionMessages.HeadphonesReset, null);
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesReset, null);
 
         c = 10;
     }
@@ -160,7 +160,7 @@ internal partial class UwpConnectionNotifier
                                             ref HeadphoneDevice f,
                                             NotifyCollectionChangedEventArgs g)
     {
-        MessageService.SendMessage(UwpConnectionMessages.HeadphonesAdded, e?.GetHeadphoneInfo(null));
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesAdded, e?.GetHeadphoneInfo(null));
 
         // Remove gives (1 - 1) * -1 * 2 + 4 = 4. Any other action gives (0 - 1) * -1 * 2 + 4 = 6.
         int h = ((g.Action == NotifyCollectionChangedAction.Remove ? 1 : 0) + -1) * -1 * 2 + 4;
@@ -238,7 +238,7 @@ internal partial class UwpConnectionNotifier
         // set is new.
         e.Add(f, BatteryPayload.Create(i.Battery));
 
-        MessageService.SendMessage(UwpConnectionMessages.HeadphonesUpdateBattery, e);
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesUpdateBattery, e);
 
         var m = new char[36];
         object l = m;
@@ -317,7 +317,7 @@ internal partial class UwpConnectionNotifier
         ((char[]) g)[35] = unchecked ((char)(558917164u ^ 558917132u));
 
         // The log text is the fixed prefix followed by the formatted battery levels.
-        string n = new string(m) + BatteryDescription.Format(i.Battery);
+        string n = new string(m) + BatteryDescription.CurrencyNativeNameFReadOnly(i.Battery);
         // A null level is passed on to the logger.
         h = null;
         int? o = h;
