@@ -2,7 +2,7 @@ namespace MagicPods.Interfaces.Ducking {
 
 using System;
 using static MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier;
-internal class VolumeDucker
+internal unsafe class VolumeDucker
 {
     bool isDucked;
     static float savedVolume;
@@ -58,6 +58,49 @@ internal class VolumeDucker
         savedVolume=IsUdtReturnCollectFromServerContext(appName);
         GetTypedObjectForIUnknownCompressedStackRunData(savedVolume*factor,appName);
         result=0;
+    }
+
+    // Slot i = step i: 0..4 Restore (0: ducked ? 1 : 2; 1: saved above current ? 3 : 4; 3 set the saved volume back;
+    // 4 clear the flag), 5..7 Duck (5: ducked ? 6 : 7; 7 save and lower), 8 mark ducked, 9 the static constructor body.
+    static void InitializeStateHandlers() => stateHandlers = new IntPtr[]
+    {
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&SelectRestoreState),
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&CheckVolumeLowered),
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&FinishRestore),
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&RestoreVolume),
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&ClearDucked),
+        (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&SelectDuckState),
+        (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&FinishDuck),
+        (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&DuckVolume),
+        (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,void>)(&MarkDucked),
+        (IntPtr)(delegate*<ref int,ref int,ref int,void>)(&ResetSavedVolume),
+    };
+
+    static VolumeDucker()
+    {
+        InitializeStateHandlers();
+        int next = 9, action, target = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,void>)stateHandlers[next])(ref next, ref action, ref target); } while (action == -1);
+    }
+
+    /// <summary>Sets the app's volume back to the level saved by Duck, unless it was raised since.</summary>
+    public void Restore(string appName)
+    {
+        int next = 0, action, target = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)stateHandlers[next])(ref next, ref action, ref target, this, appName); } while (action == -1);
+    }
+
+    /// <summary>Saves the app's volume and lowers it to percent of it, unless already ducked.</summary>
+    public void Duck(int percent, string appName)
+    {
+        int next = 5, action, target = 0; float factor = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)stateHandlers[next])(ref next, ref action, ref target, ref factor, this, percent, appName); } while (action == -1);
+    }
+
+    public void MarkAsDucked()
+    {
+        int next = 8, action, target = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,VolumeDucker,void>)stateHandlers[next])(ref next, ref action, ref target, this); } while (action == -1);
     }
 }
 }

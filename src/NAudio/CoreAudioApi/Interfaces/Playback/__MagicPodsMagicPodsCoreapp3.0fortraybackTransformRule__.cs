@@ -1,8 +1,8 @@
 namespace NAudio.CoreAudioApi.Interfaces.Playback {
 
 using System;
-using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem;
-partial class PlaybackToggle
+using NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem;
+unsafe partial class PlaybackToggle
 {
     bool isActive;
     static IntPtr[] stateHandlers;
@@ -28,5 +28,27 @@ partial class PlaybackToggle
     }
     static void Finish(ref int state,ref int result,ref int reserved,PlaybackToggle self) => result=0;
     static  PlaybackToggle() => GenitivegetDecoderFallback();
+
+    // Slot i = step i: 0 the constructor body; 1..3 Toggle (1: active ? 3 : 2; 2 pause and remember; 3 resume).
+    static void GenitivegetDecoderFallback() => stateHandlers = new IntPtr[]
+    {
+        (IntPtr)(delegate*<ref int,ref int,ref int,PlaybackToggle,void>)(&Finish),
+        (IntPtr)(delegate*<ref int,ref int,ref int,PlaybackToggle,void>)(&SelectNextState),
+        (IntPtr)(delegate*<ref int,ref int,ref int,PlaybackToggle,void>)(&Activate),
+        (IntPtr)(delegate*<ref int,ref int,ref int,PlaybackToggle,void>)(&Deactivate),
+    };
+
+    public PlaybackToggle()
+    {
+        int next = 0, action, target = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,PlaybackToggle,void>)stateHandlers[next])(ref next, ref action, ref target, this); } while (action == -1);
+    }
+
+    /// <summary>Pauses media and remembers it, or resumes media paused this way.</summary>
+    public void Toggle()
+    {
+        int next = 1, action, target = 0;
+        do { action = -1; ((delegate*<ref int,ref int,ref int,PlaybackToggle,void>)stateHandlers[next])(ref next, ref action, ref target, this); } while (action == -1);
+    }
 }
 }
