@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using CSCore.CoreAudioAPI;
 using ImageSequence.DarkRedLevelFinal;
-using BelvaNex.Pages.getWorkingSetCORINFOEHCLAUSE;
+using MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE;
 using TypeExtensionsTypeVisibleFromCom.CommunicationState;
 
-namespace BelvaNex.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
+namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
 {
     internal partial class DateTimeTypeInfoObjectNullMultiple
     {
@@ -441,7 +441,7 @@ namespace BelvaNex.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             {
                 // The lookup runs synchronously, before the background action starts. Each attempt
                 // overwrites the previous result.
-                machine.DecoderAssembly = BelvaNex.Pages.getWorkingSetCORINFOEHCLAUSE.ToValueTupleNameCache.setTypeNameLoaderOptimizationAttribute(machine.getEncodedArgumentgrfLocksSupported, machine.PinnedgetDeclaredEvents, machine.ISymbolWriterEnumUIntTypeInfo);
+                machine.DecoderAssembly = MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE.ToValueTupleNameCache.setTypeNameLoaderOptimizationAttribute(machine.getEncodedArgumentgrfLocksSupported, machine.PinnedgetDeclaredEvents, machine.ISymbolWriterEnumUIntTypeInfo);
                 TaskAwaiter started = System.Threading.Tasks.Task.Run(DateTimeTypeInfoObjectNullMultiple.ShadowCopyDirectoriesRestoreLock.DenySetInstanceGetFieldFromHandle ?? (DateTimeTypeInfoObjectNullMultiple.ShadowCopyDirectoriesRestoreLock.DenySetInstanceGetFieldFromHandle = new System.Action(DateTimeTypeInfoObjectNullMultiple.ShadowCopyDirectoriesRestoreLock.GCHandleCharSet.PreserveEventListnerObjectIdentityConfigurationBytesValue))).GetAwaiter();
                 awaiter = started;
                 // Already completed: 1 * 2 + 4 = 6, no suspension. Pending: 0 * 2 + 4 = 4,
