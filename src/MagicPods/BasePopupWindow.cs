@@ -223,7 +223,7 @@ namespace MagicPods
             // example, a 1920-wide area and a 300-wide window give Left = 1620, and in the centre
             // case a 1040 height and a 200 height give Top = 420. A Position not listed here
             // leaves the window where CenterScreen put it.
-            Rect workRect = Utilities.Screen.WorkRect;
+            Rect workRect = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes.WorkRect;
             switch (Position)
             {
                 case WindowPosition.TopLeft:
@@ -255,6 +255,14 @@ namespace MagicPods
                     Left = workRect.Width / 2 - ActualWidth / 2;
                     break;
             }
+        }
+
+        /// <summary>
+        /// A style enters from the position of the same name.
+        /// </summary>
+        private static WindowPosition ConvertWindowsAnimationStyleToWindowPosition(WindowAnimationStyles animationStyle)
+        {
+            return (WindowPosition)animationStyle;
         }
 
         /// <summary>
