@@ -20,7 +20,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		{
 			// When the new state equals the stored one, control takes branch 20 instead of 21, so
 			// repeated reports of the same state follow a separate path from real changes.
-			next = owner.GetBindOptionsISTOREENUMASSEMBLIESFLAGS == newState ? 20 : 21;
+			next = owner.CurrentState == newState ? 20 : 21;
 		}
 
 		private static void CheckSessionUnlock(ref int next, ref int flow, ref int target, ref SessionSwitchReason reason, ref object buffer, ref string source, ref Nullable<int> code, SessionSwitchEventArgs args, wMajorVerNumRemoveAtEnd owner)
@@ -71,7 +71,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			// is built.
 			buffer = array;
 			string message = new string(array);
-			source = owner.MemberInfoCollectFromServerContext;
+			source = owner.LogSource;
 			// No numeric code accompanies these log entries; null is passed explicitly.
 			code = null;
 			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
@@ -80,14 +80,14 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 
 		private static void RemoveStateChangedHandler(ref int next, ref int flow, ref int target, ref EventHandler<BluetoothAdapterCoreStates> current, ref EventHandler<BluetoothAdapterCoreStates> expected, ref EventHandler<BluetoothAdapterCoreStates> updated, wMajorVerNumRemoveAtEnd owner, EventHandler<BluetoothAdapterCoreStates> handler)
 		{
-			current = owner.BltUnSPoprefpopipopi;
+			current = owner.StateChangedHandler;
 			expected = current;
 			updated = (EventHandler<BluetoothAdapterCoreStates>)Delegate.Remove(expected, handler);
 			// Publishes the new delegate only if no other thread replaced the field since it was
 			// read. If another thread got there first, the exchange returns a different instance
 			// and the comparison sends control back to re-read and retry, so concurrent
 			// subscribers are never lost.
-			current = Interlocked.CompareExchange(ref owner.BltUnSPoprefpopipopi, updated, expected);
+			current = Interlocked.CompareExchange(ref owner.StateChangedHandler, updated, expected);
 			// Reference equality is deliberate: a combined delegate that compares equal but is a
 			// different instance still means another writer changed the field.
 			next = (object)current == (object)expected ? 5 : 4;
@@ -112,7 +112,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		{
 			// The watcher is started before its status is read, so the logged status is the one
 			// after Start.
-			owner.GetEventProviderNameInternalAssemblyBuilder.Start();
+			owner.AdapterWatcher.Start();
 			char[] array = new char[]
 			{
 				(char)(1005380177u ^ 1005380115u),
@@ -149,8 +149,8 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			buffer = array;
 			// The watcher status is formatted into the message; the char array supplies the format
 			// string.
-			string message = string.Format(new string(array), owner.GetEventProviderNameInternalAssemblyBuilder.Status);
-			source = owner.MemberInfoCollectFromServerContext;
+			string message = string.Format(new string(array), owner.AdapterWatcher.Status);
+			source = owner.LogSource;
 			code = null;
 			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
 			flow = 0;
@@ -158,12 +158,12 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 
 		private static void AddStateChangedHandler(ref int next, ref int flow, ref int target, ref EventHandler<BluetoothAdapterCoreStates> current, ref EventHandler<BluetoothAdapterCoreStates> expected, ref EventHandler<BluetoothAdapterCoreStates> updated, wMajorVerNumRemoveAtEnd owner, EventHandler<BluetoothAdapterCoreStates> handler)
 		{
-			current = owner.BltUnSPoprefpopipopi;
+			current = owner.StateChangedHandler;
 			expected = current;
 			updated = (EventHandler<BluetoothAdapterCoreStates>)Delegate.Combine(expected, handler);
 			// Same lock-free add as the removal above. The retry target (1) re-reads the field, so
 			// the loop ends only when this thread's exchange wins.
-			current = Interlocked.CompareExchange(ref owner.BltUnSPoprefpopipopi, updated, expected);
+			current = Interlocked.CompareExchange(ref owner.StateChangedHandler, updated, expected);
 			// Reference comparison, not delegate equality, decides whether the exchange won.
 			next = (object)current == (object)expected ? 2 : 1;
 		}
@@ -172,7 +172,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		{
 			// A Stopped watcher goes to the same branch as Aborted (41). Only a status that is
 			// neither goes to 42.
-			next = owner.GetEventProviderNameInternalAssemblyBuilder.Status == DeviceWatcherStatus.Stopped ? 41 : 40;
+			next = owner.AdapterWatcher.Status == DeviceWatcherStatus.Stopped ? 41 : 40;
 		}
 
 		private static void StartAsyncStateMachine(ref int next, ref int flow, ref int target, ref wMajorVerNumRemoveAtEnd.MaxTraceSetInfoClassContextID machine, wMajorVerNumRemoveAtEnd owner)
@@ -218,7 +218,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			};
 			buffer = array;
 			string message = new string(array);
-			source = owner.MemberInfoCollectFromServerContext;
+			source = owner.LogSource;
 			code = null;
 			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
 			flow = 0;
@@ -228,7 +228,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		{
 			// Checked after Stopped. Aborted shares branch 41 with it, and any other status goes
 			// to 42.
-			next = owner.GetEventProviderNameInternalAssemblyBuilder.Status == DeviceWatcherStatus.Aborted ? 41 : 42;
+			next = owner.AdapterWatcher.Status == DeviceWatcherStatus.Aborted ? 41 : 42;
 		}
 
 		[global::System.Serializable]
@@ -317,7 +317,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				buffer = array;
 				// The requested target radio state is formatted into the info message.
 				string message = string.Format(new string(array), machine.TargetState);
-				source = owner.MemberInfoCollectFromServerContext;
+				source = owner.LogSource;
 				code = null;
 				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
 				// Leaves the protected region and continues at the completion step (target 12), so
@@ -409,7 +409,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				// The requested target state appears in the error message so the failed transition
 				// can be identified.
 				string message = string.Format(new string(array), machine.TargetState);
-				source = owner.MemberInfoCollectFromServerContext;
+				source = owner.LogSource;
 				code = null;
 				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(message, null, code, source);
 				flow = 18;
@@ -460,7 +460,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				// The success message names the state that was requested, not the
 				// RadioAccessStatus actually returned.
 				string message = string.Format(new string(array), machine.TargetState);
-				source = owner.MemberInfoCollectFromServerContext;
+				source = owner.LogSource;
 				code = null;
 				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
 				next = 10;
@@ -468,7 +468,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 
 			private static void BeginSetState(ref int next, ref int flow, ref int target, Exception exception, ref int state, ref wMajorVerNumRemoveAtEnd owner, ref object buffer, ref string source, ref Nullable<int> code, ref TaskAwaiter<RadioAccessStatus> awaiter, ref Exception error, ref DYNdSetError machine)
 			{
-				awaiter = owner.CurrentStateRootSetObjectData.SetStateAsync(machine.TargetState).GetAwaiter();
+				awaiter = owner.AdapterRadio.SetStateAsync(machine.TargetState).GetAwaiter();
 				// If the radio call has already finished, the machine skips suspension and goes
 				// straight to the resume step on the same thread.
 				next = awaiter.IsCompleted ? 8 : 6;
@@ -499,7 +499,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			{
 				// With no radio object there is nothing to set, so control bypasses the call
 				// entirely.
-				next = owner.CurrentStateRootSetObjectData == null ? 3 : 4;
+				next = owner.AdapterRadio == null ? 3 : 4;
 			}
 		}
 	}

@@ -47,14 +47,14 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
         };
                 // The formatted string takes a single argument, the status of the object held by
                 // g.
-                string a = string.Format(new string((char[])i), g.GetEventProviderNameInternalAssemblyBuilder.Status);
-                string resourceId = (j = g.MemberInfoCollectFromServerContext);
+                string a = string.Format(new string((char[])i), g.AdapterWatcher.Status);
+                string resourceId = (j = g.LogSource);
                 // k is reset to null before each log call so no stale value from an earlier step
                 // is passed on.
                 k = null;
                 ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(a, null, k, resourceId);
                 // Either value, 7 or 8, selects the next step; this line only chooses the branch.
-                int b2 = ((string.IsNullOrEmpty(g.RegisterForFullGCNotificationIdentification) ? 1 : 0) * 1) + 7;
+                int b2 = ((string.IsNullOrEmpty(g.AdapterId) ? 1 : 0) * 1) + 7;
                 b = b2;
             }
 
@@ -129,7 +129,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             (char)(2044712196u ^ 2044712234u)
         };
                 string message = new string((char[])i);
-                string resourceId = (j = g.MemberInfoCollectFromServerContext);
+                string resourceId = (j = g.LogSource);
                 k = null;
                 ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
                 // This report is made while the lock is still held, so it cannot interleave with
@@ -145,7 +145,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             /// </summary>
             private static void MonthEnforceLegacyJapaneseDateParsing(ref int b, ref int c, ref int d, Exception e, ref int f, ref wMajorVerNumRemoveAtEnd g, ref TaskAwaiter h, ref object i, ref string j, ref int? k, ref Exception l, ref Exception m, ref MaxTraceSetInfoClassContextID n)
             {
-                int num = (((h = g.CMSFILEFLAGgetCharUnknown.WaitAsync().GetAwaiter()).IsCompleted ? 1 : 0) * 2) + 3;
+                int num = (((h = g.StateLock.WaitAsync().GetAwaiter()).IsCompleted ? 1 : 0) * 2) + 3;
                 b = num;
             }
 
@@ -210,7 +210,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             /// </summary>
             private static void getHostExecutionContextManagerNativeRVA(ref int b, ref int c, ref int d, Exception e, ref int f, ref wMajorVerNumRemoveAtEnd g, ref TaskAwaiter h, ref object i, ref string j, ref int? k, ref Exception l, ref Exception m, ref MaxTraceSetInfoClassContextID n)
             {
-                g.CMSFILEFLAGgetCharUnknown.Release();
+                g.StateLock.Release();
                 c = 22;
             }
 
@@ -234,7 +234,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 // The format built from i takes two arguments: the HResult first, then the
                 // message.
                 string message = string.Format(new string((char[])i), l.HResult, l.Message);
-                string resourceId = (j = g.MemberInfoCollectFromServerContext);
+                string resourceId = (j = g.LogSource);
                 k = null;
                 ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
                 c = 23;
@@ -372,7 +372,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             (char)(626638102u ^ 626638187u)
         };
                 string message = string.Format(new string((char[])i), l.HResult, l.Message);
-                string resourceId = (j = g.MemberInfoCollectFromServerContext);
+                string resourceId = (j = g.LogSource);
                 k = null;
                 ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
                 c = 30;
@@ -468,7 +468,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             /// </summary>
             private static void DynamicResolversetAllowUnassigned(ref int b, ref int c, ref int d, Exception e, ref int f, ref wMajorVerNumRemoveAtEnd g, ref TaskAwaiter h, ref object i, ref string j, ref int? k, ref Exception l, ref Exception m, ref WaitDelegateFunc n)
             {
-                int num = (((h = g.CMSFILEFLAGgetCharUnknown.WaitAsync().GetAwaiter()).IsCompleted ? 1 : 0) * 2) + 4;
+                int num = (((h = g.StateLock.WaitAsync().GetAwaiter()).IsCompleted ? 1 : 0) * 2) + 4;
                 b = num;
             }
 
@@ -510,7 +510,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 // The device is refreshed only when the update's Id equals the stored identifier:
                 // a match gives 12, anything else gives 11. The comparison is ordinal string
                 // equality, so differences in case count as a mismatch.
-                int num = ((g.RegisterForFullGCNotificationIdentification == n.NoAccessOSArchitecture.Id) ? 1 : 0) * 1 + 11;
+                int num = ((g.AdapterId == n.NoAccessOSArchitecture.Id) ? 1 : 0) * 1 + 11;
                 b = num;
             }
 

@@ -18,7 +18,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			private static void IEnumeratorgetEventId(ref int b, ref int c, ref int d, Exception e, ref int f, ref DateTime g, ref int h, ref TaskAwaiter<Radio> i, ref Radio j, ref object k, ref TaskAwaiter l, ref object m, ref int? n, ref Radio o, ref Exception p, ref CodePageParallelLoopState q)
 			{
 				q.FBindableProgIdRedirectionRedirectedGuid = (Exception)k;
-				TaskAwaiter awaiter = Task.Run((Action)((wMajorVerNumRemoveAtEnd.TokenCLRSurrogateSection.CompleteOnCountdownPromiseIsAsync ?? (wMajorVerNumRemoveAtEnd.TokenCLRSurrogateSection.CompleteOnCountdownPromiseIsAsync = new Action(wMajorVerNumRemoveAtEnd.TokenCLRSurrogateSection.IsDBNullVTVOID.XmlNsForClrTypeWithNsAndAssemblyGetColumnNumber))))).GetAwaiter();
+				TaskAwaiter awaiter = Task.Run((Action)((wMajorVerNumRemoveAtEnd.CachedLambdas.CachedAction1 ?? (wMajorVerNumRemoveAtEnd.CachedLambdas.CachedAction1 = new Action(wMajorVerNumRemoveAtEnd.CachedLambdas.Instance.XmlNsForClrTypeWithNsAndAssemblyGetColumnNumber))))).GetAwaiter();
 				l = awaiter;
 				int num = ((l.IsCompleted ? 1 : 0) * 2 + 14);
 				b = num;
@@ -139,7 +139,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 					unchecked((char)(1912282134u ^ 1912282227u)),
 					unchecked((char)(1784379568u ^ 1784379550u))
 				};
-				k = g.MemberInfoCollectFromServerContext;
+				k = g.LogSource;
 				l = null;
 				ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.MultipleAdaptersFound);
@@ -168,7 +168,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		
 			private static void EncodedArrayTypeNotSupportedReadOnlyCollection(ref int b, ref int c, ref int d, Exception e, ref int f, ref wMajorVerNumRemoveAtEnd g, ref TaskAwaiter<DeviceInformationCollection> h, ref DeviceInformationCollection i, ref object j, ref string k, ref int? l, ref TaskAwaiter<BluetoothAdapter> m, ref BluetoothAdapter n, ref TaskAwaiter<Radio> o, ref Radio p, ref Exception q, ref TypesWhenNeededPoprefpopipopr r)
 			{
-				g.RegisterForFullGCNotificationIdentification = r.ActivationTypeNamegetShortestDayNames.DeviceId;
+				g.AdapterId = r.ActivationTypeNamegetShortestDayNames.DeviceId;
 				TaskAwaiter<Radio> awaiter = r.ActivationTypeNamegetShortestDayNames.GetRadioAsync().GetAwaiter();
 				o = awaiter;
 				int num = ((o.IsCompleted ? 1 : 0) * 2 + 23);
@@ -224,7 +224,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 					unchecked((char)(1839527051u ^ 1839527150u)),
 					unchecked((char)(816034620u ^ 816034648u))
 				};
-				k = g.MemberInfoCollectFromServerContext;
+				k = g.LogSource;
 				l = null;
 				ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.ClassicBluetoothNotSupported);
@@ -250,8 +250,8 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			{
 				Radio result = o.GetResult();
 				p = result;
-				g.CurrentStateRootSetObjectData = p;
-				int num = ((g.CurrentStateRootSetObjectData != null) ? 0 : 1) * 4 + 22;
+				g.AdapterRadio = p;
+				int num = ((g.AdapterRadio != null) ? 0 : 1) * 4 + 22;
 				b = num;
 			}
 		
@@ -303,7 +303,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 					unchecked((char)(379748656u ^ 379748703u)),
 					unchecked((char)(755858513u ^ 755858495u))
 				};
-				k = g.MemberInfoCollectFromServerContext;
+				k = g.LogSource;
 				l = null;
 				ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.InitializeAdapterError);

@@ -364,7 +364,7 @@ internal partial class wMajorVerNumRemoveAtEnd
         {
             // The delegate is created once and cached in a static field, so repeated runs reuse
             // the same Action and do not allocate a new one.
-            TaskAwaiter awaiter = Task.Run(TokenCLRSurrogateSection.getSerializationFormatterCustomAttributeNamedParameter ?? (TokenCLRSurrogateSection.getSerializationFormatterCustomAttributeNamedParameter = new Action(TokenCLRSurrogateSection.IsDBNullVTVOID.charPosIsOverloaded))).GetAwaiter();
+            TaskAwaiter awaiter = Task.Run(CachedLambdas.CachedAction2 ?? (CachedLambdas.CachedAction2 = new Action(CachedLambdas.Instance.charPosIsOverloaded))).GetAwaiter();
             runAwaiter = awaiter;
             // Completed at once: step 9. Pending: step 7, which suspends the machine.
             int num = ((runAwaiter.IsCompleted ? 1 : 0) * 2 + 7);

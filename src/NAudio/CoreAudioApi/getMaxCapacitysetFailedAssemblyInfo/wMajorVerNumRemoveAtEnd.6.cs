@@ -145,7 +145,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 // The format string takes the radio's Name and State as arguments 0 and 1.
                 // Changing the buffer's placeholders changes which values appear in the log.
                 string message = string.Format(new string(buffer), (object)machine.ReadOnlyDictionaryKeyCollectionCryptographicUnexpectedOperationException.Name, (object)machine.ReadOnlyDictionaryKeyCollectionCryptographicUnexpectedOperationException.State);
-                string sourceName = owner.MemberInfoCollectFromServerContext;
+                string sourceName = owner.LogSource;
                 // No numeric code is attached to this log entry; null is passed on purpose, and
                 // the service's source name tags it.
                 source = sourceName; code = default(System.Nullable<int>);

@@ -43,7 +43,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 
             if (message == UwpConnectionMessages.ChangeBluetoothStateToOff)
             {
-                await DebugOutChnlIsSoapActionValidForMethodBase();
+                await getAceQualifierStoreSubcategoryEnumeration();
             }
         }
     }
