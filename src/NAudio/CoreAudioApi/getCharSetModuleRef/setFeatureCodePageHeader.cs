@@ -9,7 +9,7 @@ using HeadphonesChangedArgs = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssembl
 
 namespace NAudio.CoreAudioApi.getCharSetModuleRef
 {
-    internal partial class setFeatureCodePageHeader : BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly
+    internal partial class setFeatureCodePageHeader : MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly
     {
         /// <summary>
         /// The static constructor fills the step table before any instance method dispatches

@@ -232,7 +232,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 		}
 
 		[global::System.Serializable]
-		private sealed class CachedLambdas
+		private sealed partial class CachedLambdas
 		{
 			public static CachedLambdas Instance;
 			public static Action CachedAction1;

@@ -208,12 +208,12 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
         {
             // The radio state is captured by value into the machine, so later radio changes do not
             // alter what this run maps.
-            machine.wFuncFlagsinfo = AsyncTaskMethodBuilder.Create();
-            machine.StringSectionKerbProxyLogon = instance;
-            machine.LogMessageEventHandlerDataCollector = radioState;
-            machine.UnmanagedBitgetSecurityIdentifier = -1;
-            machine.wFuncFlagsinfo.Start(ref machine);
-            Task task = machine.wFuncFlagsinfo.Task;
+            machine.Builder = AsyncTaskMethodBuilder.Create();
+            machine.Owner = instance;
+            machine.TargetState = radioState;
+            machine.State = -1;
+            machine.Builder.Start(ref machine);
+            Task task = machine.Builder.Task;
             exit = 0;
             return task;
         }
