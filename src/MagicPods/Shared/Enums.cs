@@ -233,6 +233,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
     public enum TokenAccessLevelsProcessArchitecture
     {
         ProtectedResourcessetNumberGroupSizes,
+        NotFlipped,
     }
 }
 

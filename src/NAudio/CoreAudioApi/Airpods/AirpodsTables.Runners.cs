@@ -28,8 +28,8 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
 
         private static void InitializeHandles() => handles = new nint[]
         {
-            (nint)(MacStep)(&StartFormattedValue), (nint)(MacStep)(&AppendFormattedChar), (nint)(MacStep)(&AdvanceFormattedIndex),    // 0-2
-            (nint)(MacStep)(&AppendSeparator), (nint)(MacStep)(&CheckFormattedIndex), (nint)(MacStep)(&FinishFormattedValue),         // 3-5
+            (nint)(MacStep)(&StartFormattedValue), (nint)(MacStep)(&AppendFormattedChar), (nint)(MacStep)(&AppendSeparator),          // 0-2
+            (nint)(MacStep)(&AdvanceFormattedIndex), (nint)(MacStep)(&CheckFormattedIndex), (nint)(MacStep)(&FinishFormattedValue),   // 3-5
             (nint)(HexStep)(&StartHexString), (nint)(HexStep)(&AppendHexByte), (nint)(HexStep)(&CheckHexIndex), (nint)(HexStep)(&FinishHexString), // 6-9
             (nint)(BitStep)(&IsSecondBitClear), (nint)(StatusStep)(&ReadStatusValues),                                                // 10-11
             (nint)(RecordStep)(&StartRecords), (nint)(RecordStep)(&ReadRecordCode), (nint)(RecordStep)(&ReturnRecords),                // 12-14
@@ -58,7 +58,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         }
 
         // bytes -> hex text (steps 6-9).
-        public static string ToHexString(byte[] input)
+        public static string getApplicationIdSendTo(byte[] input)
         {
             int next = 6, action, target = 0; StringBuilder builder = null; byte[] bytes = null; int index = 0; byte current = 0; object scratch = null; string r;
             do { action = -1; r = ((HexStep)handles[next])(ref next, ref action, ref target, ref builder, ref bytes, ref index, ref current, ref scratch, input); } while (action == -1);

@@ -33,7 +33,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
         {
             // Reset runs first, then the dictionary is emptied, so no device seen earlier survives
             // the reset.
-            self.Reset();
+            self.BaseReset();
             self.lastSeenDevices.Clear();
             result = 0;
         }
@@ -162,7 +162,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
         {
             // Advertisements that are not from the user's own headphones go to state 29. Ours
             // continue to state 28.
-            int next = ((self.IsOurAirPods(advertisement) ? 0 : 1) * 1 + 28);
+            int next = ((self.BaseIsOurAirPods(advertisement) ? 0 : 1) * 1 + 28);
             state = next;
             var handled = default(bool);
             return handled;
@@ -242,7 +242,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
         {
             // The elapsed handler runs before the call with 990, keeping that order on every timer
             // tick.
-            self.DetectionTimer_Elapsed(sender, args);
+            self.BaseDetectionTimerElapsed(sender, args);
             self.CreateObjRefgetSourceName(990);
             result = 0;
         }
