@@ -4,9 +4,9 @@ using System.Linq;
 using System.Threading;
 using Windows.Devices.Bluetooth.Advertisement;
 using Windows.Storage.Streams;
-using DeviceInfo = ImageSequence.getSkipVerificationgetNumberGroupSeparator.getControlDomainPolicyCheckSubKeyCreatePermission;
+using DeviceInfo = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive;
 using Log = ImageSequence.DarkRedLevelFinal.GetMachineStoreForApplicationsetDefaultRequestSet;
-using Pods = MagicPods.Pages.GetFuncIndexOfMemIdgetAssemblyQualifiedName.MethodSemanticsAttributescreationOptionsForReplicas;
+using Pods = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader;
 
 namespace ImageSequence.AddBinaryCapacity
 {
@@ -210,7 +210,7 @@ namespace ImageSequence.AddBinaryCapacity
 
         private static void CheckModel(ref int next, ref int exit, ref int resume, Exception error, ref byte[] data, ref DataReader reader, ref string hex, ref Dictionary<string, string> fields, ref object buffer, ref Dictionary<string, string> info, ref DeviceInfo device, BluetoothLEAdvertisementReceivedEventArgs args, CMSUSAGEPATTERNSCOPEPROCESSInlineString self)
         {
-            Dictionary<string, string> keys = Pods.TangetTarget;
+            Dictionary<string, string> keys = Pods.ServerSecurityAddResourceFile;
             char[] keyChars =
             {
                 unchecked((char)(1210998679u ^ 1210998774u)), unchecked((char)(154536896u ^ 154536873u)),
@@ -221,7 +221,7 @@ namespace ImageSequence.AddBinaryCapacity
             buffer = keyChars;
             // The nested field is decoded into its own key/value map, and the model is read from
             // that map rather than from the top-level fields.
-            info = Pods.varkindGetInspectable(fields[keys[new string(keyChars)]]);
+            info = Pods.getIssuerICOMServerEntry(fields[keys[new string(keyChars)]]);
             char[] modelChars =
             {
                 unchecked((char)(725063678u ^ 725063571u)), unchecked((char)(443496978u ^ 443497085u)),
@@ -302,7 +302,7 @@ namespace ImageSequence.AddBinaryCapacity
         {
             // The signal strength is the raw dBm value of this single advertisement, so it varies
             // from packet to packet.
-            device = new DeviceInfo(info, Pods.getNoneITracingStatusChangedEventArgs(args.BluetoothAddress), args.RawSignalStrengthInDBm);
+            device = new DeviceInfo(info, Pods.rangeManagerLocalApplicationData(args.BluetoothAddress), args.RawSignalStrengthInDBm);
             // The raw hex and signal strength are logged for every parsed advertisement, before
             // validity is checked, so rejected devices still show up in the log.
             Log.EmptySetExpired(hex, device.Mac, (int)device.Rssi, self.logTag);
@@ -351,8 +351,8 @@ namespace ImageSequence.AddBinaryCapacity
         {
             reader.ReadBytes(data);
             hex = Pods.getApplicationIdSendTo(data);
-            fields = Pods.getDateTimeFormatPutDispProperty(hex);
-            Dictionary<string, string> keys = Pods.TangetTarget;
+            fields = Pods.IsPositiveInfinitySByteEnumEqualityComparer(hex);
+            Dictionary<string, string> keys = Pods.ServerSecurityAddResourceFile;
             char[] keyChars =
             {
                 unchecked((char)(1373533181u ^ 1373533084u)), unchecked((char)(611260179u ^ 611260282u)),
@@ -415,7 +415,7 @@ namespace ImageSequence.AddBinaryCapacity
 
         private static void CheckDataLength(ref int next, ref int exit, ref int resume, Exception error, ref byte[] data, ref DataReader reader, ref string hex, ref Dictionary<string, string> fields, ref object buffer, ref Dictionary<string, string> info, ref DeviceInfo device, BluetoothLEAdvertisementReceivedEventArgs args, CMSUSAGEPATTERNSCOPEPROCESSInlineString self)
         {
-            Dictionary<string, string> keys = Pods.TangetTarget;
+            Dictionary<string, string> keys = Pods.ServerSecurityAddResourceFile;
             char[] keyChars =
             {
                 unchecked((char)(944491898u ^ 944491803u)), unchecked((char)(1577793022u ^ 1577792919u)),

@@ -794,7 +794,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 
 		private readonly string InsertAceINVOKEPROPERTYGET;
 
-		private CreateActContextParametersStoreOperationSetDeploymentMetadata.CurrencyGroupSizesHardwareDevice getExecutionContextAreAuditRulesCanonical;
+		private global::ImageSequence.AddBinaryCapacity.CMSUSAGEPATTERNSCOPEPROCESSInlineString getExecutionContextAreAuditRulesCanonical;
 
 		private List<string> ActivatedServiceTypeEntryGeneric;
 
