@@ -14,11 +14,7 @@ namespace MagicPods
         private string _model;
         private string _color;
         private bool _isConnectButtonEnabled;
-        /// <summary>
-        /// Struct or class is not shown, so whether _batteryInfo edits write through to a copy
-        /// depends on that type.
-        /// </summary>
-        private NAudio.CoreAudioApi.HeadsetInfo.BatteryInfo _batteryInfo;
+        private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace _batteryInfo = new NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace(null);
         public event PropertyChangedEventHandler PropertyChanged;
         public Action<string> ConnectAirPodsByModel;
 
@@ -50,14 +46,14 @@ namespace MagicPods
 
         public Dictionary<string, int> Battery
         {
-            get { return _batteryInfo.GetLevels(); }
+            get { return _batteryInfo.ComputerHostPolicyLevel(); }
             set
             {
                 // Raises Battery only when the new levels differ, avoiding redundant redraws on
                 // repeated identical reports.
-                if (!_batteryInfo.HasSameLevels(value))
+                if (!_batteryInfo.LinkedSlotUseNetCoreTimer(value))
                 {
-                    _batteryInfo.SetLevels(value);
+                    _batteryInfo.FileNotFoundExceptiondwHighDateTime(value);
                     OnPropertyChanged("Battery");
                 }
             }

@@ -17,7 +17,7 @@ protected NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
 protected NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace RegistryPermissionAttributeFileSystemRights;
 private MagicPods.ProgramState programState;
 private DataHandler dataReceived;
-private NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.CurrencyGroupSizesHardwareDevice watcher;
+private global::ImageSequence.AddBinaryCapacity.CMSUSAGEPATTERNSCOPEPROCESSInlineString watcher;
 private System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> usageReported;
 private System.DateTime lastReportTime;
 private int reportIntervalMinutes;
@@ -225,7 +225,7 @@ self.QuestionmarkGetDirectories = new NAudio.CoreAudioApi.getQuotaCHARINFO.Popre
 self.SetProfileRootCurrencyGroupSeparator = new NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityPolicy.DefineByValArraySetProfileRoot(self);
 self.RegistryPermissionAttributeFileSystemRights = new NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace(self.Model);
 // The watcher is limited to this device's model and is given its name.
-self.watcher = new NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.CurrencyGroupSizesHardwareDevice(new System.Collections.Generic.List<string>() { self.Model }, self.Name);
+self.watcher = new global::ImageSequence.AddBinaryCapacity.CMSUSAGEPATTERNSCOPEPROCESSInlineString(new System.Collections.Generic.List<string>() { self.Model }, self.Name);
 // Both handlers are wrapped around the same instance methods that StopWatcher later removes.
 // Delegate equality lets -= find them even though new delegate objects are made.
 self.watcher.Received += new DataHandler(self.ExecuteAssemblySUPPORTED);
