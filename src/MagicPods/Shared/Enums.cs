@@ -246,6 +246,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
     public enum TokenAccessLevelsProcessArchitecture
     {
         ProtectedResourcessetNumberGroupSizes,
+        NotFlipped,
     }
 }
 
