@@ -1,12 +1,11 @@
 using CSCore.CoreAudioAPI;
 using CSCore.Win32;
-using ZentaVex;
 using System;
 using System.Collections.Generic;
 
-namespace MagicPods.Interfaces
+namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class AudioDeviceManager
+    internal static partial class setKeyContainerNameSecurityIdentifier
     {
         /// <summary>
         /// Sets only the exit record, not state, so the caller leaves the device loop with exit

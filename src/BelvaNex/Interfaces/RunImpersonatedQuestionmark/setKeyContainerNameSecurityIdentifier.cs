@@ -6,7 +6,7 @@ using CSCore.CoreAudioAPI;
 using CSCore.Win32;
 using KeyValuePair = System.Collections.Generic.KeyValuePair<CSCore.Win32.PropertyKey, CSCore.Win32.PropertyVariant>;
 
-namespace BelvaNex.Interfaces.RunImpersonatedQuestionmark
+namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
     internal static partial class setKeyContainerNameSecurityIdentifier
     {

@@ -88,8 +88,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 'V'
             };
             // Only the GUID part of the key is compared, not the property id. The next state is
-            // 119 on a match and 114 otherwise.
-            num = ((id == objectParamRegisteredActivatedSvcTypes[new string(chars)].ID) ? 1 : 0) * 5 + 114;
+            // 114 (read the value) on a match and 119 (the next check) otherwise.
+            num = ((id == objectParamRegisteredActivatedSvcTypes[new string(chars)].ID) ? 0 : 1) * 5 + 114;
             return default(AudioEndpointInfo);
         }
         private static AudioEndpointInfo CurrentAppDomaintask(ref int num, ref int num2, ref int num3, Exception obj, ref MMDeviceEnumerator obj2, ref IEnumerator<MMDevice> enumerator, ref MMDevice obj3, ref bool flag, ref bool b, ref IEnumerator<KeyValuePair<Win32.PropertyKey, Win32.PropertyVariant>> enumerator2, ref KeyValuePair<Win32.PropertyKey, Win32.PropertyVariant> pair, ref object obj4, ref Win32.PropertyVariant propertyVariant, ref string text, ref string text2, ref List<string> stringList, ref AudioEndpointInfo audioEndpointInfo, ref int? num4, ref List<string>.Enumerator enumerator3, ref string s, ref AudioEndpointInfo item, ref Exception ex, Guid id_, DataFlow dataFlow, Guid other)

@@ -262,7 +262,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
         }
 
         [Serializable]
-        private sealed class SetPermissionGetHashCode
+        private sealed partial class SetPermissionGetHashCode
         {
             /// <summary>
             /// A single shared instance is created once, when the class is first used.
