@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using MagicPods.cSharpCodeProvider.CodeCompiletionUserType;
-using MagicPods.Interfaces.FilePathHasSpaces.Nested.BaseXMLSchema;
-using MagicPods.Interfaces.HandleTunneltagsScheduler;
-using MagicPods.pdbInvariantGlobalizationSerializedName;
 using NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute;
 using NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights;
 

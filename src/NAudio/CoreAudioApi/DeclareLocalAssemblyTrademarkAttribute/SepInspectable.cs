@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using MagicPods.cSharpCodeProvider.CodeCompiletionUserType;
 using MagicPods.Interfaces.FromMinutesStoreLocation;
-using MagicPods.Interfaces.ReflectionOnlyTypeContextInline;
-using MagicPods.Interfaces.RequestOptionalCData;
-using MagicPods.pdbInvariantGlobalizationSerializedName;
 using NAudio.CoreAudioApi.AddResourcePushi;
 
 namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute {
@@ -12,7 +9,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute {
     /// Holds the shared objects for the audio and window parts; they are null until
     /// ScavengeCheckTypeSecurity fills them.
     /// </summary>
-    static class SepInspectable {
+    static partial class SepInspectable {
         public static AttributeUsageAttributesetAsError MbcsXmlgetIsSealed;
         public static TransformNamesFriday XDistinguishedNameGetCultureInfo;
         public static EncryptionAlgorithmEnumerablePartitionerOptions HoursDefineLabel;
