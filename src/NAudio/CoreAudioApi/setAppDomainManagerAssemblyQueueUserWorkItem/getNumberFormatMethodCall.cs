@@ -26,7 +26,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// parameters are unused here but keep the shared step signature.
         /// </summary>
         static void CheckMediaState(ref int b, ref int c, ref int d, System.Exception e, ref object f, ref List<string>.Enumerator g, ref string h, ref int? i) {
-            if (MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.IsSubsetOfTokenSessionId.DefaultCategoryGetMilliseconds(MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.IsSubsetOfTokenSessionId.ImpersonationgetIsGenericParameter())) {
+            if (MagicPods.Interfaces.MediaControls.MediaControl.DefaultCategoryGetMilliseconds(MagicPods.Interfaces.MediaControls.MediaControl.ImpersonationgetIsGenericParameter())) {
                 b = 0;
             }
             else {
@@ -82,7 +82,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
             c = 8;
         }
         
@@ -175,7 +175,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(object), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(string), h, g);
             c = 0;
         }
         
@@ -266,7 +266,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(n, default(object), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(n, default(string), h, g);
             c = 0;
         }
         
@@ -303,7 +303,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
             c = 0;
         }
         
@@ -387,7 +387,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
             c = 8;
         }
         
@@ -477,7 +477,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
             c = 0;
         }
         
@@ -603,7 +603,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
             // The reset and log steps for clearing end with c = 8. ResetControlAndLogState and
             // ClearPlayerAndLogState do the same.
             c = 8;
@@ -691,7 +691,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
             c = 0;
         }
         
@@ -715,7 +715,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// still has to be released.
         /// </summary>
         static void ReleaseMediaControl(ref int b, ref int c, ref int d, ref object e, ref string f, ref int? g) {
-            MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.IsSubsetOfTokenSessionId.NoCustomMarshalgetAccessToken();
+            MagicPods.Interfaces.MediaControls.MediaControl.NoCustomMarshalgetAccessToken();
             // The flag is cleared even when no player is recorded, so the state reads as inactive
             // from here on.
             mediaControlActive = default(bool);
@@ -834,7 +834,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(object), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(string), h, g);
             c = 0;
         }
         
@@ -882,7 +882,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
             c = 0;
         }
         
@@ -911,7 +911,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// the flag stays false.
         /// </summary>
         static void TakeMediaControl(ref int b, ref int c, ref int d, System.Exception e, ref object f, ref List<string>.Enumerator g, ref string h, ref int? i) {
-            MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.IsSubsetOfTokenSessionId.VarpopISymbolDocumentWriter();
+            MagicPods.Interfaces.MediaControls.MediaControl.VarpopISymbolDocumentWriter();
             mediaControlActive = true;
             // Waits 200 ms before reading activePlayerName.
             Thread.Sleep(200);
@@ -990,7 +990,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             h = k;
             i = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(object), i, h);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(string), i, h);
             c = 0;
         }
         
@@ -1145,7 +1145,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(n, default(object), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(n, default(string), h, g);
             c = 0;
         }
         
@@ -1200,7 +1200,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(object), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(m, default(string), g, f);
             c = 0;
         }
         
