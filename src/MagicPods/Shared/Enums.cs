@@ -182,6 +182,15 @@ namespace NAudio.CoreAudioApi.FieldTypessetNegativeSign
         OverlappedLastImmediateValue,
         GetInternalAppIdgetManifestModule,
     }
+
+    /// <summary>Kind of default-output change raised by the default-output popup manager
+    /// (AudioEndpointTypeChanged): the first or the second kind it raises; 0 is none. The
+    /// streaming manager handles it.</summary>
+    public enum getHasElementTypeExceptionArgument
+    {
+        NextsetDetail = 1,
+        getSoapOptionsGetTypeLibVersionForAssembly = 2,
+    }
 }
 
 namespace ImageSequence.RegisterObjectBoundsetCreationTime
