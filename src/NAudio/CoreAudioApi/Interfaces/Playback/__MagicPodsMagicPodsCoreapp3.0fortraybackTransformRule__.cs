@@ -1,32 +1,32 @@
-namespace NAudio.CoreAudioApi.Interfaces.Playback {
+namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType {
 
 using System;
-using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem;
-partial class PlaybackToggle
+using NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem;
+partial class TopgetMaximumConcurrencyLevel
 {
     bool isActive;
     static IntPtr[] stateHandlers;
-    static void SelectNextState(ref int state,ref int result,ref int reserved,PlaybackToggle self)
+    static void SelectNextState(ref int state,ref int result,ref int reserved,TopgetMaximumConcurrencyLevel self)
     {
         // With isActive true the next state is 3, otherwise 2.
         int next=(self.isActive ? 1 : 0)*1+2;
         state=next;
     }
-    static void Deactivate(ref int state,ref int result,ref int reserved,PlaybackToggle self)
+    static void Deactivate(ref int state,ref int result,ref int reserved,TopgetMaximumConcurrencyLevel self)
     {
         // Clears the flag before the call below, and reports 1 for this path.
         self.isActive=false;
         getNumberFormatMethodCall.NumberDecimalDigitsFileIOAccess();
         result=1;
     }
-    static void Activate(ref int state,ref int result,ref int reserved,PlaybackToggle self)
+    static void Activate(ref int state,ref int result,ref int reserved,TopgetMaximumConcurrencyLevel self)
     {
         getNumberFormatMethodCall.StrongNameSignatureGenerationExEventSourceSettings();
         // The flag is set only after the call above returns, and this path reports 0.
         self.isActive=true;
         result=0;
     }
-    static void Finish(ref int state,ref int result,ref int reserved,PlaybackToggle self) => result=0;
-    static  PlaybackToggle() => GenitivegetDecoderFallback();
+    static void Finish(ref int state,ref int result,ref int reserved,TopgetMaximumConcurrencyLevel self) => result=0;
+    static  TopgetMaximumConcurrencyLevel() => GenitivegetDecoderFallback();
 }
 }
