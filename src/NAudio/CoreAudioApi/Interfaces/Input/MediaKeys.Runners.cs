@@ -20,7 +20,8 @@ namespace NAudio.CoreAudioApi.Interfaces.Input
 
         public static void VolumeDown() => Run(1);
 
-        // Play/pause key; the autoplay step calls it under this name (through the other version's twin).
+        // Play/pause key. Named as the other version's autoplay step (out of the build) calls its twin; nothing in this
+        // version calls the media keys.
         public static void CCMACPASCALgetNamespaceName() => Run(2);
 
         public static void VolumeUp() => Run(3);
