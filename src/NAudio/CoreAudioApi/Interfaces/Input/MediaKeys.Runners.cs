@@ -1,4 +1,4 @@
-// Runners of MediaKeys (shapes of shared/DISPATCH.md): four one-step members, slot i = step i.
+// Runners of MediaKeys (the volume and play/pause media keys): step table and the four key presses.
 using System;
 
 namespace NAudio.CoreAudioApi.Interfaces.Input
@@ -7,23 +7,17 @@ namespace NAudio.CoreAudioApi.Interfaces.Input
 
     internal unsafe partial class MediaKeys
     {
-        private static void InitializeStatics() => handles = new nint[]
+        private static void InitializeStatics() => handles = new IntPtr[]
         {
-            (nint)(KeyStep)(&PressVolumeMute), (nint)(KeyStep)(&PressVolumeDown),   // 0-1
-            (nint)(KeyStep)(&PressPlayPause), (nint)(KeyStep)(&PressVolumeUp),      // 2-3
+            (IntPtr)(KeyStep)(&PressVolumeMute), (IntPtr)(KeyStep)(&PressVolumeDown), (IntPtr)(KeyStep)(&PressPlayPause), (IntPtr)(KeyStep)(&PressVolumeUp), // 0-3
         };
 
-        private static void Run(int entry)
-        { int next = entry, action, target = 0; do { action = -1; ((KeyStep)handles[next])(ref next, ref action, ref target); } while (action == -1); }
+        public static void VolumeMute() { int next = 0, action, target = 0; do { action = -1; ((KeyStep)handles[next])(ref next, ref action, ref target); } while (action == -1); }
 
-        public static void VolumeMute() => Run(0);
+        public static void VolumeDown() { int next = 1, action, target = 0; do { action = -1; ((KeyStep)handles[next])(ref next, ref action, ref target); } while (action == -1); }
 
-        public static void VolumeDown() => Run(1);
+        public static void PlayPause() { int next = 2, action, target = 0; do { action = -1; ((KeyStep)handles[next])(ref next, ref action, ref target); } while (action == -1); }
 
-        // Play/pause key. Named as the other version's autoplay step (out of the build) calls its twin; nothing in this
-        // version calls the media keys.
-        public static void CCMACPASCALgetNamespaceName() => Run(2);
-
-        public static void VolumeUp() => Run(3);
+        public static void VolumeUp() { int next = 3, action, target = 0; do { action = -1; ((KeyStep)handles[next])(ref next, ref action, ref target); } while (action == -1); }
     }
 }
