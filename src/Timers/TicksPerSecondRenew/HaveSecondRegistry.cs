@@ -1,4 +1,4 @@
-using MagicPods.Pages.UriSerializableValueClasses;
+using GetFieldSigHelperITypeLibConverter = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.CreateActContextParametersSourceDefinitionAppidArgumentCount;
 using Microsoft.Win32;
 using Microsoft.WindowsAPICodePack.Shell;
 using System;
@@ -312,7 +312,7 @@ namespace Timers.TicksPerSecondRenew
 
         private static string[] InvokeTypeInfoClassInterfaceAttribute(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref List<GetFieldSigHelperITypeLibConverter>.Enumerator g, ref GetFieldSigHelperITypeLibConverter h, bool i)
         {
-            f.Add(h.GetShortestDayNameRest());
+            f.Add(h.ToString());
             b = ((g.MoveNext() ? 1 : 0) * -4 + 6);
             return default(string[]);
         }
@@ -1106,7 +1106,7 @@ namespace Timers.TicksPerSecondRenew
         {
             var currentApp = k.Current;
             l = currentApp;
-            j.Add(l.GetShortestDayNameRest());
+            j.Add(l.ToString());
             b = ((k.MoveNext() ? 1 : 0) * -2 + 22);
             return default(string[]);
         }
