@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
-using MagicPods.Interfaces.RequiredinvalidinvalidStringNetcorefit;
-using MagicPods.pdbInvariantGlobalizationSerializedName;
-using MagicPods.restrictedPropertiesPrintingPartitioner.UnitConversionCanBebuilderident;
 using NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 
@@ -14,7 +11,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
     /// switches single services on or off. Each step records the next step in b, or stops by
     /// setting c.
     /// </summary>
-    class DnsTokenImpersonationLevel {
+    partial class DnsTokenImpersonationLevel {
         /// <summary>
         /// Five service GUIDs, assigned in
         /// SetHostExecutionContextResourceManagerCaseInsensitiveResourceStreamLookupFailed; they

@@ -9,7 +9,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
     /// shared state by reference, sets the next state, and returns null until a step finishes the
     /// run.
     /// </summary>
-    internal class DNMObjectWithMapAssemId {
+    internal partial class DNMObjectWithMapAssemId {
         /// <summary>
         /// Interface identifier passed to ActivateNative. It is parsed once in
         /// InitializeTopologyIid and must be set before ActivateTopology runs.
@@ -156,7 +156,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
         /// Fetches a connector from the topology object.
         /// </summary>
         private static List<string> GetConnector(ref int state, ref int exitState, ref int reserved, ref List<string> deviceIds, ref object chars, ref int? noValue, ref IntPtr topologyPointer, ref int hresult, ref Exception error, ref NAudio.CoreAudioApi.TRACEGUIDINFOSerialize.IsVerifiedgetPropagationFlags topology, ref uint connectorCount, ref uint i, ref NAudio.CoreAudioApi.SecurityRulesAttributegetConstructor.ReturnTypeCustomAttributesLoopTimer connector, ref string connectedId, CSCore.CoreAudioAPI.MMDevice device) {
-            topology.GetConnector(0, out connector);
+            topology.GetConnector(i, out connector);
 
             // A null connector goes to state 11, where it is logged and skipped rather than ending
             // the walk.
@@ -341,7 +341,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
         private static List<string> ActivateTopology(ref int state, ref int exitState, ref int reserved, ref List<string> deviceIds, ref object chars, ref int? noValue, ref IntPtr topologyPointer, ref int hresult, ref Exception error, ref NAudio.CoreAudioApi.TRACEGUIDINFOSerialize.IsVerifiedgetPropagationFlags topology, ref uint connectorCount, ref uint i, ref NAudio.CoreAudioApi.SecurityRulesAttributegetConstructor.ReturnTypeCustomAttributesLoopTimer connector, ref string connectedId, CSCore.CoreAudioAPI.MMDevice device) {
             // On success, topologyPointer receives the interface pointer; an HRESULT of 0 means
             // success.
-            hresult = device.ActivateNative(topologyIid, CSCore.Win32.CLSCTX.CLSCTX_ALL, IntPtr.Zero, ref topologyPointer);
+            hresult = device.ActivateNative(topologyIid, CSCore.Win32.CLSCTX.CLSCTX_ALL, IntPtr.Zero, out topologyPointer);
 
             // Any non-zero HRESULT, including other success codes, goes to state 3, the failure
             // path.
