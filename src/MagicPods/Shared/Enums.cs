@@ -92,6 +92,19 @@ namespace MagicPods
         CenterBottom,
     }
 
+    /// <summary>Popup animation style saved in the settings (parsed by name). Its only use is
+    /// ConvertWindowsAnimationStyleToWindowPosition, so there is one style per WindowPosition.</summary>
+    public enum WindowAnimationStyles
+    {
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight,
+        Center,
+        CenterTop,
+        CenterBottom,
+    }
+
     public static class Hotkey
     {
         /// <summary>The fsModifiers flags of RegisterHotKey (the value is passed on as an int).</summary>
@@ -149,17 +162,17 @@ namespace MagicPods.Bluetooth
 
 namespace CustomContextMenu
 {
-    /// <summary>Icons of the tray menu items.</summary>
+    /// <summary>Icons of the tray menu items. The icon lookup switches on 1..8; 0 (default) is no icon.</summary>
     public enum Icons
     {
-        Settings,
-        Exit,
-        VoiceOver,
-        Streaming,
-        Headphones,
-        Earphones,
-        AirPodsPro,
-        AirPodsMax,
+        Settings = 1,
+        Exit = 2,
+        VoiceOver = 3,
+        Streaming = 4,
+        Headphones = 5,
+        Earphones = 6,
+        AirPodsPro = 7,
+        AirPodsMax = 8,
     }
 }
 
@@ -181,6 +194,15 @@ namespace NAudio.CoreAudioApi.FieldTypessetNegativeSign
     {
         OverlappedLastImmediateValue,
         GetInternalAppIdgetManifestModule,
+    }
+
+    /// <summary>Kind of default-output change raised by the default-output popup manager
+    /// (AudioEndpointTypeChanged): the first or the second kind it raises; 0 is none. The
+    /// streaming manager handles it.</summary>
+    public enum getHasElementTypeExceptionArgument
+    {
+        NextsetDetail = 1,
+        getSoapOptionsGetTypeLibVersionForAssembly = 2,
     }
 }
 
@@ -233,6 +255,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
     public enum TokenAccessLevelsProcessArchitecture
     {
         ProtectedResourcessetNumberGroupSizes,
+        NotFlipped,
     }
 }
 
