@@ -224,7 +224,7 @@ namespace NAudio.CoreAudioApi
             /// </summary>
             private static void ActivateInterface(ref int state, ref int outcome, ref int flags, Exception error,
                 ref MMDeviceEnumerator enumerator, ref MMDevice device, ref IntPtr nativeInterface, ref int hresult, ref Exception deviceError, ref int? code, ref object buffer, ref Interfaces.TypeNameAccessRuleType.getAsDateIsFromThisAppDomain context,
-                ref int reserved, ref Exception resultError, string deviceId, ApplicationEvidenceVTDISPATCH.TimeoutPreserveEventListnerObjectIdentity category) => state = ((hresult = device.ActivateNative(interfaceId, CLSCTX.CLSCTX_ALL, IntPtr.Zero, ref nativeInterface)) != 0 ? 0 : 1) * 3 + 5;
+                ref int reserved, ref Exception resultError, string deviceId, ApplicationEvidenceVTDISPATCH.TimeoutPreserveEventListnerObjectIdentity category) => state = ((hresult = device.ActivateNative(interfaceId, CLSCTX.CLSCTX_ALL, IntPtr.Zero, out nativeInterface)) != 0 ? 0 : 1) * 3 + 5;
 
             /// <summary>
             /// Reports outcome 0 and leaves state and every resource unchanged.

@@ -135,11 +135,11 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Returns to this device after an update. A device that is not the special subtype skips
 		/// the extra check (state 40).
 		/// </summary>
-		private static void ProcessorArchitectureAMDgetRawDefaultValue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void ProcessorArchitectureAMDgetRawDefaultValue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The `as` cast gives null for any other device type, and also when the device is
 			// null.
-			typedDevice = device as getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction;
+			typedDevice = device as Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
 			next = ((typedDevice == null) ? 40 : 38);
 		}
 
@@ -198,7 +198,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void UIntegerSingleDomain(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void UIntegerSingleDomain(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The device is looked up by the advertised model before the signal test.
 			device = self.CheckSubKeyCreatePermissionProviderDefined(advertisement.Model);
@@ -358,7 +358,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void EnumFilesTrue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void EnumFilesTrue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// A false result from the device-specific check skips the follow-up at state 39.
 			next = ((!typedDevice.GetSessionIdForMethodMessageChangePermissions(advertisement, advertisement.Rssi)) ? 40 : 39);
@@ -424,12 +424,12 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((self.getExecutionContextAreAuditRulesCanonical.Status == BluetoothLEAdvertisementWatcherStatus.Stopped) ? 12 : 10);
 		}
 
-		private static void USEnglishExtension(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void USEnglishExtension(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The device, address and signal are passed to the current-device holder before the
 			// type check. The update therefore happens for every device type.
 			self.GrantedSetGetDllEntry.GetCertHashgetMemberType(device, advertisement.Mac, advertisement.Rssi, advertisement);
-			typedDevice = device as getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction;
+			typedDevice = device as Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
 			next = ((typedDevice == null) ? 40 : 38);
 		}
 
@@ -454,7 +454,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void StateMachineAttributeInterlocked(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void StateMachineAttributeInterlocked(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			control = 0;
 		}
@@ -519,7 +519,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void StrongNameGetPublicKeyStaticIndexRangePartitionerForArray(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void StrongNameGetPublicKeyStaticIndexRangePartitionerForArray(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			char[] array = new char[]
 			{
@@ -572,7 +572,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void ContractVerificationAttributeVARFLAGFREQUESTEDIT(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void ContractVerificationAttributeVARFLAGFREQUESTEDIT(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// Same test as the earlier signal branch: the minimum signal, or the current device's
 			// address.
@@ -597,7 +597,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Handles an advertisement that passed the signal test but matched no usable device. It
 		/// logs the event and hands the model to the async lookup.
 		/// </summary>
-		private static void IsUnrestrictedDateTimeKind(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void IsUnrestrictedDateTimeKind(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			char[] array = new char[]
 			{

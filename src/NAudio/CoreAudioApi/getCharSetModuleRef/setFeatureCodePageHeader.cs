@@ -151,7 +151,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         private static bool DisconnectCaptureIdAndAdvance(ref int next, ref int exit, ref int resume, Exception exception, ref List<string>.Enumerator ids, setFeatureCodePageHeader self)
         {
             // Capture-id loop for disconnect: true gives 94 to repeat, false gives 96 to leave.
-            FromMillisecondsgetOutArgs.IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGSMultipleUse.getUseSaltgetControlEvidence(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 96; return default;
+            DeviceActivation.DeviceInterfaceActivator.getUseSaltgetControlEvidence(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 96; return default;
         }
 
         private static ValueSet InfoAdvanceFeatures(ref int next, ref int exit, ref int resume, Exception exception, ref object buffer, ref AdvancedBluetoothDeviceConnectionStatus status, ref ValueSet features, ref List<HeadphoneFeaturesName>.Enumerator featureEnumerator, ref HeadphoneFeaturesName feature, ref ValueSet info, setFeatureCodePageHeader self)
@@ -217,7 +217,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             // Each id is handed on and the enumerator advanced. MoveNext true yields 75 to repeat
             // this step; false yields 77 to leave the loop.
-            FromMillisecondsgetOutArgs.IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGSMultipleUse.ShadowCopyFilesUrtUser(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 77; return default;
+            DeviceActivation.DeviceInterfaceActivator.ShadowCopyFilesUrtUser(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 77; return default;
         }
 
         private static bool DisconnectAdvanceCaptureIds(ref int next, ref int exit, ref int resume, Exception exception, ref List<string>.Enumerator ids, setFeatureCodePageHeader self)
@@ -295,7 +295,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         private static bool ConnectRenderIdAndAdvance(ref int next, ref int exit, ref int resume, Exception exception, ref object buffer, ref int? code, ref List<string>.Enumerator ids, setFeatureCodePageHeader self, bool force)
         {
             // Render-id loop: MoveNext true gives 82 to repeat, false gives 84 to leave.
-            FromMillisecondsgetOutArgs.IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGSMultipleUse.ShadowCopyFilesUrtUser(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 84; return default;
+            DeviceActivation.DeviceInterfaceActivator.ShadowCopyFilesUrtUser(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 84; return default;
         }
 
         private static Task<bool> DisconnectAsyncExitLock(ref int next, ref int exit, ref int resume, Exception exception, ref bool result, ref object lockObject, ref bool lockTaken, setFeatureCodePageHeader self)
@@ -584,7 +584,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         private static bool DisconnectRenderIdAndAdvance(ref int next, ref int exit, ref int resume, Exception exception, ref List<string>.Enumerator ids, setFeatureCodePageHeader self)
         {
             // Render-id loop for disconnect: true gives 101 to repeat, false gives 103 to leave.
-            FromMillisecondsgetOutArgs.IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGSMultipleUse.getUseSaltgetControlEvidence(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 103; return default;
+            DeviceActivation.DeviceInterfaceActivator.getUseSaltgetControlEvidence(ids.Current); next = (ids.MoveNext() ? 1 : 0) * -2 + 103; return default;
         }
 
         private static void StatusReturn(ref int next, ref int exit, ref int resume, Exception exception, ref object lockObject, ref bool lockTaken, setFeatureCodePageHeader self) => exit = 0;

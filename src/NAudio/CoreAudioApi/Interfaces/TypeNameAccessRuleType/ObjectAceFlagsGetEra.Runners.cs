@@ -1,6 +1,7 @@
 // Runners of ObjectAceFlagsGetEra's steps that issue 5 covers: the table initializer (all 40 slots),
-// the constructor, ProgramState, and the ExtendedConstructor/OnConnected/OnDisconnected overrides.
-// The advertisement, battery and usage members (steps 0-11, 19-29, 33-39) are run by issue 6's file.
+// the constructor, ProgramState, the data and battery-report events, GetHeadphoneInfo, Dispose and the
+// ExtendedConstructor/OnConnected/OnDisconnected overrides. The advertisement and battery members
+// (steps 19-32) are run by ObjectAceFlagsGetEra.Advertisement.cs.
 using System;
 using KeyEnumerator = System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator;
 
@@ -81,8 +82,8 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             do { action = -1; ((ResetStep)nativeHandles[next])(ref next, ref action, ref target, ref now, this); } while (action == -1);
         }
 
-        // The battery event of the Display interface: steps 0-2 add a handler, 3-5 remove one.
-        public event DataHandler HeadphonesBatteryChanged
+        // The advertisements taken from this headphone's watcher: steps 0-2 add a handler, 3-5 remove one.
+        public event DataHandler DataReceived
         {
             add
             {
@@ -96,6 +97,46 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
         }
 
+        // The battery report of the Display interface: steps 6-8 add a handler, 9-11 remove one.
+        public event UsageHandler HeadphonesBatteryChanged
+        {
+            add
+            {
+                int next = 6, action, target = 0; UsageHandler current = null, original = null, updated = null;
+                do { action = -1; ((UsageEv)nativeHandles[next])(ref next, ref action, ref target, ref current, ref original, ref updated, this, value); } while (action == -1);
+            }
+            remove
+            {
+                int next = 9, action, target = 0; UsageHandler current = null, original = null, updated = null;
+                do { action = -1; ((UsageEv)nativeHandles[next])(ref next, ref action, ref target, ref current, ref original, ref updated, this, value); } while (action == -1);
+            }
+        }
+
+        /// <summary>The base info plus the program state and the battery values.</summary>
+        public override ValueSet GetHeadphoneInfo(ValueSet extra)
+        {
+            int next = 18, action, target = 0; object buffer = null; ValueSet r = default;
+            do { action = -1; r = ((InfoStep)nativeHandles[next])(ref next, ref action, ref target, ref buffer, this, extra); } while (action == -1);
+            return r;
+        }
+
+        // Battery values as a ValueSet: 33 creates it and takes the keys; try { 34..37 } finally { 38 }; 39 returns it.
+        private ValueSet AsBstrgetFilter(UsageMap usage)
+        {
+            int next = 33, action, target = 0; ValueSet values = null; KeyEnumerator keys = default; string key = null; ValueSet r = default;
+            for (;;)
+            {
+                if (next == 34)
+                {
+                    try { do { action = -1; r = ((ValuesStep)nativeHandles[next])(ref next, ref action, ref target, null, ref values, ref keys, ref key, usage); } while (action == -1); }
+                    finally { next = 38; do { action = -1; r = ((ValuesStep)nativeHandles[next])(ref next, ref action, ref target, null, ref values, ref keys, ref key, usage); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; r = ((ValuesStep)nativeHandles[next])(ref next, ref action, ref target, null, ref values, ref keys, ref key, usage);
+                if (action != -1) return r;
+            }
+        }
+
         /// <summary>Unhooks the advertisement watcher, then releases what the base holds.</summary>
         public override void Dispose()
         {
@@ -104,6 +145,8 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
         }
 
         private void BaseDispose() => base.Dispose();
+
+        private ValueSet BaseGetHeadphoneInfo(ValueSet extra) => base.GetHeadphoneInfo(extra);
 
         // The steps call the base class's members here (flattened from base calls); a static step
         // cannot make a non-virtual call, so these carry it.

@@ -344,7 +344,7 @@ return result;
 }
 private static ValueSet BuildHeadphoneInfo(ref int next, ref int exit, ref int resume, ref object buffer, ObjectAceFlagsGetEra self, ValueSet extra) 
 {
-Windows.Foundation.Collections.ValueSet info = self.GetHeadphoneInfo(extra);
+Windows.Foundation.Collections.ValueSet info = self.BaseGetHeadphoneInfo(extra);
 Windows.Foundation.Collections.ValueSet stateTarget = info;
 char[] stateKey = new char[13];
 object array = stateKey;
