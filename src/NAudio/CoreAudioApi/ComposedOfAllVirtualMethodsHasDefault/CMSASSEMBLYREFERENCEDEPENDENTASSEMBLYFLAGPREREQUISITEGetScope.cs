@@ -7,9 +7,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using NAudio.CoreAudioApi;
 using MagicPods.Bluetooth;
-using BelvaNex.Interfaces;
 using Windows.Devices.Enumeration;
-using UTFEncodingSealedBinaryCompatibilityMap = BelvaNex.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
+using UTFEncodingSealedBinaryCompatibilityMap = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
 
 namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 {
