@@ -156,7 +156,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
         /// Fetches a connector from the topology object.
         /// </summary>
         private static List<string> GetConnector(ref int state, ref int exitState, ref int reserved, ref List<string> deviceIds, ref object chars, ref int? noValue, ref IntPtr topologyPointer, ref int hresult, ref Exception error, ref NAudio.CoreAudioApi.TRACEGUIDINFOSerialize.IsVerifiedgetPropagationFlags topology, ref uint connectorCount, ref uint i, ref NAudio.CoreAudioApi.SecurityRulesAttributegetConstructor.ReturnTypeCustomAttributesLoopTimer connector, ref string connectedId, CSCore.CoreAudioAPI.MMDevice device) {
-            topology.GetConnector(0, out connector);
+            topology.GetConnector(i, out connector);
 
             // A null connector goes to state 11, where it is logged and skipped rather than ending
             // the walk.
