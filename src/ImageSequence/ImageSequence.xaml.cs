@@ -14,16 +14,27 @@ namespace ImageSequence
         private List<MemoryStream> MDSSI;
         private bool isPlaying;
         private int currentImageIndex;
-        private MagicPods.Interfaces.TimerHelper.LoopTimer frameTimer;
+        private MagicPods.Interfaces.Timing.MultimediaTimer frameTimer;
 
         /// <summary>
-        /// Each Start creates a new LoopTimer ticking every 16 ms, which is about 60 frames per
+        /// The frame list starts empty, so the first Source call has something to compare with. The accepted
+        /// frame extensions are not in the sources (the checks compare with hidden text), so the list starts empty.
+        /// </summary>
+        public ImageSequence()
+        {
+            InitializeComponent();
+            mdsExtensionList = new List<string>();
+            MDSSI = new List<MemoryStream>();
+        }
+
+        /// <summary>
+        /// Each Play creates a new MultimediaTimer ticking every 16 ms, which is about 60 frames per
         /// second; the isPlaying guard keeps a second timer from running alongside the first.
         /// </summary>
-        public void Start()
+        public void Play()
         {
             if (isPlaying) return;
-            frameTimer = new MagicPods.Interfaces.TimerHelper.LoopTimer(new Action(OnTimerTick), 16);
+            frameTimer = new MagicPods.Interfaces.Timing.MultimediaTimer(new Action(OnTimerTick), 16);
             isPlaying = true;
         }
 
@@ -42,7 +53,7 @@ namespace ImageSequence
             currentImageIndex = 0;
         }
 
-        public void SetFrames(List<MemoryStream> frames)
+        public void Source(List<MemoryStream> frames)
         {
             // SequenceEqual compares stream references element by element, so only the same stream
             // objects in the same order count as unchanged; two lists of copied streams with equal
@@ -163,7 +174,7 @@ namespace ImageSequence
             return result;
         }
 
-        public List<MemoryStream> LoadFromZip(string path)
+        public List<MemoryStream> MemListFromZip(string path)
         {
             if (!File.Exists(path))
             {

@@ -8,8 +8,10 @@ using System.Windows.Markup;
 using System.Windows.Media.Imaging;
 using ImageSequence;
 using MagicPods.Interfaces;
-using MagicPods.Utils;
 using NAudio.CoreAudioApi;
+using AddResourcePushi = NAudio.CoreAudioApi.AddResourcePushi;
+using ApplicationEvidenceVTDISPATCH = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
+using BindReferenceToAssemblyIdentityClientReceive = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive;
 
 namespace MagicPods.Pages
 {
@@ -18,14 +20,14 @@ namespace MagicPods.Pages
 		private void LoadPage()
 		{
 			this.window = (AnimationWindow)Window.GetWindow(this);
-			this.window.AirpodsInfo.PropertyChanged += new PropertyChangedEventHandler(this.RawDefaultValueVTRECORD);
-			this.BinaryCrossAppDomainMapAttributeTargets();
-			this.idsetDisallowApplicationBaseProbing();
+			this.window.AirpodsInfo.PropertyChanged += new PropertyChangedEventHandler(this.OnAirpodsInfoPropertyChanged);
+			this.ApplyResources();
+			this.UpdateDeviceName();
 			ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage video load started", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
-			this.ProgressStaticsMethodDef();
+			this.PlayAnimation();
 			ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage video load ended", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
-			this.CompatibleFrameworksMetadataEntryFieldIdFileInfoResultHandler();
-			this.StreamingContextAppendAllText();
+			this.UpdateBatteryFromDevice();
+			this.UpdateConnectButton();
 			this.connectButton.Visibility = (this.window.ShowConnectButton ? Visibility.Visible : Visibility.Collapsed);
 			ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage Page loaded.", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
 		}
@@ -79,7 +81,7 @@ namespace MagicPods.Pages
 					continue;
 				}
 				panel.Opacity = 1.0;
-				string iconPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Media", "Battery", BatteryIconName.ConvertBatteryToIconName(battery[key]));
+				string iconPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Media", "Battery", BatteryIconName.GetBatteryIcon(battery[key]));
 				// If no icon file matches the level, the image shown before is kept.
 				if (File.Exists(iconPath))
 				{
@@ -95,7 +97,7 @@ namespace MagicPods.Pages
 
 		private void UpdateBatteryFromDevice()
 		{
-			this.FileSectionAnsiBStr(this.window.AirpodsInfo.Battery);
+			this.UpdateBattery(this.window.AirpodsInfo.Battery);
 		}
 
 		private void OnAirpodsInfoPropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -105,23 +107,23 @@ namespace MagicPods.Pages
 			string propertyName = e.PropertyName;
 			if (propertyName == "Color")
 			{
-				update = () => this.ProgressStaticsMethodDef();
+				update = () => this.PlayAnimation();
 			}
 			else if (propertyName == "Model")
 			{
-				update = () => this.ProgressStaticsMethodDef();
+				update = () => this.PlayAnimation();
 			}
 			else if (propertyName == "Battery")
 			{
-				update = () => this.CompatibleFrameworksMetadataEntryFieldIdFileInfoResultHandler();
+				update = () => this.UpdateBatteryFromDevice();
 			}
 			else if (propertyName == "Name")
 			{
-				update = () => this.idsetDisallowApplicationBaseProbing();
+				update = () => this.UpdateDeviceName();
 			}
 			else if (propertyName == "IsConnectButtonEnabled")
 			{
-				update = () => this.StreamingContextAppendAllText();
+				update = () => this.UpdateConnectButton();
 			}
 			if (update != null)
 			{
@@ -136,7 +138,7 @@ namespace MagicPods.Pages
 			this.animation.Stop();
 			// A new delegate for the same instance and method compares equal, so this removes the
 			// handler added when the page loaded.
-			this.window.AirpodsInfo.PropertyChanged -= new PropertyChangedEventHandler(this.RawDefaultValueVTRECORD);
+			this.window.AirpodsInfo.PropertyChanged -= new PropertyChangedEventHandler(this.OnAirpodsInfoPropertyChanged);
 		}
 
 		private void ApplyResources()
@@ -144,10 +146,10 @@ namespace MagicPods.Pages
 			// Both dictionaries are rebuilt on every call, so nothing from an earlier theme or
 			// size is left behind.
 			base.Resources.MergedDictionaries.Clear();
-			base.Resources.MergedDictionaries.Insert(0, this.VTHRESULTPathInternal());
+			base.Resources.MergedDictionaries.Insert(0, this.CreateSizeDictionary());
 			// Inserting at 0 pushes the dictionary added just before to index 1. Later merged
 			// dictionaries win on duplicate keys, so that one overrides this one.
-			base.Resources.MergedDictionaries.Insert(0, this.IAsyncStateMachineUCOMIEnumString());
+			base.Resources.MergedDictionaries.Insert(0, this.CreateThemeDictionary());
 			// The accent background is set after the dictionaries, so it stays in effect over the
 			// button's style.
 			if (this.window.UseAccecntColor)
@@ -212,7 +214,7 @@ namespace MagicPods.Pages
 			// Stopping first means frames from the previous model or color do not keep playing
 			// while the new source loads.
 			this.animation.Stop();
-			this.animation.Source(this.LoadVideo(this.window.AirpodsInfo.Model, this.window.AirpodsInfo.Color));
+			this.animation.Source(this.LoadAnimationFrames(this.window.AirpodsInfo.Model, this.window.AirpodsInfo.Color));
 			this.animation.Play();
 		}
 
@@ -264,88 +266,18 @@ namespace MagicPods.Pages
 			this.window.Close();
 		}
 
-		/// <summary>
-		/// contentLoaded makes a repeated call return without loading the XAML a second time.
-		/// </summary>
-		public void InitializeComponent()
-		{
-			if (this.contentLoaded)
-			{
-				return;
-			}
-			this.contentLoaded = true;
-			Uri resourceLocator = new Uri("/ZentaVex;component/pages/defaultanimationpage.xaml", UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
+		// Handlers the XAML names (Loaded, Unloaded, the name's SizeChanged, the two buttons).
+		private void PathSeparatorgetWindowWidth(object sender, RoutedEventArgs e) => this.LoadPage();
 
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			switch (connectionId)
-			{
-				case 1:
-					((DefaultAnimationPage)target).Loaded += new RoutedEventHandler(this.PathSeparatorgetWindowWidth);
-					((DefaultAnimationPage)target).Unloaded += new RoutedEventHandler(this.SentinelVTSAFEARRAY);
-					return;
-				case 2:
-					this.deviceName = (TextBlock)target;
-					this.deviceName.SizeChanged += new SizeChangedEventHandler(this.DeclaredFieldsAccessRightType);
-					return;
-				case 3:
-					this.animation = (ImageSequence.ImageSequence)target;
-					return;
-				case 4:
-					this.firstStack = (StackPanel)target;
-					return;
-				case 5:
-					this.firstBatteryImage = (Image)target;
-					return;
-				case 6:
-					this.firstChargeImage = (Image)target;
-					return;
-				case 7:
-					this.firstLevelText = (TextBlock)target;
-					return;
-				case 8:
-					this.secondStack = (StackPanel)target;
-					return;
-				case 9:
-					this.secondBatteryImage = (Image)target;
-					return;
-				case 10:
-					this.secondChargeImage = (Image)target;
-					return;
-				case 11:
-					this.secondLevelText = (TextBlock)target;
-					return;
-				case 12:
-					this.thirdStack = (StackPanel)target;
-					return;
-				case 13:
-					this.thirdBatteryImage = (Image)target;
-					return;
-				case 14:
-					this.thirdChargeImage = (Image)target;
-					return;
-				case 15:
-					this.thirdLevelText = (TextBlock)target;
-					return;
-				case 16:
-					this.connectButton = (Button)target;
-					this.connectButton.Click += new RoutedEventHandler(this.setProviderNameAppDomainUnloadedException);
-					return;
-				case 17:
-					((Button)target).Click += new RoutedEventHandler(this.Close_Click);
-					return;
-			}
-			// Only reached for an id not matched above.
-			this.contentLoaded = true;
-		}
+		private void SentinelVTSAFEARRAY(object sender, RoutedEventArgs e) => this.ReleaseAnimation();
+
+		private void DeclaredFieldsAccessRightType(object sender, SizeChangedEventArgs e) => this.FitDeviceName();
+
+		private void setProviderNameAppDomainUnloadedException(object sender, RoutedEventArgs e) => this.OnConnectClick(sender, e);
+
+		private void Close_Click(object sender, RoutedEventArgs e) => this.CloseWindow();
 
 		private AnimationWindow window;
-
-		internal TextBlock deviceName;
-
-		internal ImageSequence.ImageSequence animation;
 
 		internal StackPanel firstStack;
 
@@ -370,10 +302,6 @@ namespace MagicPods.Pages
 		internal Image thirdChargeImage;
 
 		internal TextBlock thirdLevelText;
-
-		internal Button connectButton;
-
-		private bool contentLoaded;
 
 		public class ThemeResourceDictionary : ResourceDictionary
 		{
