@@ -11,10 +11,23 @@ namespace MagicPods.Pages
         {
         }
         private BasePopupWindow _popupWindow;
+        private readonly PopupAudioendpointInfo _info;
 
         public AudioEndpointPage()
         {
             InitializeComponent();
+        }
+
+        // The popup's page for one endpoint: its name, image and volume come from the info.
+        public AudioEndpointPage(PopupAudioendpointInfo info) : this()
+        {
+            _info = info;
+        }
+
+        // Binds the page to the endpoint info once the theme is in place.
+        private void GetConnectionPointContainergetSeconds()
+        {
+            DataContext = _info;
         }
 
         private void OnPageLoaded(object sender, RoutedEventArgs e)
