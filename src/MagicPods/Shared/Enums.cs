@@ -189,6 +189,14 @@ namespace NAudio.CoreAudioApi.FieldTypessetNegativeSign
         setFaultStringWinBuiltinTerminalServerLicenseServersSid = 5,
     }
 
+    /// <summary>What the default output became (AudioEndpointTypeChanged): one of the tracked
+    /// headphones, or another device; 0 is neither (the streaming manager branches on all three).</summary>
+    public enum getHasElementTypeExceptionArgument
+    {
+        getSoapOptionsGetTypeLibVersionForAssembly = 1,
+        NextsetDetail = 2,
+    }
+
     /// <summary>Auto-connect state read from an advertisement.</summary>
     public enum LocalSiteStringAllGroups
     {
