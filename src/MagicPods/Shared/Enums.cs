@@ -254,6 +254,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
     public enum TokenAccessLevelsProcessArchitecture
     {
         ProtectedResourcessetNumberGroupSizes,
+        NotFlipped,
     }
 }
 
