@@ -3,7 +3,6 @@ using static NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.getRepla
 using System.Runtime.CompilerServices;
 using System.Configuration.Assemblies;
 using System.Runtime.ExceptionServices;
-using static NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic.RegisterWellKnownClientTypeSoapAction;
 using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using System.Configuration.Assemblies;
 using System.Security.Cryptography;
-using MagicPods.Models.SignTypeErrorsAssemblyHashValue;
 using MagicPods.Interfaces.RunImpersonatedQuestionmark;
 using MagicPodsUI;
 
