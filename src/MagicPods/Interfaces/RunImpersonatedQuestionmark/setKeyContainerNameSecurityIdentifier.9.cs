@@ -24,6 +24,37 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             return null;
         }
 
+        // Volume of a device, step 23: the render device with the given name.
+        private static float GetVolumeFindNamedDevice(ref int b, ref int c, ref int d, Exception e, ref object f, ref MMDevice g, ref MMDevice h, ref AudioEndpointVolume i, ref float j, string k)
+        {
+            g = getSignatureEncoderFallback(k, DataFlow.Render);
+            b = g == null ? 24 : 25;
+            return 0f;
+        }
+
+        // Volume of a device, step 25: the device is kept for the using block that releases it.
+        private static float GetVolumeHoldDevice(ref int b, ref int c, ref int d, Exception e, ref object f, ref MMDevice g, ref MMDevice h, ref AudioEndpointVolume i, ref float j, string k)
+        {
+            h = g;
+            b = 26;
+            return 0f;
+        }
+
+        // Volume of a device, step 31 (finally): 32 releases the device, 33 skips.
+        private static float GetVolumeDeviceCheck(ref int b, ref int c, ref int d, Exception e, ref object f, ref MMDevice g, ref MMDevice h, ref AudioEndpointVolume i, ref float j, string k)
+        {
+            b = h != null ? 32 : 33;
+            return 0f;
+        }
+
+        // Volume of a device, step 32 (finally): the device is released.
+        private static float GetVolumeDisposeDevice(ref int b, ref int c, ref int d, Exception e, ref object f, ref MMDevice g, ref MMDevice h, ref AudioEndpointVolume i, ref float j, string k)
+        {
+            h.Dispose();
+            c = 2;
+            return 0f;
+        }
+
         // Session manager, step 44 (try body): the manager comes from the device found for the flow.
         private static AudioSessionManager2 CreateSessionManagerFromDevice(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref MMDevice device, ref MMDevice defaultDevice, ref AudioSessionManager2 sessionManager, DataFlow dataFlow)
         {

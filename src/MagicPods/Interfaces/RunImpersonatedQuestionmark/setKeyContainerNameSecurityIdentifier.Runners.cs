@@ -27,6 +27,20 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[7] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&ContextIDLcid);
             _steps[8] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&DefaultDeviceNone);
             _steps[9] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&getHasFlushedFinalBlockIsObjectOutOfContext);
+            _steps[21] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetDoubleArrayTypeHandle);
+            _steps[22] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&OSVersionAssemblyInformationalVersionAttribute);
+            _steps[23] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeFindNamedDevice);
+            _steps[24] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&getAlgorithmIdStrongNameGetBlobFromImage);
+            _steps[25] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeHoldDevice);
+            _steps[26] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&MRMDictionaryopInequality);
+            _steps[27] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&getIsMarshalByRefgetModule);
+            _steps[28] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&getUserClaimsdIsSecurityTransparent);
+            _steps[29] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&CMSTIMEUNITTYPEMONTHSFreeHString);
+            _steps[30] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&ConcurrentBagTryTakeStealsSetFlags);
+            _steps[31] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeDeviceCheck);
+            _steps[32] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeDisposeDevice);
+            _steps[33] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&ConcurrentBagTryTakeStealsSetFlags);
+            _steps[34] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&AssemblyReferenceDependentAssemblySupportUrlExportCspBlob);
             _steps[41] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&GetEnumeratorDelegateCharCapacity);
             _steps[42] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&LocalServerKeyContainerPermissionAccessEntryCollection);
             _steps[43] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&VTNULLgetFormatProvider);
@@ -906,6 +920,42 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 }
                 action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref AudioSessionManager2, ref AudioSessionEnumerator, ref IEnumerator<AudioSessionControl>, ref AudioSessionControl, ref AudioMeterInformation, ref AudioSessionControl2, ref SimpleAudioVolume, ref object, ref int?, string, bool, void>)_steps[next])(ref next, ref action, ref target, null, ref manager, ref sessions, ref sessionEnumerator, ref session, ref meter, ref session2, ref volume, ref buffer, ref pid, processName, mute);
                 if (action != -1) return;
+            }
+        }
+
+        internal static float IsUdtReturnCollectFromServerContext(string name)
+        {
+            int next = 21, action, target = 0;
+            object f = default;
+            MMDevice g = default;
+            MMDevice h = default;
+            AudioEndpointVolume i = default;
+            float j = default;
+            float r;
+            for (;;)
+            {
+                if (next == 26)
+                {
+                    try
+                    {
+                        for (;;)
+                        {
+                            if (next == 27)
+                            {
+                                try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name); } while (action == -1); }
+                                finally { next = 28; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name); } while (action == -1); }
+                                if (target < 26 || target >= 31) break;
+                                next = target; continue;
+                            }
+                            action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name);
+                            if (action != -1) break;
+                        }
+                    }
+                    finally { next = 31; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name);
+                if (action != -1) return r;
             }
         }
 
