@@ -112,10 +112,11 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             state = 72;
         }
 
-        // Missing step 72 (stop): enumerate a copy of the connections, since each disconnect removes its entry.
+        // Missing step 72 (stop): enumerate the connections (each disconnect removes its entry, which a
+        // Dictionary enumerator allows).
         private static void StopGetConnections(ref int state, ref int action, ref int target, Exception exception, ref object buffer, ref string message, ref int? lineNumber, ref Dictionary<string, AudioPlaybackConnection>.Enumerator connectionEnumerator, ref KeyValuePair<string, AudioPlaybackConnection> entry, setApplicationEvidencegetRemotingIdentityIDGuid manager)
         {
-            connectionEnumerator = new Dictionary<string, AudioPlaybackConnection>(manager.connections).GetEnumerator();
+            connectionEnumerator = manager.connections.GetEnumerator();
             state = 73;
         }
 
