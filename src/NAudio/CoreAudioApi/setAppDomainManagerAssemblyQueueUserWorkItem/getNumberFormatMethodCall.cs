@@ -715,7 +715,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// still has to be released.
         /// </summary>
         static void ReleaseMediaControl(ref int b, ref int c, ref int d, ref object e, ref string f, ref int? g) {
-            MagicPods.Interfaces.MediaControls.MediaControl.NoCustomMarshalgetAccessToken();
+            MagicPods.Interfaces.MediaControls.MediaControl.Play();
             // The flag is cleared even when no player is recorded, so the state reads as inactive
             // from here on.
             mediaControlActive = default(bool);
@@ -911,7 +911,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// the flag stays false.
         /// </summary>
         static void TakeMediaControl(ref int b, ref int c, ref int d, System.Exception e, ref object f, ref List<string>.Enumerator g, ref string h, ref int? i) {
-            MagicPods.Interfaces.MediaControls.MediaControl.VarpopISymbolDocumentWriter();
+            MagicPods.Interfaces.MediaControls.MediaControl.Pause();
             mediaControlActive = true;
             // Waits 200 ms before reading activePlayerName.
             Thread.Sleep(200);
