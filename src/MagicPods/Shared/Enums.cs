@@ -189,20 +189,19 @@ namespace NAudio.CoreAudioApi.FieldTypessetNegativeSign
         setFaultStringWinBuiltinTerminalServerLicenseServersSid = 5,
     }
 
+    /// <summary>What the default output became (AudioEndpointTypeChanged): one of the tracked
+    /// headphones, or another device; 0 is neither (the streaming manager branches on all three).</summary>
+    public enum getHasElementTypeExceptionArgument
+    {
+        getSoapOptionsGetTypeLibVersionForAssembly = 1,
+        NextsetDetail = 2,
+    }
+
     /// <summary>Auto-connect state read from an advertisement.</summary>
     public enum LocalSiteStringAllGroups
     {
         OverlappedLastImmediateValue,
         GetInternalAppIdgetManifestModule,
-    }
-
-    /// <summary>Kind of default-output change raised by the default-output popup manager
-    /// (AudioEndpointTypeChanged): the first or the second kind it raises; 0 is none. The
-    /// streaming manager handles it.</summary>
-    public enum getHasElementTypeExceptionArgument
-    {
-        NextsetDetail = 1,
-        getSoapOptionsGetTypeLibVersionForAssembly = 2,
     }
 }
 
