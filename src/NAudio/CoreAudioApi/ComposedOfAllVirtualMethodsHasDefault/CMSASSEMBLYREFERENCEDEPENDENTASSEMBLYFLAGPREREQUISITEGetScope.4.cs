@@ -1,5 +1,6 @@
 using MagicPods;
 using MagicPods.Interfaces;
+using NodeKeyValueCollectionIProducerConsumerCollection = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
 using System;
 using System.Collections.Generic;

@@ -5,6 +5,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
     using System.Collections.ObjectModel;
     using System.Runtime.CompilerServices;
     using MagicPods.Interfaces;
+    using NodeKeyValueCollectionIProducerConsumerCollection = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
     using MagicPods;
     internal partial class CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope
     {

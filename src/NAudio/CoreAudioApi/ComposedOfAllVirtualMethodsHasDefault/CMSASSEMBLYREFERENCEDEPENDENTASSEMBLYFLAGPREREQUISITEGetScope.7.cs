@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 
 using MagicPods;
 using MagicPods.Interfaces;
+using NodeKeyValueCollectionIProducerConsumerCollection = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using NAudio.CoreAudioApi;
 
 namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault

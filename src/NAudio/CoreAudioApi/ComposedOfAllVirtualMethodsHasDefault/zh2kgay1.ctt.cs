@@ -1,5 +1,6 @@
 using MagicPods;
 using MagicPods.Interfaces;
+using NodeKeyValueCollectionIProducerConsumerCollection = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using NAudio.CoreAudioApi;
 using System;
 using System.Runtime.CompilerServices;
