@@ -6,16 +6,17 @@ using System;
 namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid
 {
     using unsafe Step = delegate*<ref int, ref int, ref int, ref object, ref object, ref int?, EvidenceDns, void>;
+    using unsafe ShortStep = delegate*<ref int, ref int, ref int, EvidenceDns, void>;
 
     internal unsafe partial class EvidenceDns
     {
         private static void getFrameworkNameCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGRESOURCEFALLBACKCULTUREINTERNAL() => handlerTable = new IntPtr[]
         {
-            (IntPtr)(Step)(&ClearNotifying),                                                                         // 0
+            (IntPtr)(ShortStep)(&ClearNotifying),                                                                         // 0
             (IntPtr)(Step)(&CheckDevicePresent), (IntPtr)(Step)(&CheckSwitchAudioOutputSupport),                      // 1-2
             (IntPtr)(Step)(&CheckFirstSetting), (IntPtr)(Step)(&CompareFirstSetting),                                 // 3-4
             (IntPtr)(Step)(&RunActionStep), (IntPtr)(Step)(&ExitStep),                                                // 5-6
-            (IntPtr)(Step)(&RunActionShortStep), (IntPtr)(Step)(&ShowThirdNotice),                                    // 7-8
+            (IntPtr)(ShortStep)(&RunActionShortStep), (IntPtr)(Step)(&ShowThirdNotice),                                    // 7-8
             (IntPtr)(Step)(&CheckDeviceAvailable), (IntPtr)(Step)(&CheckAutoPlaySupport), (IntPtr)(Step)(&ExitStepSecond), // 9-11
             (IntPtr)(Step)(&CheckSecondSetting), (IntPtr)(Step)(&ExitStepThird), (IntPtr)(Step)(&CheckNotifying),     // 12-14
             (IntPtr)(Step)(&CheckFlag), (IntPtr)(Step)(&CheckPendingItems),                                           // 15-16
@@ -38,8 +39,8 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
         // Headphone disconnected: the next connect may autoplay again.
         public void ArgumentNullgetPermissionSet()
         {
-            int next = 0, action, target = 0; object temp = null, value = null; int? number = null;
-            do { action = -1; ((Step)handlerTable[next])(ref next, ref action, ref target, ref temp, ref value, ref number, this); } while (action == -1);
+            int next = 0, action, target = 0;
+            do { action = -1; ((ShortStep)handlerTable[next])(ref next, ref action, ref target, this); } while (action == -1);
         }
 
         // After an output switch: the switch-output check (1-6).
