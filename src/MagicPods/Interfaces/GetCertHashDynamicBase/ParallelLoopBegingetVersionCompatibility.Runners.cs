@@ -1,7 +1,7 @@
 // Runners of ParallelLoopBegingetVersionCompatibility (the audio-output switcher: on an ear/playback/key
 // change it switches the default output to the headphone or to the stored device, waits 250 ms and
 // refreshes the listener): step tables (slot i = step i; slot 1 holds no step), the kick-off, the
-// key-state notice, and the machine's MoveNext/SetStateMachine.
+// switch itself (IsValueCreatedCommonDesktopDirectory), and the machine's MoveNext/SetStateMachine.
 using System;
 using System.Runtime.CompilerServices;
 using NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
@@ -26,12 +26,12 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref AddFullTrustAssemblyILegacyEvidenceAdapter, ParallelLoopBegingetVersionCompatibility, StartedgetWindowsCodePage, void>)IIteratorbody[next])(ref next, ref action, ref target, ref machine, this, mode); } while (action == -1);
         }
 
-        public void KeyStateChanged(string oldKeyState, string newKeyState, StartedgetWindowsCodePage mode)
+        private void IsValueCreatedCommonDesktopDirectory(string currentDeviceId, string deviceId, StartedgetWindowsCodePage mode)
         {
             int next = 2, action, target = 0;
             object buffer = default;
             int? firstKey = default;
-            do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, ref int?, string, string, ParallelLoopBegingetVersionCompatibility, StartedgetWindowsCodePage, void>)IIteratorbody[next])(ref next, ref action, ref target, ref buffer, ref firstKey, oldKeyState, newKeyState, this, mode); } while (action == -1);
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, ref int?, string, string, ParallelLoopBegingetVersionCompatibility, StartedgetWindowsCodePage, void>)IIteratorbody[next])(ref next, ref action, ref target, ref buffer, ref firstKey, currentDeviceId, deviceId, this, mode); } while (action == -1);
         }
 
         partial struct AddFullTrustAssemblyILegacyEvidenceAdapter

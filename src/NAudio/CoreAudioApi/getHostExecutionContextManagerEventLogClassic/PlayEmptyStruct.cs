@@ -4,13 +4,13 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 {
 	internal partial class PlayEmptyStruct
     {
-		private MagicPods.Interfaces.RequestOptionalCData.DomainIsolationByRoamingUsergetHasFlushedFinalBlock headphone;
+		private NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader headphone;
 
 		private MagicPods.Interfaces.GetCertHashDynamicBase.ParallelLoopBegingetVersionCompatibility audioOutputSwitcher;
 
 		private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.TopgetMaximumConcurrencyLevel mediaController;
 
-		private MagicPods.Interfaces.RequestOptionalCData.EncodeHexStringStargS audioDeviceManager;
+		private MagicPods.Interfaces.Ducking.VolumeDucker audioDeviceManager;
 
 		private MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID lastPlaybackState;
 
@@ -217,8 +217,8 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		private static void SelectAudioDeviceAndLog(ref int next, ref int running, ref int reserved, ref Object buffer, ref string deviceId, PlayEmptyStruct self, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, string settingText, int settingValue, int level)
 		{
 			// An empty deviceId is passed through unchanged when the sink id step set it to empty.
-			self.audioDeviceManager.BrfalseSICloneable(deviceId);
-			self.audioDeviceManager.TwoDigitYearMaxMngdNativeArrayMarshaler();
+			self.audioDeviceManager.Restore(deviceId);
+			self.audioDeviceManager.MarkAsDucked();
 			string name = self.headphone?.Name;
 			Char[] messageChars = new Char[30];
 			Object chars = messageChars;
@@ -555,7 +555,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		/// </summary>
 		private static void SelectDeviceAndLog(ref int next, ref int running, ref int reserved, ref Object buffer, ref string deviceId, PlayEmptyStruct self, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, string settingText, int settingValue, int level)
 		{
-			self.audioDeviceManager.BrfalseSICloneable(deviceId);
+			self.audioDeviceManager.Restore(deviceId);
 			string name = self.headphone?.Name;
 			Char[] messageChars = new Char[14];
 			Object chars = messageChars;
@@ -991,7 +991,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		/// </summary>
 		private static void ApplyDeviceLevelAndLog(ref int next, ref int running, ref int reserved, ref Object buffer, ref string deviceId, PlayEmptyStruct self, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, string settingText, int settingValue, int level)
 		{
-			self.audioDeviceManager.AllocateBufferFromNotGengetPlatform(level, deviceId);
+			self.audioDeviceManager.Duck(level, deviceId);
 			string name = self.headphone?.Name;
 			Char[] messageChars = new Char[11];
 			Object chars = messageChars;
