@@ -55,6 +55,59 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             return 0f;
         }
 
+        // Device by id, step 14 (catch): any other failure than "not found" leaves without a notice.
+        private static MMDevice GetDeviceOtherError(ref int state, ref int leaveState, ref int handlerState, Exception caught, ref MMDeviceEnumerator deviceEnumerator, ref MMDevice device, ref object buffer, ref int? code, string deviceId)
+        {
+            leaveState = 4;
+            handlerState = 18;
+            return default;
+        }
+
+        // Device by id, step 16 (finally): the enumerator is released.
+        private static MMDevice GetDeviceDisposeEnumerator(ref int state, ref int leaveState, ref int handlerState, Exception caught, ref MMDeviceEnumerator deviceEnumerator, ref MMDevice device, ref object buffer, ref int? code, string deviceId)
+        {
+            deviceEnumerator.Dispose();
+            leaveState = 3;
+            return default;
+        }
+
+        // Device by id, step 19: the device found.
+        private static MMDevice GetDeviceReturn(ref int state, ref int leaveState, ref int handlerState, Exception caught, ref MMDeviceEnumerator deviceEnumerator, ref MMDevice device, ref object buffer, ref int? code, string deviceId)
+        {
+            leaveState = 0;
+            return device;
+        }
+
+        // Device playing, step 38 (finally): the meter is released.
+        private static bool IsDevicePlayingDisposeMeter(ref int state, ref int leaveState, ref int handlerState, Exception caught, ref AudioMeterInformation meter, ref bool result, MMDevice device)
+        {
+            meter.Dispose();
+            leaveState = 3;
+            return false;
+        }
+
+        // Device playing, step 40: whether the device's peak was above zero.
+        private static bool IsDevicePlayingReturn(ref int state, ref int leaveState, ref int handlerState, Exception caught, ref AudioMeterInformation meter, ref bool result, MMDevice device)
+        {
+            leaveState = 0;
+            return result;
+        }
+
+        // Device names, step 201: the walk starts at its loop test (205).
+        private static Dictionary<string, string> GetDeviceNamesStartWalk(ref int b, ref int c, ref int d, Exception e, ref Dictionary<string, string> f, ref MMDeviceEnumerator g, ref IEnumerator<MMDevice> h, ref MMDevice i, ref object j, ref int? k, ref Exception l)
+        {
+            b = 205;
+            return default(Dictionary<string, string>);
+        }
+
+        // Device names, step 208 (finally): the device list is released.
+        private static Dictionary<string, string> GetDeviceNamesDisposeDevices(ref int b, ref int c, ref int d, Exception e, ref Dictionary<string, string> f, ref MMDeviceEnumerator g, ref IEnumerator<MMDevice> h, ref MMDevice i, ref object j, ref int? k, ref Exception l)
+        {
+            h.Dispose();
+            c = 3;
+            return default(Dictionary<string, string>);
+        }
+
         // Session manager, step 44 (try body): the manager comes from the device found for the flow.
         private static AudioSessionManager2 CreateSessionManagerFromDevice(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref MMDevice device, ref MMDevice defaultDevice, ref AudioSessionManager2 sessionManager, DataFlow dataFlow)
         {

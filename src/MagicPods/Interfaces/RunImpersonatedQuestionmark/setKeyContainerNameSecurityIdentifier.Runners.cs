@@ -27,6 +27,16 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[7] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&ContextIDLcid);
             _steps[8] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&DefaultDeviceNone);
             _steps[9] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&getHasFlushedFinalBlockIsObjectOutOfContext);
+            _steps[10] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&getIdentifierPeek);
+            _steps[11] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&LeaseManagerFirst);
+            _steps[12] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&AsyncProcessMessageMD);
+            _steps[13] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&AdjustSessionIdNoArgs);
+            _steps[14] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&GetDeviceOtherError);
+            _steps[15] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&GetDeviceCheckEnumerator);
+            _steps[16] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&GetDeviceDisposeEnumerator);
+            _steps[17] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&SystemAclProtectedCATEGORY);
+            _steps[18] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&TYPEFLAGFOLEAUTOMATIONArgRegKeyDelHive);
+            _steps[19] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)(&GetDeviceReturn);
             _steps[21] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetDoubleArrayTypeHandle);
             _steps[22] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&OSVersionAssemblyInformationalVersionAttribute);
             _steps[23] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeFindNamedDevice);
@@ -41,6 +51,12 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[32] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&GetVolumeDisposeDevice);
             _steps[33] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&ConcurrentBagTryTakeStealsSetFlags);
             _steps[34] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)(&AssemblyReferenceDependentAssemblySupportUrlExportCspBlob);
+            _steps[35] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&USEnglishTypeNameBuilder);
+            _steps[36] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&AllLocalFilesSEPDate);
+            _steps[37] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&ConstructorBuilderUseStdAsciiRules);
+            _steps[38] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&IsDevicePlayingDisposeMeter);
+            _steps[39] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&getVersionFileName);
+            _steps[40] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)(&IsDevicePlayingReturn);
             _steps[41] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&GetEnumeratorDelegateCharCapacity);
             _steps[42] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&LocalServerKeyContainerPermissionAccessEntryCollection);
             _steps[43] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref MMDevice, ref AudioSessionManager2, DataFlow, AudioSessionManager2>)(&VTNULLgetFormatProvider);
@@ -180,6 +196,21 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[196] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref object, ref MMDevice, ref string, string>)(&GetHashFromAssemblyFileMethodCacheFlags);
             _steps[197] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref object, ref MMDevice, ref string, string>)(&EvidenceLockHolderThreadPoolWorkQueue);
             _steps[198] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDevice, ref object, ref MMDevice, ref string, string>)(&IsNestedFamORAssemNativeNational);
+            _steps[199] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&GetEventsPropertyName);
+            _steps[200] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&NextOffsetMembershipCondition);
+            _steps[201] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&GetDeviceNamesStartWalk);
+            _steps[202] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&getHelpLinkBidiCategory);
+            _steps[203] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&TimeZoneNotFoundExceptionIsCallback);
+            _steps[204] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&MCMDictionarySecureString);
+            _steps[205] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&ClassInterfaceTypeByteArray);
+            _steps[206] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&GetDeviceNamesLeave);
+            _steps[207] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&GetDeviceNamesCheckDevices);
+            _steps[208] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&GetDeviceNamesDisposeDevices);
+            _steps[209] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&getdefaultPermissionSetIDThreadPoolCallBack);
+            _steps[210] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&ResponseXmlElementNameLastAccessTime);
+            _steps[211] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&ReadWriteSubTreeTKINDALIAS);
+            _steps[212] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&getdefaultPermissionSetIDThreadPoolCallBack);
+            _steps[213] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)(&InlineTokCModOpt);
             _steps[214] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<string>, ref AudioSessionManager2, ref List<string>, ref AudioSessionEnumerator, ref IEnumerator<AudioSessionControl>, ref GetRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation, ref AudioSessionControl2, ref string, ref object, ref int?, List<string>, List<string>>)(&AddGrouplpVarValue);
             _steps[215] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<string>, ref AudioSessionManager2, ref List<string>, ref AudioSessionEnumerator, ref IEnumerator<AudioSessionControl>, ref GetRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation, ref AudioSessionControl2, ref string, ref object, ref int?, List<string>, List<string>>)(&VisualizerObjectSourceTypeNameCryptoAPITransform);
             _steps[216] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref List<string>, ref AudioSessionManager2, ref List<string>, ref AudioSessionEnumerator, ref IEnumerator<AudioSessionControl>, ref GetRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation, ref AudioSessionControl2, ref string, ref object, ref int?, List<string>, List<string>>)(&IMembershipConditionSecurityControlEvidence);
@@ -955,6 +986,112 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                     next = target; continue;
                 }
                 action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref MMDevice, ref MMDevice, ref AudioEndpointVolume, ref float, string, float>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, name);
+                if (action != -1) return r;
+            }
+        }
+
+        internal static MMDevice GetDevice(string deviceId)
+        {
+            int next = 10, action, target = 0;
+            MMDeviceEnumerator deviceEnumerator = default;
+            MMDevice device = default;
+            object buffer = default;
+            int? code = default;
+            MMDevice r;
+            for (;;)
+            {
+                if (next == 11)
+                {
+                    try
+                    {
+                        for (;;)
+                        {
+                            if (next == 11)
+                            {
+                                try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)_steps[next])(ref next, ref action, ref target, null, ref deviceEnumerator, ref device, ref buffer, ref code, deviceId); } while (action == -1); }
+                                catch (Exception e) { next = 12; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)_steps[next])(ref next, ref action, ref target, e, ref deviceEnumerator, ref device, ref buffer, ref code, deviceId); } while (action == -1); }
+                                if (target < 11 || target >= 15) break;
+                                next = target; continue;
+                            }
+                            action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)_steps[next])(ref next, ref action, ref target, null, ref deviceEnumerator, ref device, ref buffer, ref code, deviceId);
+                            if (action != -1) break;
+                        }
+                    }
+                    finally { next = 15; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)_steps[next])(ref next, ref action, ref target, null, ref deviceEnumerator, ref device, ref buffer, ref code, deviceId); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, string, MMDevice>)_steps[next])(ref next, ref action, ref target, null, ref deviceEnumerator, ref device, ref buffer, ref code, deviceId);
+                if (action != -1) return r;
+            }
+        }
+
+        internal static bool IsDevicePlaying(MMDevice device)
+        {
+            int next = 35, action, target = 0;
+            AudioMeterInformation meter = default;
+            bool result = default;
+            bool r;
+            for (;;)
+            {
+                if (next == 36)
+                {
+                    try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)_steps[next])(ref next, ref action, ref target, null, ref meter, ref result, device); } while (action == -1); }
+                    finally { next = 37; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)_steps[next])(ref next, ref action, ref target, null, ref meter, ref result, device); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref AudioMeterInformation, ref bool, MMDevice, bool>)_steps[next])(ref next, ref action, ref target, null, ref meter, ref result, device);
+                if (action != -1) return r;
+            }
+        }
+
+        internal static Dictionary<string, string> GetDeviceNames()
+        {
+            int next = 199, action, target = 0;
+            Dictionary<string, string> f = default;
+            MMDeviceEnumerator g = default;
+            IEnumerator<MMDevice> h = default;
+            MMDevice i = default;
+            object j = default;
+            int? k = default;
+            Exception l = default;
+            Dictionary<string, string> r;
+            for (;;)
+            {
+                if (next == 200)
+                {
+                    try
+                    {
+                        for (;;)
+                        {
+                            if (next == 201)
+                            {
+                                try
+                                {
+                                    for (;;)
+                                    {
+                                        if (next == 203)
+                                        {
+                                            try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l); } while (action == -1); }
+                                            catch (Exception e) { next = 204; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, e, ref f, ref g, ref h, ref i, ref j, ref k, ref l); } while (action == -1); }
+                                            if (target < 201 || target >= 207) break;
+                                            next = target; continue;
+                                        }
+                                        action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l);
+                                        if (action != -1) break;
+                                    }
+                                }
+                                finally { next = 207; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l); } while (action == -1); }
+                                if (target < 200 || target >= 210) break;
+                                next = target; continue;
+                            }
+                            action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l);
+                            if (action != -1) break;
+                        }
+                    }
+                    finally { next = 210; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, string>, ref MMDeviceEnumerator, ref IEnumerator<MMDevice>, ref MMDevice, ref object, ref int?, ref Exception, Dictionary<string, string>>)_steps[next])(ref next, ref action, ref target, null, ref f, ref g, ref h, ref i, ref j, ref k, ref l);
                 if (action != -1) return r;
             }
         }
