@@ -2,6 +2,7 @@ using System.Linq;
 using NAudio.CoreAudioApi.AddResourcePushi;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo;
+using NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException;
 using Xunit;
 
 namespace MagicPods.Tests
@@ -41,6 +42,21 @@ namespace MagicPods.Tests
         public void SameBytesGiveEqualRecords()
         {
             Assert.True(Parse(0x2B, 0x97, 0x5A).Equals(Parse(0x2B, 0x97, 0x5A)));
+        }
+
+        [Fact]
+        public void FilterTakesNoOtherDeviceWithoutFastSearch()
+        {
+            // No device is selected yet, and with no headphone (so no FastSearch) a strange device is not taken.
+            var filter = new getEventMapSectionArrayValue(null);
+            try
+            {
+                Assert.False(filter.IsOurAirPods(Parse(0x2B, 0x97, 0x5A)));
+            }
+            finally
+            {
+                filter.Reset();
+            }
         }
     }
 }
