@@ -48,7 +48,7 @@ internal partial class UwpConnectionNotifier
                                               ref int d,
                                               BleDeviceViewModel e)
     {
-        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesUpdated, e.Info);
+        MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesUpdated, e.HeadphoneUiInfo);
 
         c = 0;
     }
