@@ -19,6 +19,15 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
             IIteratorbody[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref int?, string, string, ParallelLoopBegingetVersionCompatibility, StartedgetWindowsCodePage, void>)(&AccountKrbtgtSidsetConfigurationFile);
         }
 
+        // One switcher per headphone (the headset whose outputs it switches); the headphone's autoplay
+        // listener is the one refreshed after a switch.
+        public ParallelLoopBegingetVersionCompatibility(NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader headset,
+            MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.EvidenceDns listener)
+        {
+            BeginGetResponseXmlNsForClrTypeWithNs = headset;
+            ResourceManagerNeutralResourceAttributeMissingCreationTimeUtc = listener;
+        }
+
         public void ProgressNotificationExceptionHandlingClause(StartedgetWindowsCodePage mode)
         {
             int next = 0, action, target = 0;

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
-using MagicPods.Interfaces.RequestOptionalCData;
+using DomainIsolationByRoamingUsergetHasFlushedFinalBlock = NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader;
 using MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid;
 
 namespace MagicPods.Interfaces.GetCertHashDynamicBase

@@ -306,6 +306,14 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             }
         }
 
+        /// <summary>
+        /// The hands-free render endpoint the output switcher compares with the default device: looked
+        /// up like the two endpoints above, by container id and the hands-free service of the capture
+        /// endpoint, on the render side; null when there is none.
+        /// </summary>
+        public AudioEndpointInfo Handsfree => MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(
+            containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Render);
+
         public override bool IsConnected
         {
             get

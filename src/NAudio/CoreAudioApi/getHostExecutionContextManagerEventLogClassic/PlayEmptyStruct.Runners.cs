@@ -57,6 +57,16 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
             stateHandlers[45] = (IntPtr)(delegate*<ref int, ref int, ref int, ref object, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID, PlayEmptyStruct, string, int, void>)(&StopMedia);
         }
 
+        // The ear actions of one headphone: its output switcher, and a media controller and a volume
+        // manager of their own.
+        public PlayEmptyStruct(NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader headphone, MagicPods.Interfaces.GetCertHashDynamicBase.ParallelLoopBegingetVersionCompatibility switcher)
+        {
+            this.headphone = headphone;
+            audioOutputSwitcher = switcher;
+            mediaController = new NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.TopgetMaximumConcurrencyLevel();
+            audioDeviceManager = new MagicPods.Interfaces.Ducking.VolumeDucker();
+        }
+
         public void ResetPlaybackState()
         {
             int next = 0, action, target = 0;

@@ -38,7 +38,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             // This is raised before the notice is shown, so a check that runs while the notice is
             // up sees it as in progress.
             self.isNotifying = true;
-            NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException.DefaultIconMaxOpaqueLength.CausalityRelationNumberBuffer();
+            NAudio.CoreAudioApi.Interfaces.Input.MediaKeys.PlayPause();
             // If the device is null, deviceName is null, and string.Concat treats null as empty.
             // The message then holds only the suffix.
             string deviceName = self.device?.Name;

@@ -64,8 +64,19 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
         }
 
+        // The auto-connect rule and the ear actions of this headphone; made before the base part of
+        // ExtendedConstructor (step 12) takes the link state, which may connect it.
+        private NAudio.CoreAudioApi.AddResourcePushi.IEnumMonikerSubOvfUn autoConnect;
+        private NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic.PlayEmptyStruct earActions;
+
         protected override void ExtendedConstructor()
         {
+            autoConnect = new NAudio.CoreAudioApi.AddResourcePushi.IEnumMonikerSubOvfUn(this);
+            earActions = new NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic.PlayEmptyStruct(this,
+                new MagicPods.Interfaces.GetCertHashDynamicBase.ParallelLoopBegingetVersionCompatibility(this, secondaryListener));
+            // Each advertisement of this headphone (HandleConnected/HandleDataUpdated) carries its ear and
+            // playback state to the ear actions.
+            DataReceived += (sender, data) => earActions.HandleAdvertisement(data);
             int next = 12, action, target = 0;
             do { action = -1; ((SelfStep)nativeHandles[next])(ref next, ref action, ref target, this); } while (action == -1);
         }
@@ -78,6 +89,8 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
         protected override void OnDisconnected()
         {
+            autoConnect.Reset();
+            earActions.ResetPlaybackState();
             int next = 14, action, target = 0; DateTime now = default;
             do { action = -1; ((ResetStep)nativeHandles[next])(ref next, ref action, ref target, ref now, this); } while (action == -1);
         }
@@ -136,6 +149,10 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
                 if (action != -1) return r;
             }
         }
+
+        /// <summary>The router's check of an advertisement of this headphone: true when the auto-connect rule
+        /// asks to connect it.</summary>
+        public bool GetSessionIdForMethodMessageChangePermissions(AdvRecord advertisement, short level) => autoConnect.ShouldConnect(advertisement, level);
 
         /// <summary>Unhooks the advertisement watcher, then releases what the base holds.</summary>
         public override void Dispose()
