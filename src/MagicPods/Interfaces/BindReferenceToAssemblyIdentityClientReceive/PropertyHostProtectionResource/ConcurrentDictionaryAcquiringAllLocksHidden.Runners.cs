@@ -7,8 +7,9 @@ using Windows.UI.Notifications.Management;
 
 namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource
 {
-    // Runners (DISPATCH.md shapes) for the notification reader: slot i = step i. Slots 4-9, 65, 66
-    // and 69 are steps that stand nowhere (the constructor's and the listener set-up's).
+    // Runners (DISPATCH.md shapes) for the notification reader: slot i = step i. Slots 4-9 are steps
+    // that stand nowhere (the constructor's); so are 65, 66 and 69, the try bodies of the two
+    // status methods (65..66 catch 67 -> 68; 69 catch 70 -> 71), written below.
     internal unsafe partial class ConcurrentDictionaryAcquiringAllLocksHidden
     {
         private static IntPtr[] NotificationHandles;
@@ -80,11 +81,11 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref ApplicationDataCompositeValue, string, bool>)(&StepCheckAppInFilter), // 62
             (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref ApplicationDataCompositeValue, string, bool>)(&StepReturnAllowedWithFilter), // 63
             (IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref ApplicationDataCompositeValue, string, bool>)(&StepReturnNotAllowed), // 64
-            IntPtr.Zero, // 65
-            IntPtr.Zero, // 66
+            (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepSubscribeListener), // 65
+            (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepMarkActive), // 66
             (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepLogListenerError), // 67
             (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepExitListenerError), // 68
-            IntPtr.Zero, // 69
+            (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepUnsubscribeListener), // 69
             (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepLogError), // 70
             (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)(&StepExitError), // 71
         };
@@ -214,6 +215,65 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
                 action = -1; r = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref List<string>.Enumerator, ref string, ref string, ref string, string>)NotificationHandles[next])(ref next, ref action, ref target, null, ref buffer, ref links, ref link, ref host, ref text);
                 if (action != -1) return r;
             }
+        }
+
+        // Status after start (step 25 calls it on the dispatcher): try { 65..66 } catch { 67 }, then 68.
+        private void InvokeStatusUpdate()
+        {
+            int next = 65, action, target = 0; UserNotificationListener listener = null; Exception caught = null; object buffer = null; int? logId = null;
+            for (;;)
+            {
+                if (next == 65)
+                {
+                    try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, null, ref listener, ref caught, ref buffer, ref logId, this); } while (action == -1); }
+                    catch (Exception e) { next = 67; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, e, ref listener, ref caught, ref buffer, ref logId, this); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref UserNotificationListener, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, null, ref listener, ref caught, ref buffer, ref logId, this);
+                if (action != -1) return;
+            }
+        }
+
+        // Status after stop (step 28 calls it on the dispatcher): try { 69 } catch { 70 }, then 71.
+        private void InvokeStatusReset()
+        {
+            int next = 69, action, target = 0; Exception caught = null; object buffer = null; int? logId = null;
+            for (;;)
+            {
+                if (next == 69)
+                {
+                    try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, null, ref caught, ref buffer, ref logId, this); } while (action == -1); }
+                    catch (Exception e) { next = 70; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, e, ref caught, ref buffer, ref logId, this); } while (action == -1); }
+                    next = target; continue;
+                }
+                action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref Exception, ref object, ref int?, ConcurrentDictionaryAcquiringAllLocksHidden, void>)NotificationHandles[next])(ref next, ref action, ref target, null, ref caught, ref buffer, ref logId, this);
+                if (action != -1) return;
+            }
+        }
+
+        // Steps 65, 66 and 69 stand nowhere; written from what the class reads: the listener's
+        // subscription and the isActive flag that steps 24 and 27 test are set nowhere else, and the
+        // catch steps 67 (with a listener local) and 70 log a failure of exactly this.
+        private static void StepSubscribeListener(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
+        {
+            listener = reader.notificationListener;
+            listener.NotificationChanged += reader.OnNotificationChanged;
+            next = 66;
+        }
+
+        private static void StepMarkActive(ref int next, ref int action, ref int target, Exception error, ref UserNotificationListener listener, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
+        {
+            reader.isActive = true;
+            action = 5;
+            target = 68;
+        }
+
+        private static void StepUnsubscribeListener(ref int next, ref int action, ref int target, Exception error, ref Exception caught, ref object buffer, ref int? logId, ConcurrentDictionaryAcquiringAllLocksHidden reader)
+        {
+            reader.notificationListener.NotificationChanged -= reader.OnNotificationChanged;
+            reader.isActive = false;
+            action = 3;
+            target = 71;
         }
 
         private bool IsAppAllowed(string appId)

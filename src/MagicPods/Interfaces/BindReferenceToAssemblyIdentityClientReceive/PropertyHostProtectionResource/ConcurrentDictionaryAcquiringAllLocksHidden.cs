@@ -352,9 +352,6 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
             // WPF objects may only be touched on the dispatcher thread. Invoke blocks this
             // callback until the status update has run there.
-            // The subscription and the active flag stand in no step; they go with the start log.
-            reader.notificationListener.NotificationChanged += reader.OnNotificationChanged;
-            reader.isActive = true;
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusUpdate));
             action = 0;
         }
@@ -1327,9 +1324,6 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             tag = reader.logTag;
             logId = default;
             Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
-            // The unsubscription and the active flag stand in no step; they go with the stop log.
-            reader.notificationListener.NotificationChanged -= reader.OnNotificationChanged;
-            reader.isActive = false;
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusReset));
             action = 0;
         }

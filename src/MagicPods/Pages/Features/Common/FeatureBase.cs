@@ -25,14 +25,5 @@ namespace MagicPods.Pages.Features.Common
         {
             Announcer.SetVoice(voiceId);
         }
-
-        // The feature's UI status after start and stop; nothing in this version shows it.
-        protected void InvokeStatusUpdate()
-        {
-        }
-
-        protected void InvokeStatusReset()
-        {
-        }
     }
 }
