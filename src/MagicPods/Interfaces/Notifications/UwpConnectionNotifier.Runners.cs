@@ -6,11 +6,12 @@ using HeadphoneDevice = MagicPods.Interfaces.NodeKeyValueCollectionIProducerCons
 using BatteryChangedEventArgs = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
 using BleDeviceViewModel = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
 
-namespace MagicPods.Interfaces.Notifications;
+namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 
-// Runners (DISPATCH.md shapes) for the companion notifier: slot i = step i. Its handlers go on the
-// events App forwards: the headphones list, the adapter state, each headphone's changes and battery.
-internal unsafe partial class UwpConnectionNotifier
+// Runners (DISPATCH.md shapes) for the companion notifier: slot i = step i. App holds it as
+// MinSupportedDateTimeFindMethod (this type, declared nowhere else) and hooks these four handlers on the
+// headphones list, the adapter state, each headphone's changes and its battery (App.4, App.xaml.cs, App.2).
+internal unsafe partial class getPermitOnlySetInstanceCMSFILEFLAG
 {
     private static unsafe void InitializeHandles() => NotifierHandles = new IntPtr[]
     {
@@ -29,28 +30,28 @@ internal unsafe partial class UwpConnectionNotifier
     };
 
     /// <summary>Headphones added, removed or reset: the companion's list follows.</summary>
-    public static void OnHeadphonesCollectionChanged(object sender, NotifyCollectionChangedEventArgs g)
+    public void BindHandleGetBoolean(object sender, NotifyCollectionChangedEventArgs g)
     {
         int next = 0, action, target = 0; HeadphoneDevice e = null, f = null;
         do { action = -1; ((delegate*<ref int, ref int, ref int, ref HeadphoneDevice, ref HeadphoneDevice, NotifyCollectionChangedEventArgs, void>)NotifierHandles[next])(ref next, ref action, ref target, ref e, ref f, g); } while (action == -1);
     }
 
     /// <summary>Adapter state, sent as its number.</summary>
-    public static void OnBluetoothStateChanged(object sender, BluetoothAdapterCoreStates e)
+    public void SoapYearPropagationFlags(object sender, BluetoothAdapterCoreStates e)
     {
         int next = 9, action, target = 0;
         do { action = -1; ((delegate*<ref int, ref int, ref int, BluetoothAdapterCoreStates, void>)NotifierHandles[next])(ref next, ref action, ref target, e); } while (action == -1);
     }
 
     /// <summary>A headphone's info changed.</summary>
-    public static void OnHeadphonesChanged(object sender, BleDeviceViewModel e)
+    public void IActContextAppDomainID(object sender, BleDeviceViewModel e)
     {
         int next = 10, action, target = 0;
         do { action = -1; ((delegate*<ref int, ref int, ref int, BleDeviceViewModel, void>)NotifierHandles[next])(ref next, ref action, ref target, e); } while (action == -1);
     }
 
     /// <summary>A headphone's battery levels changed.</summary>
-    public static void OnHeadphonesBatteryChanged(object sender, BatteryChangedEventArgs i)
+    public void StelemIScavenge(object sender, BatteryChangedEventArgs i)
     {
         int next = 11, action, target = 0; ValueSet e = null; string f = null; object g = null; int? h = null;
         do { action = -1; ((delegate*<ref int, ref int, ref int, ref ValueSet, ref string, ref object, ref int?, BatteryChangedEventArgs, void>)NotifierHandles[next])(ref next, ref action, ref target, ref e, ref f, ref g, ref h, i); } while (action == -1);

@@ -14,9 +14,9 @@ using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMont
 
 #endregion
 
-namespace MagicPods.Interfaces.Notifications;
+namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 
-internal partial class UwpConnectionNotifier
+internal partial class getPermitOnlySetInstanceCMSFILEFLAG
 {
     /// <summary>
     /// One handle slot per step method; filled by the static constructor before any step can run.
@@ -236,7 +236,7 @@ internal partial class UwpConnectionNotifier
 
         // ValueSet.Add throws if the key is already present. That cannot happen here, because the
         // set is new.
-        e.Add(f, BatteryPayload.Create(i.Battery));
+        e.Add(f, BatteryPayload.getIsNotPublicPublicKeyToken(i.Battery));
 
         MessageService.GetTransparentProxypermissionSetID(UwpConnectionMessages.HeadphonesUpdateBattery, e);
 
@@ -390,5 +390,5 @@ internal partial class UwpConnectionNotifier
     /// The handle table must exist before any step runs, so it is built once in the static
     /// constructor.
     /// </summary>
-    static UwpConnectionNotifier() => InitializeHandles();
+    static getPermitOnlySetInstanceCMSFILEFLAG() => InitializeHandles();
 }
