@@ -349,7 +349,7 @@ namespace MagicPods
         /// </summary>
         private static void RefreshAddedAudio(ref int state, ref int result, ref int flags, ref object buffer, ref string key, ref int? code, ref MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly addedHeadphones, ref MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong addedDisplay, ref NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader addedAudio, ref MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly removedHeadphones, ref MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong removedDisplay, ref NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader removedAudio, NotifyCollectionChangedEventArgs args, App app)
         {
-            addedAudio.SegmentStateActivationListener();
+            addedAudio.AuthenticatedUserSidSetObjectData();
             // Remove gives (1 - 1) * -1 * 6 + 12 = 12. Any other action, Add or Reset included,
             // gives (0 - 1) * -1 * 6 + 12 = 18.
             int next = (((args.Action == NotifyCollectionChangedAction.Remove) ? 1 : 0) + -1) * -1 * 6 + 12;
