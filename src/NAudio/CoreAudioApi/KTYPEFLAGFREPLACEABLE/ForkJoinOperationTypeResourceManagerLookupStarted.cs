@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using MagicPods.Bluetooth;
 using MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using NAudio.CoreAudioApi.Interfaces;
+using TypeNameAccessRuleType = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType;
 using Windows.Devices.Bluetooth.Advertisement;
 
 namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE

@@ -1,6 +1,7 @@
 // Runners of ObjectAceFlagsGetEra's advertisement and battery steps (issue 6), over the step table that
 // ObjectAceFlagsGetEra.Runners.cs fills: 19-24 an advertisement from the headphone's watcher, 25-29 the
-// battery report, 30-31 the tracker's parts and values, 32 the watcher's Stopped handler.
+// battery report, 30-31 the tracker's parts and values, 32 the watcher's Stopped handler; and the auto-connect
+// rule the router asks.
 using System;
 using System.Collections.Generic;
 using Windows.Devices.Bluetooth.Advertisement;
@@ -29,6 +30,15 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             int next = 25, action, target = 0; object buffer = null; string name = null; int? slot = null;
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, ObjectAceFlagsGetEra, Dictionary<string, int>, void>)nativeHandles[next])(ref next, ref action, ref target, ref buffer, ref name, ref slot, this, battery); } while (action == -1);
         }
+
+        // The auto-connect rule (AddResourcePushi.IEnumMonikerSubOvfUn, made with its headphone; nothing else makes it).
+        // The other version holds its twin in the headphone likewise: made with it, asked with each advertisement
+        // and its signal (ProtocolHeadphonesDevice.HandlePacket), reset on disconnect.
+        private NAudio.CoreAudioApi.AddResourcePushi.IEnumMonikerSubOvfUn autoConnect;
+
+        /// <summary>The router's question: does this advertisement, at this signal, call for a connect (once until reset).</summary>
+        public bool GetSessionIdForMethodMessageChangePermissions(Advertisement advertisement, short rssi)
+            => (autoConnect ??= new NAudio.CoreAudioApi.AddResourcePushi.IEnumMonikerSubOvfUn(this)).ShouldConnect(advertisement, rssi);
 
         /// <summary>The parts that report a level.</summary>
         public List<string> Devices

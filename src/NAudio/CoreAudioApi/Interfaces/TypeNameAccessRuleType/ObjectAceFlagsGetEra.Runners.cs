@@ -78,6 +78,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
         protected override void OnDisconnected()
         {
+            autoConnect?.Reset();   // as the other version's headphone resets its rule on disconnect (ObjectAceFlagsGetEra.Advertisement.cs)
             int next = 14, action, target = 0; DateTime now = default;
             do { action = -1; ((ResetStep)nativeHandles[next])(ref next, ref action, ref target, ref now, this); } while (action == -1);
         }

@@ -80,9 +80,9 @@ next = state;
 }
 private static void ResetState(ref int next, ref int exit, ref int resume, ref System.DateTime now, ObjectAceFlagsGetEra self) 
 {
-// The watcher and each helper object are reset before the state changes, so nothing from the last
+// The watcher is stopped and each helper object reset before the state changes, so nothing from the last
 // session is left once Disconnected is reported.
-self.watcher.FormatStubInfoGenericEqualityComparer();
+self.watcher.MuiResourceTypeIdIntEntryReadByte();
 self.RegistryPermissionAttributeFileSystemRights.getWindowTopgetIsByRef();
 self.INVOCATIONFLAGSISCTORTreatAsSafe.Reset();
 self.QuestionmarkGetDirectories.DeploymentMetadataEntrygetMonitoringTotalProcessorTime();
@@ -438,7 +438,7 @@ self.QuestionmarkGetDirectories.FromBaseStringInterfaceIsIInspectable();
 // data received already finds the program searching.
 self.programState = MagicPods.ProgramState.Searching;
 self.BaseOnConnected();
-self.watcher.MuiResourceTypeIdIntEntryReadByte();
+self.watcher.FormatStubInfoGenericEqualityComparer();
 exit = 0;
 }
 private static void DataHandlerAddFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
