@@ -1,4 +1,6 @@
 using System.Linq;
+using MagicPods.Interfaces;
+using MagicPods.Interfaces.ReflectionOnlyTypeContextInline;
 using NAudio.CoreAudioApi.AddResourcePushi;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo;
@@ -42,6 +44,22 @@ namespace MagicPods.Tests
         public void SameBytesGiveEqualRecords()
         {
             Assert.True(Parse(0x2B, 0x97, 0x5A).Equals(Parse(0x2B, 0x97, 0x5A)));
+        }
+
+        [Fact]
+        public void KnownModelGetsEveryFeatureInListOrderAndAnUnknownOneNone()
+        {
+            // The features list's nine tests: six chains over the model table, three through the model-family tests.
+            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.Last();
+
+            Assert.Equal(new[]
+            {
+                HeadphoneFeaturesName.EarDetection, HeadphoneFeaturesName.FastSearch, HeadphoneFeaturesName.LowAudioLatency,
+                HeadphoneFeaturesName.AutoConnect, HeadphoneFeaturesName.AutoPlay, HeadphoneFeaturesName.AutoPause,
+                HeadphoneFeaturesName.ConnectDisconnectHotkey, HeadphoneFeaturesName.SwitchAudioOutput,
+                HeadphoneFeaturesName.LowBatteryNotification,
+            }, ResetColorTimeSpanFormat.GetFeatures(known));
+            Assert.Empty(ResetColorTimeSpanFormat.GetFeatures("zzzz"));
         }
 
         [Fact]

@@ -44,7 +44,8 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             (IntPtr)(StatsStep)(&SilverlightAssemblyReferenceDependentAssemblySupportUrl),                                          // 39
         };
 
-        // One averaging window: the first sample starts the timer, its end picks the strongest device.
+        // One averaging window: the first sample starts the timer, its end picks the strongest device. The window's
+        // length and one-shot mode stood in the lost constructor (no step sets them); 1 s, one-shot, is a choice.
         protected AssemblyBuilderDatasetKeyAlgorithm()
         {
             CallSiteActivationAttributesDESCKINDIMPLICITAPPOBJ = new Dictionary<string, List<int>>();
