@@ -1,6 +1,7 @@
 // Runners of ObjectAceFlagsGetEra's advertisement and battery steps (issue 6), over the step table that
 // ObjectAceFlagsGetEra.Runners.cs fills: 19-24 an advertisement from the headphone's watcher, 25-29 the
-// battery report, 30-31 the tracker's parts and values, 32 the watcher's Stopped handler.
+// battery report, 30-31 the tracker's parts and values, 32 the watcher's Stopped handler; and the auto-connect
+// rule the router asks.
 using System;
 using System.Collections.Generic;
 using Windows.Devices.Bluetooth.Advertisement;
