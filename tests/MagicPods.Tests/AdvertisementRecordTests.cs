@@ -1,5 +1,6 @@
 using System.Linq;
 using MagicPods.Interfaces;
+using MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using MagicPods.Interfaces.ReflectionOnlyTypeContextInline;
 using NAudio.CoreAudioApi.AddResourcePushi;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
@@ -44,6 +45,28 @@ namespace MagicPods.Tests
         public void SameBytesGiveEqualRecords()
         {
             Assert.True(Parse(0x2B, 0x97, 0x5A).Equals(Parse(0x2B, 0x97, 0x5A)));
+        }
+
+        // The same advertisement with the given model code as its two model bytes.
+        private static AppDomainInitializerArgumentsExclusive ParseModel(string model, byte status)
+        {
+            byte[] data = AdvertisementTests.Payload(status, 0x97, 0x5A);
+            data[3] = System.Convert.ToByte(model.Substring(0, 2), 16);
+            data[4] = System.Convert.ToByte(model.Substring(2, 2), 16);
+            return new AppDomainInitializerArgumentsExclusive(AdvertisementTests.Segments(data), "A1:B2:C3:D4:E5:F6", -60);
+        }
+
+        [Fact]
+        public void InEarBitsGiveTheEarStateOfAKnownModelOnly()
+        {
+            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.First();
+            // Status 0x01 both buds out of the case, 0x02 and 0x08 the buds in the ear (0x20: not flipped).
+            Assert.Equal(RelativeSearchPathgetContextID.setDefaultRequestSetgetOffsetLow, ParseModel(known, 0x2B).Playback);    // both in
+            Assert.Equal(RelativeSearchPathgetContextID.ServerAsyncReplyTerminatorSinkgetHours, ParseModel(known, 0x23).Playback); // one in
+            Assert.Equal(RelativeSearchPathgetContextID.MethodImplAttributeCounterSetSection, ParseModel(known, 0x21).Playback);   // none in
+            // A model outside the table gets no ear state.
+            Assert.DoesNotContain("ffff", getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values);
+            Assert.Equal(default(RelativeSearchPathgetContextID), ParseModel("ffff", 0x2B).Playback);
         }
 
         [Fact]
