@@ -52,6 +52,8 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             syncRoot = new object();
             setAsRIMoniker = new List<HeadphoneFeaturesName>();
             deviceModel = ProductId;
+            // The model's features (the features list, which nothing else hands on) gate the jobs that read Features.
+            foreach (HeadphoneFeaturesName feature in global::MagicPods.Interfaces.ReflectionOnlyTypeContextInline.ResetColorTimeSpanFormat.GetFeatures(deviceModel)) AddFeature(feature);
             AuthenticatedUserSidSetObjectData();
         }
 
