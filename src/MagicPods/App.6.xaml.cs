@@ -22,7 +22,7 @@ namespace MagicPods
             // request.
             if (args.Request.Message.TryGetValue(UwpConnectionMessages.RequestConnect.ToString(), out _))
             {
-                message.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), NAudio.CoreAudioApi.AddResourcePushi.IgnoreSymbolsUrlMembershipCondition.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
+                message.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), Timers.TicksPerSecondRenew.HaveSecondRegistry.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
                 // Only the connect branch sends a response; the headphone branch returns without
                 // replying.
                 await args.Request.SendResponseAsync(message);

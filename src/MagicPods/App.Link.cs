@@ -79,46 +79,14 @@ namespace MagicPods
         }
 
         /// <summary>
-        /// Answers a companion request (App.6): RequestConnect gets the installed-apps list back;
-        /// (HaveSecondRegistry, twin of IgnoreSymbolsUrlMembershipCondition); ConnectDiconnectHeadphone
-        /// has the adapter connect when a headphone is saved. The
-        /// Bluetooth-state requests are answered by the adapter's own handler.
+        /// Answers a companion request through App.6's readable OnRequestReceived (RequestConnect gets the
+        /// installed-apps list back; ConnectDiconnectHeadphone has the adapter connect when a headphone is
+        /// saved). The Bluetooth-state requests are answered by the adapter's own handler.
         /// </summary>
-        private async Task AnswerCompanionRequest(object sender, UwpConnectionMessages message)
+        private Task AnswerCompanionRequest(object sender, UwpConnectionMessages message)
         {
-            AppServiceRequestReceivedEventArgs args = sender as AppServiceRequestReceivedEventArgs;
-            if (message == UwpConnectionMessages.RequestConnect)
-            {
-                var reply = new ValueSet();
-                reply.Add(UwpConnectionMessages.GetNotificationPrograms.ToString(), Timers.TicksPerSecondRenew.HaveSecondRegistry.GetDayOfMonthThreadPoolWorkQueueThreadLocals(false));
-                await args.Request.SendResponseAsync(reply);
-            }
-            else if (message == UwpConnectionMessages.ConnectDiconnectHeadphone)
-            {
-                string headphoneSetting = (string)MagicPodsUI.GlobalSettings.LoadApplicationSetting(new string(new char[]
-                {
-                    (char)(644244813u ^ 644244795u),
-                    (char)(1405244028u ^ 1405243923u),
-                    (char)(1276844023u ^ 1276843934u),
-                    (char)(1446345589u ^ 1446345494u),
-                    (char)(1020341373u ^ 1020341272u),
-                    (char)(61847854u ^ 61847921u),
-                    (char)(665258894u ^ 665258977u),
-                    (char)(780988351u ^ 780988361u),
-                    (char)(1023121933u ^ 1023122024u),
-                    (char)(1463545838u ^ 1463545756u),
-                    (char)(489453287u ^ 489453240u),
-                    (char)(1462964745u ^ 1462964863u),
-                    (char)(789382144u ^ 789382255u),
-                    (char)(683067170u ^ 683067211u),
-                    (char)(1654658147u ^ 1654658048u),
-                    (char)(239027177u ^ 239027084u)
-                }));
-                if (headphoneSetting != "" && MethodHandleSecurityRuleSet != null)
-                {
-                    await MethodHandleSecurityRuleSet.getAceQualifierStoreSubcategoryEnumeration();
-                }
-            }
+            OnRequestReceived(null, sender as AppServiceRequestReceivedEventArgs);
+            return Task.CompletedTask;
         }
 
         /// <summary>
