@@ -35,7 +35,8 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         // The watcher over the devices that can stream to this PC; started at once, stopped by ItemsTokenType.
         public setApplicationEvidencegetRemotingIdentityIDGuid()
         {
-            logCategory = "StreamingDevices";
+            // Its category text stands nowhere (the constructor was lost); the class name serves.
+            logCategory = nameof(setApplicationEvidencegetRemotingIdentityIDGuid);
             streamingDevices = new ObservableCollection<DeviceInformation>();
             connections = new Dictionary<string, AudioPlaybackConnection>();
             deviceWatcher = DeviceInformation.CreateWatcher(AudioPlaybackConnection.GetDeviceSelector());
