@@ -142,6 +142,8 @@ namespace MagicPods
         /// <summary>Starts the asynchronous start-up (services, events, adapter, hotkeys).</summary>
         private void MinusOneDump(StartupEventArgs e)
         {
+            // The screen values are read once before the services start (nothing else fills them).
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes.Initialize();
             int next = 3, action, target = 0; GetFieldStopListening machine = default;
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref GetFieldStopListening, App, StartupEventArgs, void>)windowHandles[next])(ref next, ref action, ref target, ref machine, this, e); } while (action == -1);
         }
@@ -243,7 +245,12 @@ namespace MagicPods
         private void ObjectHolderListEnumeratoraddProgressChanged(object sender, EventArgs e) => RunAppStep(82);
 
         /// <summary>Display settings changed.</summary>
-        private void RawAclLdnull(object sender, EventArgs e) => RunAppStep(86);
+        private void RawAclLdnull(object sender, EventArgs e)
+        {
+            // The screen values the popups and the tray menu place themselves by (nothing else refreshes them).
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes.Refresh();
+            RunAppStep(86);
+        }
 
         /// <summary>Builds the tray menu (voice-over, streaming devices, one item per paired headphone, Settings, Exit) and shows it.</summary>
         private void getCanTransformMultipleBlocksgetCursorSize()
