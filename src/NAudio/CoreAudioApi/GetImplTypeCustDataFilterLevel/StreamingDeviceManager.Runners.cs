@@ -53,7 +53,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             (nint)(RemovedStep)(&UpdateRemoveDevice), (nint)(RemovedStep)(&UpdateMoveNext), (nint)(RemovedStep)(&UpdateFinally),               // 5-7
             (nint)(RemovedStep)(&UpdateCheckEnumerator), (nint)(RemovedStep)(&UpdateDisposeDevices), (nint)(RemovedStep)(&UpdateLeave),        // 8-10
             (nint)(RemovedStep)(&UpdateDisconnectDevice),                                                                                      // 11
-            (nint)(ModeStep)(&ModeCheckNoConnections), (nint)(ModeStep)(&ModeCheckSetting), (nint)(ModeStep)(&ModeReturn),                     // 12-14
+            (nint)(ModeStep)(&ModeCheckNoConnections), (nint)(ModeStep)(&ModeReturn), (nint)(ModeStep)(&ModeCheckSetting),                     // 12-14
             (nint)(ModeStep)(&ModeStop), (nint)(ModeStep)(&ModeCheckDefault), (nint)(ModeStep)(&ModeCheckValue),                               // 15-17
             (nint)(ModeStep)(&ModeLogAndStop), (nint)(ModeStep)(&ModeDone), (nint)(ModeStep)(&ModeLogAndStart),                                // 18-20
             (nint)(delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, setApplicationEvidencegetRemotingIdentityIDGuid, string, void>)(&StartConnect), // 21
