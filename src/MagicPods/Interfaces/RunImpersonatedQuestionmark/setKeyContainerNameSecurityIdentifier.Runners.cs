@@ -16,7 +16,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 
         private static void ReadAsyncInternaldCodeGroupPositionMarker()
         {
-            _steps = new IntPtr[333];
+            _steps = new IntPtr[334];
             _steps[0] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&HasIdentitiesConstArray);
             _steps[1] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&setPersistKeyInCspStoreOperationScavenge);
             _steps[2] = (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref MMDeviceEnumerator, ref MMDevice, ref object, ref int?, DataFlow, MMDevice>)(&DefaultDeviceCheckError);
