@@ -16,6 +16,11 @@ namespace MagicPods.Pages
             /// The type initializer runs ConsoleKeyTasks once, before this class is first used.
             /// </summary>
             static RamExceptionMessage() => ConsoleKeyTasks();
+
+            /// <summary>
+            /// The table initializer the type initializer calls; this class has no step methods, so the table is empty.
+            /// </summary>
+            static void ConsoleKeyTasks() => getLevelCMSHASHDIGESTMETHOD = new System.IntPtr[0];
         }
     }
 }
