@@ -10,10 +10,12 @@ namespace CustomContextMenu
         public ContextMenuItem AddContextMenuItem(int index, string text, string description, Icons icon, bool isChecked, bool isEnabled, object tag)
             => AddItem(text, description, icon, tag, isEnabled, isChecked, index);
 
-        /// <summary>Opens the menu next to the mouse cursor.</summary>
+        /// <summary>Opens the menu next to the mouse cursor (in the same scaled units as the monitor rect).</summary>
         public void ShowMenu()
         {
-            NativeMethods.GetCursorPos(out position);
+            var cursor = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.sourceGuidSoapYear.GetCursorPosition();
+            position.X = cursor.TextWriterSerialize;
+            position.Y = cursor.ReleaseMutexsetObjectMode;
             Show();
         }
 

@@ -81,10 +81,6 @@ namespace CustomContextMenu
             public int X;
             public int Y;
         }
-
-        [DllImport("user32.dll")]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        public static extern bool GetCursorPos(out POINT point);
     }
 
     /// <summary>Windows 11 (build 22000) draws rounded window corners.</summary>
