@@ -52,6 +52,9 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
         public ObjectAceFlagsGetEra(Windows.Devices.Bluetooth.BluetoothDevice device, Guid containerId, ushort vendorId, ushort productId, string name)
             : base(device, containerId, vendorId, productId, name)
         {
+            // Unchanged battery values are reported again only after this many minutes (the field's lost
+            // initializer; the other version's twin, FrameSecurityDescriptorEndInvoke, holds it as 3).
+            reportIntervalMinutes = 3;
         }
 
         public MagicPods.ProgramState ProgramState
