@@ -58,6 +58,8 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
             EnumAssemblyInstallReferenceFlagsInfrastructure = new List<UTFEncodingSealedBinaryCompatibilityMap>();
             getResourceFallbackCultureSourceFilePath = new object();
             GrantedSetGetDllEntry = new getMaxCapacitysetFailedAssemblyInfo.CallerMemberNameAttributeArrayListEnumerator();
+            // The popup's Connect button (DefaultAnimationPage) connects the headphone of the shown model.
+            GrantedSetGetDllEntry.GetCultureInfoByIetfLanguageTagSetGlobalResourceContextDefaultCulture.ConnectAirPodsByModel = setDisallowPublisherPolicyCheckName;
             getExecutionContextAreAuditRulesCanonical = new global::ImageSequence.AddBinaryCapacity.CMSUSAGEPATTERNSCOPEPROCESSInlineString(ActivatedServiceTypeEntryGeneric, InsertAceINVOKEPROPERTYGET);
             getExecutionContextAreAuditRulesCanonical.Received += IsFirstRungetIsTerminating;
             getExecutionContextAreAuditRulesCanonical.Stopped += EventSourceSettingssetMonitoringIsEnabled;
