@@ -254,9 +254,11 @@ namespace MagicPods.Pages
 			Action<string> connectAirPodsByModel = this.window.AirpodsInfo.ConnectAirPodsByModel;
 			if (connectAirPodsByModel != null)
 			{
-				// BeginInvoke runs the connect call on a thread-pool thread, so closing the window
-				// does not wait for it. The handler may be null, and then nothing is sent.
-				connectAirPodsByModel.BeginInvoke(this.window.AirpodsInfo.Model, null, null);
+				// The connect call runs on a thread-pool thread, so closing the window does not wait
+				// for it (a delegate's BeginInvoke throws on .NET). The handler may be null, and then
+				// nothing is sent.
+				string model = this.window.AirpodsInfo.Model;
+				System.Threading.Tasks.Task.Run(() => connectAirPodsByModel(model));
 			}
 			this.Close_Click(sender, e);
 		}
