@@ -1,9 +1,13 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using MagicPods.Interfaces;
 using MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using MagicPods.Interfaces.ReflectionOnlyTypeContextInline;
 using NAudio.CoreAudioApi.AddResourcePushi;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
+using NAudio.CoreAudioApi.getCharSetModuleRef;
 using NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo;
 using NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException;
 using Xunit;
@@ -98,6 +102,31 @@ namespace MagicPods.Tests
             {
                 filter.Reset();
             }
+        }
+
+        [Fact]
+        public void FilterTakesNoOtherDeviceForAHeadphoneWithoutTheFastSearchFeature()
+        {
+            // The headphone is there but lacks FastSearch, so its stored setting is never read. (A paired
+            // headphone needs a WinRT device: built bare, with only its feature list.)
+            var headphone = (setFeatureCodePageHeader)RuntimeHelpers.GetUninitializedObject(typeof(setFeatureCodePageHeader));
+            typeof(setFeatureCodePageHeader).GetField("setAsRIMoniker", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(headphone, new List<HeadphoneFeaturesName> { HeadphoneFeaturesName.EarDetection, HeadphoneFeaturesName.AutoConnect });
+            var filter = new getEventMapSectionArrayValue(headphone);
+            try
+            {
+                Assert.False(filter.IsOurAirPods(Parse(0x2B, 0x97, 0x5A)));
+            }
+            finally
+            {
+                filter.Reset();
+            }
+        }
+
+        [Fact]
+        public void FilterTakesANullAdvertisementAsHandled()
+        {
+            Assert.True(new getEventMapSectionArrayValue(null).IsOurAirPods(null));
         }
     }
 }
