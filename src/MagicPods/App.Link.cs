@@ -7,7 +7,6 @@ using Windows.ApplicationModel.AppService;
 namespace MagicPods
 {
     using HotkeyPressedArgs = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled;
-    using VoiceOver = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.ConcurrentDictionaryAcquiringAllLocksHidden;
 
     /// <summary>
     /// App's handlers for the companion link and the hotkeys (link part). The steps they run stand
@@ -89,8 +88,8 @@ namespace MagicPods
         }
 
         /// <summary>
-        /// Hotkey manager's HotkeyPressed handler: the voice-over hotkey (block 20) or a headphone's
-        /// connect/disconnect hotkey (block 21); block 22 ends it.
+        /// Hotkey manager's HotkeyPressed handler: a headphone's connect/disconnect hotkey (block 20);
+        /// block 21 ends it.
         /// </summary>
         private void IsThreadPoolThreadAllocCoTaskMem(object sender, HotkeyPressedArgs args)
         {
@@ -101,22 +100,14 @@ namespace MagicPods
                 switch (next)
                 {
                     case 19: setPersistKeyInCspSetMethodSourceRange(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
-                    case 20: ToggleVoiceOverByHotkey(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
-                    case 21: SwitchHeadphoneByHotkey(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
+                    case 20: SwitchHeadphoneByHotkey(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
                     default: FinishDeviceEvent(ref next, ref leave, ref spare, ref buffer, ref code, args, this); break;
                 }
             }
             while (leave == -1);
         }
 
-        // Block 20 (absent from the steps): the voice-over hotkey flips the pause flag, as the tray item does.
-        private static void ToggleVoiceOverByHotkey(ref int nextBlock, ref int leave, ref int spare, ref object buffer, ref int? code, HotkeyPressedArgs args, App app)
-        {
-            VoiceOver.IsPause = !VoiceOver.IsPause;
-            nextBlock = 22;
-        }
-
-        // Block 21 (absent from the steps): a headphone's hotkey (its data is the device id) connects or
+        // Block 20 (absent from the steps): a headphone's hotkey (its data is the device id) connects or
         // disconnects it through the same closure as its tray menu item.
         private static void SwitchHeadphoneByHotkey(ref int nextBlock, ref int leave, ref int spare, ref object buffer, ref int? code, HotkeyPressedArgs args, App app)
         {
@@ -131,7 +122,7 @@ namespace MagicPods
                     break;
                 }
             }
-            nextBlock = 22;
+            nextBlock = 21;
         }
     }
 }
