@@ -71,7 +71,8 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
         }
 
-        private static void Initialize()
+        /// <summary>Slot 7: the async-void machine that awaits the connect; App calls it just before it sends Exit.</summary>
+        public static void setUrlAnonymous()
         {
             int next = 7, action, target = 0; InitializeStateMachine machine = default;
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref InitializeStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref machine); } while (action == -1);
@@ -120,18 +121,6 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
         {
             int next = 21, action, target = 0; SendMessageStateMachine machine = default;
             Task<AppServiceResponse> r; do { action = -1; r = ((delegate*<ref int, ref int, ref int, ref SendMessageStateMachine, UwpConnectionMessages, object, Task<AppServiceResponse>>)FlowTable[next])(ref next, ref action, ref target, ref machine, uwpConnectionMessages, obj); } while (action == -1); return r;
-        }
-
-        /// <summary>Closes the connection to the companion.</summary>
-        public static void setUrlAnonymous()
-        {
-            AppServiceConnection connection = Connection;
-            Connection = null;
-            if (connection != null)
-            {
-                connection.RequestReceived -= OnRequestReceived;
-                connection.Dispose();
-            }
         }
 
         private static void RequestSkipToCheck(
