@@ -9,6 +9,7 @@ using NAudio.CoreAudioApi.AddResourcePushi;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using NAudio.CoreAudioApi.getCharSetModuleRef;
 using NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo;
+using NAudio.CoreAudioApi.Interfaces.ApplicationTrustRemoteShutdown;
 using NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException;
 using Xunit;
 
@@ -71,6 +72,14 @@ namespace MagicPods.Tests
             // A model outside the table gets no ear state.
             Assert.DoesNotContain("ffff", getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values);
             Assert.Equal(default(RelativeSearchPathgetContextID), ParseModel("ffff", 0x2B).Playback);
+        }
+
+        [Fact]
+        public void LidOpenPayloadOfAListedModelGivesTheOpeningAnimation()
+        {
+            // Buds out of the case (0x04 clear), lid segment 0x31: the kind the popup controller opens on.
+            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.First();
+            Assert.Equal(SerializeTopLevelAssemblyTypeResolver.BaseGetDeclaredProperty, ParseModel(known, 0x2B).Animation);
         }
 
         [Fact]

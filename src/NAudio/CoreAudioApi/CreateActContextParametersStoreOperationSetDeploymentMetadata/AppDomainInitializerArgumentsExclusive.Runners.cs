@@ -65,7 +65,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             (IntPtr)(StateStep)(&CaseInsensitiveCodeAccessPermission), (IntPtr)(StateStep)(&RemoveAuditSpecificNoZone),                          // 42-43
             (IntPtr)(StateStep)(&SoapAttributeTypePublisherIdentityPermissionAttribute),                                                        // 44
             // 45-49 popup animation kind
-            (IntPtr)(LidStep)(&SymLanguageVendorJ), (IntPtr)(LidStep)(&DebugOutChnlIsContextOK), (IntPtr)(LidStep)(&GetDelegateForFunctionPointerNumber), // 45-47
+            (IntPtr)(LidStep)(&SymLanguageVendorJ), (IntPtr)(LidStep)(&GetDelegateForFunctionPointerNumber), (IntPtr)(LidStep)(&DebugOutChnlIsContextOK), // 45-47
             (IntPtr)(LidStep)(&HandleRefInvokeMethod), (IntPtr)(LidStep)(&StaticMethodOnlysetShortDatePattern),                                  // 48-49
             (IntPtr)(PlaybackGet)(&AsIntCopyToAsyncInternald),                                                                                  // 50
             // 51-59 auto-connect state
