@@ -20,7 +20,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
         private static void RembyteBuffer() => stepHandlers = new IntPtr[]
         {
             (IntPtr)(SelfStep)(&HidePopupStep), (IntPtr)(SelfStep)(&ShowPopupStep),                                                        // 0-1
-            (IntPtr)(ShowStep)(&CheckSettingStep), (IntPtr)(ShowStep)(&CheckAnimationKindForOpenStep), (IntPtr)(ShowStep)(&LogDeviceFoundStep), // 2-4
+            (IntPtr)(ShowStep)(&CheckSettingStep), (IntPtr)(ShowStep)(&LogDeviceFoundStep), (IntPtr)(ShowStep)(&CheckAnimationKindForOpenStep), // 2-4
             (IntPtr)(ShowStep)(&CheckPopupShownStep), (IntPtr)(ShowStep)(&CompareAddressAgainStep), (IntPtr)(ShowStep)(&CheckAnimationKindAgainStep), // 5-7
             (IntPtr)(ShowStep)(&CheckAnimationKindStep), (IntPtr)(ShowStep)(&CheckPopupStateStep), (IntPtr)(ShowStep)(&AssignDeviceStep),   // 8-10
             (IntPtr)(ShowStep)(&SubscribeDeviceStep), (IntPtr)(ShowStep)(&DisableConnectAndLogAnimationStep), (IntPtr)(ShowStep)(&LogAnimationStep), // 11-13
