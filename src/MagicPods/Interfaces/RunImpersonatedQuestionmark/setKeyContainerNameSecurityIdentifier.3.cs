@@ -183,8 +183,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 		private static AudioEndpointInfo JaggedOffsetVar(ref int b, ref int c, ref int d, ref int e, ref AudioEndpointInfo f, ref object g, ref int? h, Guid i, Guid j, DataFlow k)
 		{
 			f = ICustomFormattergetDynamicBase(i, j, k);
-			// A null result means no matching endpoint was found. Only then does the flow go back
-			// to the retry check at 100.
+			// A null result means no matching endpoint was found: 100 returns it at once. A found
+			// endpoint goes to 98, which retries (99) while it has no hardware ids.
 			b = ((f == null) ? 100 : 98);
 			return default(AudioEndpointInfo);
 		}

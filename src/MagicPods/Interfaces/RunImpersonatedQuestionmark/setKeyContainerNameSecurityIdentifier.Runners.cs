@@ -115,8 +115,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[96] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&WriteInputEncoding);
             _steps[97] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&JaggedOffsetVar);
             _steps[98] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&CheckEndpointHardwareIds);
-            _steps[99] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&GetKeyAlgorithmParametersStringModeCNS);
-            _steps[100] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&getFilterOffsetgetWeek);
+            _steps[99] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&getFilterOffsetgetWeek);
+            _steps[100] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&GetKeyAlgorithmParametersStringModeCNS);
             _steps[101] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&PurgeAuditRulesRSACspObject);
             _steps[102] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&ServiceImpersonated);
             _steps[103] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&ParallelLoopStateProcessID);
