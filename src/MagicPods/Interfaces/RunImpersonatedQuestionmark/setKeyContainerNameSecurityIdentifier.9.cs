@@ -24,7 +24,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             return null;
         }
 
-        // Volume of a device, step 23: the render device with the given name.
+        // Volume of a device, step 23: the render device with the given device id.
         private static float GetVolumeFindNamedDevice(ref int b, ref int c, ref int d, Exception e, ref object f, ref MMDevice g, ref MMDevice h, ref AudioEndpointVolume i, ref float j, string k)
         {
             g = getSignatureEncoderFallback(k, DataFlow.Render);

@@ -1277,15 +1277,15 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             }
         }
 
-        // No slice holds steps for this lookup (the volume ramp calls it with a device name): the
-        // active endpoint of the flow whose friendly name is the given one, or null.
-        internal static MMDevice getSignatureEncoderFallback(string name, DataFlow dataFlow)
+        // No slice holds steps for this lookup (the volume read and ramp call it with the headphone's
+        // AudioSink.DeviceId): the active endpoint of the flow with that device id, or null.
+        internal static MMDevice getSignatureEncoderFallback(string deviceId, DataFlow dataFlow)
         {
             using (MMDeviceEnumerator enumerator = new MMDeviceEnumerator())
             {
                 foreach (MMDevice device in enumerator.EnumAudioEndpoints(dataFlow, DeviceState.Active))
                 {
-                    if (device.FriendlyName == name)
+                    if (device.DeviceID == deviceId)
                         return device;
                     device.Dispose();
                 }
