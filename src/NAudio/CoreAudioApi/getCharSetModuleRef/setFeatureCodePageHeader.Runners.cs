@@ -308,13 +308,15 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             }
         }
 
+        AudioEndpointInfo handsfreeEndpoint;
+
         /// <summary>
-        /// The hands-free render endpoint the output switcher compares with the default device: looked
-        /// up like the two endpoints above, by container id and the hands-free service of the capture
-        /// endpoint, on the render side; null when there is none.
+        /// The hands-free render endpoint the output switcher compares with the default render device,
+        /// found with the two endpoints above when they are refreshed: render, since the default it is
+        /// compared with is a render device, and the capture endpoint's GUID, since the stereo sink
+        /// (AudioSink) it is switched away to is the render endpoint of the other; null when there is none.
         /// </summary>
-        public AudioEndpointInfo Handsfree => MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(
-            containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Render);
+        public AudioEndpointInfo Handsfree => handsfreeEndpoint;
 
         public override bool IsConnected
         {
@@ -403,6 +405,8 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             int next = 40, action, target = 0;
             do { action = -1; ((VoidStep)jumpTable[next])(ref next, ref action, ref target, this); } while (action == -1);
+            handsfreeEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(
+                containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Render);
         }
 
         protected void AddFeature(HeadphoneFeaturesName feature)
