@@ -82,8 +82,8 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             (IntPtr)(StatusStep)(&BranchOnStatusDevice), (IntPtr)(StatusStep)(&DispatchOnConnectionStatus), (IntPtr)(StatusStep)(&DispatchOnNamedConnectionStatus), // 75-77
             IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero,                                                // 78-83
             (IntPtr)(StatusStep)(&ApplyStatusIcon), (IntPtr)(StatusStep)(&BranchOnSearching), (IntPtr)(StatusStep)(&ApplySearchingIcon), // 84-86
-            (IntPtr)(StatusStep)(&SelectDefaultStatusIcon),                                                                              // 87
-            (IntPtr)(StatusStep)(&SkipStatusChange), (IntPtr)(StatusStep)(&SelectStatusIcon), (IntPtr)(StatusStep)(&StopAudioOnStatus),  // 88-90 None, Connected, Disconnected
+            (IntPtr)(StatusStep)(&SkipStatusChange),                                                                                     // 87 keeps the chosen icon (Disconnecting's busy one)
+            (IntPtr)(StatusStep)(&SelectDefaultStatusIcon), (IntPtr)(StatusStep)(&SelectStatusIcon), (IntPtr)(StatusStep)(&StopAudioOnStatus), // 88-90 None, Connected, Disconnected
             (IntPtr)(StatusStep)(&ShowConnectingStatus), (IntPtr)(StatusStep)(&ShowDisconnectingStatus), (IntPtr)(StatusStep)(&LogUnhandledStatus), // 91-93 Connecting, Disconnecting, other
             IntPtr.Zero,                                                                                                                 // 94
             (IntPtr)(BatteryStep)(&UpdateAudioAndBranchOnSetting), (IntPtr)(BatteryStep)(&BranchOnTooltipMode),                          // 95-96
