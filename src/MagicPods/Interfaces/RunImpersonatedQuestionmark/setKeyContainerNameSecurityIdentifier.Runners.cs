@@ -115,8 +115,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             _steps[96] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&WriteInputEncoding);
             _steps[97] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&JaggedOffsetVar);
             _steps[98] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&CheckEndpointHardwareIds);
-            _steps[99] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&GetKeyAlgorithmParametersStringModeCNS);
-            _steps[100] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&getFilterOffsetgetWeek);
+            _steps[99] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&getFilterOffsetgetWeek);
+            _steps[100] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&GetKeyAlgorithmParametersStringModeCNS);
             _steps[101] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&PurgeAuditRulesRSACspObject);
             _steps[102] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&ServiceImpersonated);
             _steps[103] = (IntPtr)(delegate*<ref int, ref int, ref int, ref int, ref AudioEndpointInfo, ref object, ref int?, Guid, Guid, DataFlow, AudioEndpointInfo>)(&ParallelLoopStateProcessID);
@@ -1277,15 +1277,15 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             }
         }
 
-        // No slice holds steps for this lookup (the volume ramp calls it with a device name): the
-        // active endpoint of the flow whose friendly name is the given one, or null.
-        internal static MMDevice getSignatureEncoderFallback(string name, DataFlow dataFlow)
+        // No slice holds steps for this lookup (the volume read and ramp call it with the headphone's
+        // AudioSink.DeviceId): the active endpoint of the flow with that device id, or null.
+        internal static MMDevice getSignatureEncoderFallback(string deviceId, DataFlow dataFlow)
         {
             using (MMDeviceEnumerator enumerator = new MMDeviceEnumerator())
             {
                 foreach (MMDevice device in enumerator.EnumAudioEndpoints(dataFlow, DeviceState.Active))
                 {
-                    if (device.FriendlyName == name)
+                    if (device.DeviceID == deviceId)
                         return device;
                     device.Dispose();
                 }
