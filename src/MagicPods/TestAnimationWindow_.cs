@@ -453,7 +453,7 @@ namespace MagicPods
             ref Uri resourceLocator,
             TestAnimationWindow window)
         {
-            // InitializeComponent loads the XAML only once. A second call goes to state 76 and
+            // InitializeComponent loads the XAML only once. A second call goes to state 75 and
             // does nothing.
             state = (window.contentLoaded ? 0 : 1) + 75;
         }
