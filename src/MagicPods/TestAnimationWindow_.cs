@@ -425,10 +425,10 @@ namespace MagicPods
             TestAnimationWindow window)
         {
             flags |= 2;
-            isChecked = window.SecondCheckBox.IsChecked;
-            // Checked goes to state 33 and unchecked to 34. The same .Value rule applies: an
+            isChecked = window.ThirdCheckBox.IsChecked;
+            // Checked goes to state 35 and unchecked to 36. The same .Value rule applies: an
             // indeterminate check box throws.
-            state = (isChecked.Value ? 0 : 1) + 33;
+            state = (isChecked.Value ? 0 : 1) + 35;
             return default(DeviceSettings);
         }
 
@@ -1891,11 +1891,10 @@ namespace MagicPods
             ref int? optionalValue,
             TestAnimationWindow window)
         {
-            // Bit 0 stands for the first check box. The next step reads the third check box, so
-            // the state numbers, not the call order, decide which box is tested next.
+            // Bit 0 stands for the first check box. The second check box is tested next.
             flags |= 1;
-            isChecked = window.ThirdCheckBox.IsChecked;
-            state = (isChecked.Value ? 0 : 1) + 35;
+            isChecked = window.SecondCheckBox.IsChecked;
+            state = (isChecked.Value ? 0 : 1) + 33;
             return default(DeviceSettings);
         }
 
