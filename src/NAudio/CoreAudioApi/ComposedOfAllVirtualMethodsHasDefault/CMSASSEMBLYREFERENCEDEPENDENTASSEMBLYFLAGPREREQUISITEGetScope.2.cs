@@ -8,7 +8,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         /// <summary>
         /// Runs as async void, so an exception thrown here is not returned to a caller and cannot
         /// be awaited. Takes the same semaphore as CompleteDeviceEnumeration, so adding a device
-        /// and clearing the list never interleave.
+        /// and setting the enumeration-done flag never interleave.
         /// </summary>
         private async void AddDevice(DeviceInformation device)
         {
@@ -64,13 +64,9 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             await setDataPointerStringToHGlobalAuto.WaitAsync();
             try
             {
-                // The flag is set before the list is cleared, while the semaphore is still held.
+                // The flag is set while the semaphore is held, so the adds queued before it still
+                // see it clear; the list keeps the paired headphones (the stop removes them).
                 ObjectHolderAllInternalsVisible = true;
-                // The list is dereferenced here without a null check, unlike in AddDevice.
-                if (ListEventOpcode.Count != 0)
-                {
-                    ListEventOpcode.Clear();
-                }
                 char[] format = new char[24];
                 format[0] = unchecked((char)(2068485601u ^ 2068485540u));
                 format[1] = unchecked((char)(569108233u ^ 569108327u));
