@@ -43,6 +43,11 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 
             if (message == UwpConnectionMessages.ChangeBluetoothStateToOff)
             {
+                await AdjustPrivilegesSafeBuffer();
+            }
+
+            if (message == UwpConnectionMessages.ChangeBluetoothStateToOn)
+            {
                 await getAceQualifierStoreSubcategoryEnumeration();
             }
         }

@@ -133,7 +133,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref MaxTraceSetInfoClassContextID, wMajorVerNumRemoveAtEnd, void>)StepTable[next])(ref next, ref action, ref target, ref machine, this); } while (action == -1);
         }
 
-        /// <summary>Turns the radio off (session lock).</summary>
+        /// <summary>Turns the radio off (session lock; the companion's Off request).</summary>
         private Task AdjustPrivilegesSafeBuffer()
         {
             int next = 7, action, target = 0;
@@ -143,7 +143,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             return r;
         }
 
-        /// <summary>Turns the radio on (the companion's Bluetooth request; App with a saved headphone).</summary>
+        /// <summary>Turns the radio on (the companion's On request; App with a saved headphone).</summary>
         public Task getAceQualifierStoreSubcategoryEnumeration()
         {
             int next = 8, action, target = 0;
