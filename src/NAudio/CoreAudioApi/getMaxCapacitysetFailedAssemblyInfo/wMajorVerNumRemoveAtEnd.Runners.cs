@@ -394,7 +394,8 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             }
         }
 
-        // Radio.SetStateAsync (getDeclaringTypeTNNt): 0 load; try { 1..10 } catch { 11 }; 12 complete; 13 return; 14 SetStateMachine (5 and 9 have no step).
+        // Radio.SetStateAsync (getDeclaringTypeTNNt): 0 load; try { 1..10 } catch { 11 }; 12 complete; 13 return; 14 SetStateMachine (5 and 9 have no step and no
+        // step leads to them; LogRadioStateInfo, a debug line of the requested state leaving to 12, is in no slot).
         private partial struct DYNdSetError
         {
             static DYNdSetError() => InitializeDispatchTable();
@@ -403,6 +404,14 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             private static void ReturnAfterSuspend(ref int next, ref int flow, ref int target, Exception exception, ref int state, ref wMajorVerNumRemoveAtEnd owner, ref object buffer, ref string source, ref Nullable<int> code, ref TaskAwaiter<RadioAccessStatus> awaiter, ref Exception error, ref DYNdSetError machine)
             {
                 flow = 14;
+            }
+
+            // 8, the completion when SetStateAsync finished at once, has no step in the first commit: it hands the
+            // awaiter to the resume step 7, which takes its result and logs as after a suspension.
+            private static void FinishSetStateAtOnce(ref int next, ref int flow, ref int target, Exception exception, ref int state, ref wMajorVerNumRemoveAtEnd owner, ref object buffer, ref string source, ref Nullable<int> code, ref TaskAwaiter<RadioAccessStatus> awaiter, ref Exception error, ref DYNdSetError machine)
+            {
+                machine.PendingAwaiter = awaiter;
+                next = 7;
             }
 
             private static void InitializeDispatchTable() => DispatchTable = new IntPtr[]
@@ -415,7 +424,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 IntPtr.Zero,  // 5: no step of this machine has this number
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&AwaitSetState),  // 6
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&ResumeAfterSetState),  // 7
-                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&LogRadioStateInfo),  // 8
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&FinishSetStateAtOnce),  // 8
                 IntPtr.Zero,  // 9: no step of this machine has this number
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&ExitTry),  // 10
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref wMajorVerNumRemoveAtEnd, ref object, ref string, ref int?, ref TaskAwaiter<RadioAccessStatus>, ref Exception, ref wMajorVerNumRemoveAtEnd.DYNdSetError, void>)(&Fail),  // 11
