@@ -46,8 +46,8 @@ namespace MagicPods
             (IntPtr)(ColorStep)(&CheckColorCountAboveOne), (IntPtr)(ColorStep)(&SelectFirstColorAndEnable),                            // 23-24
             (IntPtr)(ColorStep)(&CheckSingleColor), (IntPtr)(ColorStep)(&SelectFirstColorAndDisable), (IntPtr)(ColorStep)(&CompleteColorList), // 25-27
             (IntPtr)(FormatStep)(&FormatSettings), (IntPtr)(ShowStep)(&ShowCurrentSettings),                                           // 28-29
-            (IntPtr)(SettingsStep)(&ReadSelection), (IntPtr)(SettingsStep)(&AddFirstFlag), (IntPtr)(SettingsStep)(&CheckSecondOption), // 30-32
-            (IntPtr)(SettingsStep)(&AddSecondFlag), (IntPtr)(SettingsStep)(&CheckThirdOption),                                         // 33-34
+            (IntPtr)(SettingsStep)(&ReadSelection), (IntPtr)(SettingsStep)(&AddSecondFlag), (IntPtr)(SettingsStep)(&CheckSecondOption), // 30-32
+            (IntPtr)(SettingsStep)(&AddFirstFlag), (IntPtr)(SettingsStep)(&CheckThirdOption),                                          // 33-34
             (IntPtr)(SettingsStep)(&BuildSettingsWithThirdFlag), (IntPtr)(SettingsStep)(&BuildSettings),                               // 35-36
             (IntPtr)(SendStep)(&SendTestDeviceData),                                                                                   // 37
             (IntPtr)(CopyStep)(&BeginCopyDictionary), (IntPtr)(CopyStep)(&GoToCopyLoop), (IntPtr)(CopyStep)(&CopyDictionaryEntry),      // 38-40

@@ -425,10 +425,10 @@ namespace MagicPods
             TestAnimationWindow window)
         {
             flags |= 2;
-            isChecked = window.ThirdCheckBox.IsChecked;
-            // Checked goes to state 35 and unchecked to 36. The same .Value rule applies: an
+            isChecked = window.SecondCheckBox.IsChecked;
+            // Checked goes to state 33 and unchecked to 34. The same .Value rule applies: an
             // indeterminate check box throws.
-            state = (isChecked.Value ? 0 : 1) + 35;
+            state = (isChecked.Value ? 0 : 1) + 33;
             return default(DeviceSettings);
         }
 
@@ -657,7 +657,7 @@ namespace MagicPods
         {
             flags |= 4;
             // The third bit is set before the settings are built, so BuildSettings sees the final
-            // combined flags. For example, the first and third boxes checked give 1 | 4 = 5.
+            // combined flags. For example, the first and third boxes checked give 2 | 4 = 6.
             return BuildSettings(ref state, ref exit, ref resume, ref modelKey, ref buffer, ref colorKey, ref firstOption, ref secondOption, ref thirdOption, ref flags, ref isChecked, ref optionalValue, window);
         }
 
@@ -1130,8 +1130,8 @@ namespace MagicPods
             thirdOption = (string)((System.Windows.Controls.TextBlock)window.ThirdOptionComboBox.SelectedItem).Tag;
             flags = 0;
             isChecked = window.FirstCheckBox.IsChecked;
-            // Flags start at 0 and each checked box ORs in its own bit: first 1, second 2, third
-            // 4. All three checked gives 7, and only the second gives 2.
+            // Flags start at 0 and each checked box ORs in its own bit: first 2, second 1, third
+            // 4. All three checked gives 7, and only the second gives 1.
             state = (isChecked.Value ? 0 : 1) + 31;
             return default(DeviceSettings);
         }
@@ -1891,10 +1891,11 @@ namespace MagicPods
             ref int? optionalValue,
             TestAnimationWindow window)
         {
-            // Bit 0 stands for the first check box. The second check box is tested next.
+            // Bit 0 stands for the second check box: this step is state 33, reached when it is
+            // checked. The third check box is tested next.
             flags |= 1;
-            isChecked = window.SecondCheckBox.IsChecked;
-            state = (isChecked.Value ? 0 : 1) + 33;
+            isChecked = window.ThirdCheckBox.IsChecked;
+            state = (isChecked.Value ? 0 : 1) + 35;
             return default(DeviceSettings);
         }
 
