@@ -71,7 +71,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             }
         }
 
-        /// <summary>Slot 7: the async-void machine that awaits the connect; App calls it just before it sends Exit.</summary>
+        /// <summary>Slot 7: the async-void machine that awaits a connect when there is none; App calls it just before it sends Exit.</summary>
         public static void setUrlAnonymous()
         {
             int next = 7, action, target = 0; InitializeStateMachine machine = default;
@@ -773,10 +773,11 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
                 do { action = -1; ((delegate*<ref int, ref int, ref int, ref InitializeStateMachine, IAsyncStateMachine, void>)FlowTable[next])(ref next, ref action, ref target, ref this, asyncStateMachine); } while (action == -1);
             }
 
-            // Step 2 (absent from the steps): await the connect.
+            // Step 2 (absent from the steps): await a connect only when there is no connection. A live
+            // one is kept for the Exit send that follows (a completed awaiter: 5, then leave for 7).
             private static void ConnectStartStep(ref int num, ref int num0, ref int num1, System.Exception ex_State, ref int state, ref object buffer, ref string category, ref int? nullable, ref TaskAwaiter<bool> awaiter, ref System.Exception ex, ref InitializeStateMachine machine)
             {
-                TaskAwaiter<bool> connectAwaiter = MixedIsPositiveInfinity().GetAwaiter();
+                TaskAwaiter<bool> connectAwaiter = (Connection == null ? MixedIsPositiveInfinity() : Task.FromResult(true)).GetAwaiter();
                 awaiter = connectAwaiter;
                 num = ((awaiter.IsCompleted ? 1 : 0) * 2) + 3;
             }
