@@ -192,9 +192,9 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&TaskWaitContinuationStartedWindowsAccountType), // 0
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&SoapQNamegetAppIdAuthority),              // 1
-                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&AccessControlTypeCerHashtable),           // 2
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&MemberAccessExceptiongetActivityId),      // 2
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&ReadBytesLeaseManager),                   // 3
-                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&MemberAccessExceptiongetActivityId),      // 4
+                (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&AccessControlTypeCerHashtable),           // 4
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&IsReadOnlyGetAllFuncCustData),           // 5
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&setEffectiveKeySizesetMethodName),       // 6
                 (IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref int, ref TaskAwaiter<bool>, ref Exception, ref XmlNsForClrTypeWithNsFromIntPtr, void>)(&StringMemberAccessMask),                 // 7

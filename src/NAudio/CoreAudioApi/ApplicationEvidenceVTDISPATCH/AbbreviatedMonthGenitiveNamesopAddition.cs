@@ -721,8 +721,8 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             }
             private static void SoapQNamegetAppIdAuthority(ref int gProtocolsCount, ref int PageStartIndex, ref int ARRAY, Exception ex, ref int stackTrace, ref TaskAwaiter<bool> value, ref Exception number, ref XmlNsForClrTypeWithNsFromIntPtr chart)
             {
-                // State 0 means a resumption after an await and picks 2. Any other state,
-                // including the initial -1, picks 4 to start the launch.
+                // State 0 means a resumption after an await and picks 4. Any other state,
+                // including the initial -1, picks 2 to start the launch.
                 gProtocolsCount = (stackTrace != 0 ? 0 : 1) * 2 + 2;
             }
             private static void setEffectiveKeySizesetMethodName(ref int gProtocolsCount, ref int PageStartIndex, ref int ARRAY, Exception ex, ref int charlength, ref TaskAwaiter<bool> getLogData, ref Exception index, ref XmlNsForClrTypeWithNsFromIntPtr length)
