@@ -77,9 +77,11 @@ namespace MagicPods.Tests
         [Fact]
         public void LidOpenPayloadOfAListedModelGivesTheOpeningAnimation()
         {
-            // Buds out of the case (0x04 clear), lid segment 0x31: the kind the popup controller opens on.
+            // Both buds in the case (0x04 and 0x01), lid segment 0x31: the kind the popup controller opens on.
             string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.First();
-            Assert.Equal(SerializeTopLevelAssemblyTypeResolver.BaseGetDeclaredProperty, ParseModel(known, 0x2B).Animation);
+            Assert.Equal(SerializeTopLevelAssemblyTypeResolver.BaseGetDeclaredProperty, ParseModel(known, 0x55).Animation);
+            // Worn (0x04 clear): the kind that only refreshes a popup already shown.
+            Assert.Equal(SerializeTopLevelAssemblyTypeResolver.TaskWaitContinuationCompleteIMapView, ParseModel(known, 0x2B).Animation);
         }
 
         [Fact]

@@ -263,8 +263,8 @@ namespace NAudio.CoreAudioApi.Interfaces.ApplicationTrustRemoteShutdown
     /// <summary>Popup animation kind of an advertisement (set as 1 or 2).</summary>
     public enum SerializeTopLevelAssemblyTypeResolver
     {
-        TaskWaitContinuationCompleteIMapView = 1,
-        BaseGetDeclaredProperty = 2,
+        TaskWaitContinuationCompleteIMapView = 2,
+        BaseGetDeclaredProperty = 1,
     }
 }
 
