@@ -17,6 +17,11 @@ namespace MagicPods.Pages
 {
 	public partial class DefaultAnimationPage : Page, IComponentConnector
 	{
+		public DefaultAnimationPage()
+		{
+			this.InitializeComponent();
+		}
+
 		private void LoadPage()
 		{
 			this.window = (AnimationWindow)Window.GetWindow(this);
