@@ -825,7 +825,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		}
 
 		/// <summary>
-		/// Resumes media through mediaController, which must be non-null here, then logs.
+		/// Pauses media through mediaController (remembering it), which must be non-null here, then logs.
 		/// </summary>
 		private static void ResumeMediaAndLog(ref int next, ref int running, ref int reserved, ref Object buffer, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, PlayEmptyStruct self, string settingText, int settingValue)
 		{
@@ -1037,7 +1037,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		}
 
 		/// <summary>
-		/// Same resume call as ResumeMediaAndLog, with its own message, and ends the run instead of
+		/// Same pause call as ResumeMediaAndLog, with its own message, and ends the run instead of
 		/// branching.
 		/// </summary>
 		private static void ResumeMediaAndLogAlternate(ref int next, ref int running, ref int reserved, ref Object buffer, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, PlayEmptyStruct self, string settingText, int settingValue)
@@ -1182,7 +1182,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 		}
 
 		/// <summary>
-		/// Pauses media, logs, and branches on state.
+		/// Resumes media if the controller paused it, logs, and branches on state.
 		/// </summary>
 		private static void PauseMediaAndLog(ref int next, ref int running, ref int reserved, ref Object buffer, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID state, PlayEmptyStruct self, string settingText, int settingValue)
 		{

@@ -18,10 +18,10 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
         private void Run(int entry)
         { int state = entry, result, reserved = 0; do { result = -1; ((ToggleStep)stateHandlers[state])(ref state, ref result, ref reserved, this); } while (result == -1); }
 
-        // Pause media (take media control) and remember it.
-        public void NotEscapedMethodCodeType() => Run(0);
+        // Resume media if this paused it (the ear actions call it when both buds are in).
+        public void NotEscapedMethodCodeType() => Run(1);
 
-        // Resume media if this paused it.
-        public void TryGetBuffersetAMDesignator() => Run(1);
+        // Pause media (take media control) and remember it (one bud or none in).
+        public void TryGetBuffersetAMDesignator() => Run(0);
     }
 }
