@@ -1,4 +1,5 @@
 using System.Reflection;
+using MagicPods.Interfaces.Ducking;
 using NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType;
 using Xunit;
 
@@ -15,6 +16,15 @@ namespace MagicPods.Tests
             var toggle = new TopgetMaximumConcurrencyLevel();
             toggle.NotEscapedMethodCodeType();
             Assert.False((bool)typeof(TopgetMaximumConcurrencyLevel).GetField("isActive", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(toggle));
+        }
+
+        // None in without one bud out first (MarkAsDucked not run): no Restore would put a lowered output back,
+        // so Duck saves and lowers nothing.
+        [Fact]
+        public void DuckBeforeMarkAsDuckedLowersNothing()
+        {
+            new VolumeDucker().Duck(30, "app");
+            Assert.Equal(-1f, (float)typeof(VolumeDucker).GetField("savedVolume", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
         }
     }
 }

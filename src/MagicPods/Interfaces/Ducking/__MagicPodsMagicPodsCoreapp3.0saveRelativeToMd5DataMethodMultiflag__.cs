@@ -17,7 +17,7 @@ internal unsafe class VolumeDucker
     }
     static void SelectDuckState(ref int state,ref int result,ref int reserved,ref float factor,VolumeDucker self,int percent,string appName)
     {
-        // Not yet ducked gives state 7, already ducked gives 6.
+        // The flag set (by MarkAsDucked, one bud in) gives state 6, which lowers; clear gives 7, which does nothing.
         int next=(self.isDucked ? 0 : 1)*1+6;
         state=next;
     }
@@ -61,7 +61,7 @@ internal unsafe class VolumeDucker
     }
 
     // Slot i = step i: 0..4 Restore (0: ducked ? 1 : 2; 1: saved above current ? 3 : 4; 3 set the saved volume back;
-    // 4 clear the flag), 5..7 Duck (5: ducked ? 6 : 7; 7 save and lower), 8 mark ducked, 9 the static constructor body.
+    // 4 clear the flag), 5..7 Duck (5: flag set ? 6 : 7; 6 save and lower), 8 mark ducked, 9 the static constructor body.
     static void InitializeStateHandlers() => stateHandlers = new IntPtr[]
     {
         (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&SelectRestoreState),
@@ -70,8 +70,8 @@ internal unsafe class VolumeDucker
         (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&RestoreVolume),
         (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)(&ClearDucked),
         (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&SelectDuckState),
-        (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&FinishDuck),
         (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&DuckVolume),
+        (IntPtr)(delegate*<ref int,ref int,ref int,ref float,VolumeDucker,int,string,void>)(&FinishDuck),
         (IntPtr)(delegate*<ref int,ref int,ref int,VolumeDucker,void>)(&MarkDucked),
         (IntPtr)(delegate*<ref int,ref int,ref int,void>)(&ResetSavedVolume),
     };
@@ -90,7 +90,7 @@ internal unsafe class VolumeDucker
         do { action = -1; ((delegate*<ref int,ref int,ref int,VolumeDucker,string,void>)stateHandlers[next])(ref next, ref action, ref target, this, appName); } while (action == -1);
     }
 
-    /// <summary>Saves the app's volume and lowers it to percent of it, unless already ducked.</summary>
+    /// <summary>Saves the app's volume and lowers it to percent of it, only once MarkAsDucked has set the flag.</summary>
     public void Duck(int percent, string appName)
     {
         int next = 5, action, target = 0; float factor = 0;
