@@ -127,16 +127,16 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             IntPtr.Zero,  // 46: no step of this class has this number
             (IntPtr)(ConnAsync)(&ConnectAsyncBegin),  // 47
             (IntPtr)(ConnAsync)(&ConnectAsyncRun),  // 48
-            (IntPtr)(ConnAsync)(&ConnectAsyncLeave),  // 49
-            (IntPtr)(ConnAsync)(&ConnectAsyncNotifyAndLeave),  // 50
+            (IntPtr)(ConnAsync)(&ConnectAsyncNotifyAndLeave),  // 49
+            (IntPtr)(ConnAsync)(&ConnectAsyncLeave),  // 50
             (IntPtr)(ConnAsync)(&ConnectAsyncCheckLockTaken),  // 51
             (IntPtr)(ConnAsync)(&ConnectAsyncExitLock),  // 52
             (IntPtr)(ConnAsync)(&ConnectAsyncFinallyDone),  // 53
             (IntPtr)(ConnAsync)(&ConnectAsyncComplete),  // 54
             (IntPtr)(DiscAsync)(&DisconnectAsyncBegin),  // 55
             (IntPtr)(DiscAsync)(&DisconnectAsyncRun),  // 56
-            (IntPtr)(DiscAsync)(&DisconnectAsyncLeave),  // 57
-            (IntPtr)(DiscAsync)(&DisconnectAsyncNotifyAndLeave),  // 58
+            (IntPtr)(DiscAsync)(&DisconnectAsyncNotifyAndLeave),  // 57
+            (IntPtr)(DiscAsync)(&DisconnectAsyncLeave),  // 58
             (IntPtr)(DiscAsync)(&DisconnectAsyncCheckLockTaken),  // 59
             (IntPtr)(DiscAsync)(&DisconnectAsyncExitLock),  // 60
             (IntPtr)(DiscAsync)(&DisconnectAsyncFinallyDone),  // 61

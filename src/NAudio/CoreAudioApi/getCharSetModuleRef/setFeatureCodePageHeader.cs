@@ -138,7 +138,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
 
         private static Task<bool> ConnectAsyncNotifyAndLeave(ref int next, ref int exit, ref int resume, Exception exception, ref bool result, ref object lockObject, ref bool lockTaken, setFeatureCodePageHeader self, bool force)
         {
-            // A second change notification after a successful connect, then the lock-release path
+            // A second change notification after a failed connect, then the lock-release path
             // resumes at 54.
             self.OnHeadphonesChanged(new HeadphonesChangedArgs(self.DeviceId, self.GetHeadphoneInfo(null))); exit = 5; resume = 54; return default;
         }
@@ -208,7 +208,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
 
         private static Task<bool> DisconnectAsyncNotifyAndLeave(ref int next, ref int exit, ref int resume, Exception exception, ref bool result, ref object lockObject, ref bool lockTaken, setFeatureCodePageHeader self)
         {
-            // Notification after a successful disconnect, then the lock-release path resumes at
+            // Notification after a failed disconnect, then the lock-release path resumes at
             // 62.
             self.OnHeadphonesChanged(new HeadphonesChangedArgs(self.DeviceId, self.GetHeadphoneInfo(null))); exit = 1; resume = 62; return default;
         }
@@ -427,7 +427,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             // The status is reset to None on both success and failure. Stored-status reads then
             // fall back to the live Bluetooth link state.
             self.connectionStatus = AdvancedBluetoothDeviceConnectionStatus.None;
-            // next is 50 on success and 49 on failure. Only the success branch raises a second
+            // next is 50 on success and 49 on failure. Only the failure branch raises a second
             // change notification.
             next = (result ? 1 : 0) * 1 + 49;
             return default;
