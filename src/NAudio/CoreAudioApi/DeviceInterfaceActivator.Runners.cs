@@ -2,10 +2,11 @@
 // hardware ids): the static constructor (table, then the two ids, step 17), the entries the headphone
 // calls (0: connect, 1: disconnect) and the activation they share (2..16):
 //   2 enumerator; try { 3 device by id, 4 activate the interface, 5..7 its failure, 8 send the property,
-//   9..11 its result, 12 no device } finally { 13..15 dispose the enumerator }; 16 return.
+//   9..11 its failure, 12 the end (no device, or the property sent) } finally { 13..15 dispose the
+//   enumerator }; 16 return.
 // Step 8 stands in no file of the first commit: it is written below from its neighbours (the activated
 // interface pointer, the {set, id, flags} property record, the returned-bytes local and the HRESULT
-// that step 9 reads).
+// that step 9 reads; it branches on that HRESULT as step 4 does, since nothing else jumps to 9).
 using System;
 using System.Runtime.InteropServices;
 using CSCore.CoreAudioAPI;
@@ -27,8 +28,8 @@ namespace NAudio.CoreAudioApi.DeviceActivation
                 (IntPtr)(EntryStep)(&ReportError), (IntPtr)(EntryStep)(&ReportInfo),                                                     // 0-1
                 (IntPtr)(ActivationStep)(&CreateEnumerator), (IntPtr)(ActivationStep)(&GetDeviceById), (IntPtr)(ActivationStep)(&ActivateInterface), // 2-4
                 (IntPtr)(ActivationStep)(&CheckDeviceError), (IntPtr)(ActivationStep)(&LogErrorCode), (IntPtr)(ActivationStep)(&LogErrorException),  // 5-7
-                (IntPtr)(ActivationStep)(&SendProperty), (IntPtr)(ActivationStep)(&CheckResultError), (IntPtr)(ActivationStep)(&EndWithError),       // 8-10
-                (IntPtr)(ActivationStep)(&LogFailureException), (IntPtr)(ActivationStep)(&LogFailureCode), (IntPtr)(ActivationStep)(&CheckEnumerator), // 11-13
+                (IntPtr)(ActivationStep)(&SendProperty), (IntPtr)(ActivationStep)(&CheckResultError), (IntPtr)(ActivationStep)(&LogFailureCode),     // 8-10
+                (IntPtr)(ActivationStep)(&LogFailureException), (IntPtr)(ActivationStep)(&EndWithError), (IntPtr)(ActivationStep)(&CheckEnumerator),   // 11-13
                 (IntPtr)(ActivationStep)(&DisposeEnumerator), (IntPtr)(ActivationStep)(&ReturnFailure), (IntPtr)(ActivationStep)(&ReturnSuccess),      // 14-16
                 (IntPtr)(IdsStep)(&InitializeInterfaceIds),                                                                                     // 17
             };
@@ -72,7 +73,7 @@ namespace NAudio.CoreAudioApi.DeviceActivation
         /// Sends the one-shot property to the activated interface: IKsControl::KsProperty (the first
         /// method after IUnknown's three) with the property set read in with the interface id, the id
         /// given by the category (0 connect, 1 disconnect) and KSPROPERTY_TYPE_GET; then releases the
-        /// interface. Step 9 reads the HRESULT.
+        /// interface. A nonzero HRESULT goes on to step 9, zero to the end (12), as step 4 does.
         /// </summary>
         private static void SendProperty(ref int state, ref int outcome, ref int flags, Exception error,
             ref MMDeviceEnumerator enumerator, ref MMDevice device, ref IntPtr nativeInterface, ref int hresult, ref Exception deviceError, ref int? code, ref object buffer,
@@ -86,7 +87,7 @@ namespace NAudio.CoreAudioApi.DeviceActivation
             reserved = (int)returned;
             Marshal.Release(nativeInterface);
             nativeInterface = IntPtr.Zero;
-            state = 9;
+            state = ((hresult != 0) ? 0 : 1) * 3 + 9;
         }
     }
 }
