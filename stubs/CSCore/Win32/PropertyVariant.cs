@@ -6,8 +6,8 @@ using NAudio.CoreAudioApi.Interfaces;
 
 namespace CSCore.Win32
 {
-    /// <summary>A value read from a property store (PROPVARIANT).</summary>
-    public sealed class PropertyVariant : IDisposable
+    /// <summary>A value read from a property store (PROPVARIANT); a default instance is VT_EMPTY.</summary>
+    public struct PropertyVariant : IDisposable
     {
         private PropVariant _variant;
         private bool _cleared;
