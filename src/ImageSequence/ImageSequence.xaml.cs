@@ -163,7 +163,7 @@ namespace ImageSequence
                 // "a.PNG" matches "png" while a four-letter extension is judged by its final three
                 // letters.
                 if (!mdsExtensionList.Contains(file.Name.Substring(file.Name.Length - 3, 3).ToLower())) continue;
-                using (FileStream fileStream = File.OpenRead(path + file?.ToString()))
+                using (FileStream fileStream = File.OpenRead(file.FullName))
                 {
                     MemoryStream memoryStream = new MemoryStream();
                     fileStream.CopyTo(memoryStream);
