@@ -416,7 +416,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
         /// </summary>
         private static List<string> GetConnector(ref int nextStep, ref int step, ref int spare, ref List<string> deviceIds, ref Object buffer, ref Int32? logCode, ref IntPtr topologyPointer, ref int hresult, ref Exception error, ref setIsSecuredGetEncoding topology, ref UInt32 connectorCount, ref UInt32 connectorIndex, ref IVectorViewToIBindableVectorViewAdapterBoolean.InvalidOperationNoValueNullable connector, ref String connectedDeviceId, MMDevice device)
         {
-            topology.GetConnector(0, out connector);
+            topology.GetConnector(connectorIndex, out connector);
             // A null connector gives 1 * 3 + 8 = 11, the skip-and-log step. A non-null connector
             // gives 0 * 3 + 8 = 8, which reads its connected id.
             nextStep = (connector == null ? 1 : 0) * 3 + 8;
