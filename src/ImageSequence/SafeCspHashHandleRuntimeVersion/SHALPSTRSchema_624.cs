@@ -445,7 +445,8 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             // The Guid constructor throws FormatException when the property text is not in a Guid
             // format.
             closure.containerId = new Guid(containerIdText);
-            var match = self.knownDevices.Where(closure.CaseSensitiveFormIdnaDisallowUnassigned).FirstOrDefault();
+            FailedAccessTaskWaitContinuationStarted match;
+            lock (self.devicesLock) match = self.knownDevices.Where(closure.CaseSensitiveFormIdnaDisallowUnassigned).FirstOrDefault();
             exitKind = 0;
             return match;
         }
