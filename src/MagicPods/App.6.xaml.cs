@@ -53,7 +53,7 @@ namespace MagicPods
                 // An empty setting means no saved device, so no connection is started.
                 if (headphoneSetting != "")
                 {
-                    await MethodHandleSecurityRuleSet?.getAceQualifierStoreSubcategoryEnumeration();
+                    await (MethodHandleSecurityRuleSet?.getAceQualifierStoreSubcategoryEnumeration() ?? System.Threading.Tasks.Task.CompletedTask);
                 }
             }
         }
