@@ -249,7 +249,7 @@ namespace MagicPods.Pages.AccountSchemaAdminsSidFAggregatable
 		{
 			// The request arguments are passed as the sender, so handlers can read the full
 			// message and reply through the request.
-			DivideByZeroExceptionVersioningHelper.getApplicationTrustRequires(i, (UwpConnectionMessages)g);
+			DivideByZeroExceptionVersioningHelper.getApplicationTrustRequires?.Invoke(i, (UwpConnectionMessages)g);
 			c = 4;
 			d = 17;
 		}
