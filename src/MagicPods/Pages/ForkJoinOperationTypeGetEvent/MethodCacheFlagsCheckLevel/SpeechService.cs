@@ -180,7 +180,10 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
         /// </summary>
         public void Stop()
         {
-            _queue.Clear();
+            lock (_syncRoot)
+            {
+                _queue.Clear();
+            }
             _player.Stop();
         }
 
@@ -235,9 +238,22 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
             // the queue is drained, so both calls bracket the whole playback loop.
             _savedNames = ToValueTupleNameCache.MuiResourceTypeIdStringEntrymsystemTimeZones(_targetNames);
 
-            while (_queue.Count != 0)
+            while (true)
             {
-                string text = _queue.Dequeue();
+                string text;
+                lock (_syncRoot)
+                {
+                    if (_queue.Count == 0)
+                    {
+                        // This is reached once the queue is drained. Exceptions inside the loop are
+                        // caught, so a failing item does not skip this call. Clearing _thread under
+                        // the same lock lets Speak start a new worker for any later text.
+                        ToValueTupleNameCache.TokenHashValueKeyAlgorithm(_savedNames);
+                        _thread = null;
+                        break;
+                    }
+                    text = _queue.Dequeue();
+                }
                 if (string.IsNullOrEmpty(text))
                     continue;
 
@@ -268,10 +284,6 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
                     global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(string.Format(PlaybackErrorFormat, ex.HResult, ex.Message), null, null, _logSource);
                 }
             }
-
-            // This is reached after the loop ends. Exceptions inside the loop are caught, so a
-            // failing item does not skip this call.
-            ToValueTupleNameCache.TokenHashValueKeyAlgorithm(_savedNames);
         }
 
         /// <summary>
