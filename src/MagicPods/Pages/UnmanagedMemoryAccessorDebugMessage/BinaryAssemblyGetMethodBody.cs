@@ -684,8 +684,8 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 
 		private static void CheckAdapterOnForStart(ref int next, ref int action, ref int target, ref object buffer, ref string source, ref int? logCode, BinaryAssemblyGetMethodBody self)
 		{
-			// An adapter that is on goes to 12 and an adapter that is off goes to 8.
-			next = ((self.adapterState == BluetoothAdapterCoreStates.On) ? 1 : 0) * 4 + 8;
+			// An adapter that is on goes to 8 and an adapter that is off goes to 12.
+			next = ((self.adapterState == BluetoothAdapterCoreStates.On) ? 0 : 1) * 4 + 8;
 		}
 
 		private static void RemoveDevice(ref int next, ref int action, ref int target, Exception exception, ref object lockObject, ref bool lockTaken, ref DeviceItem addedItem, ref object buffer, ref string source, ref int? logCode, ref DeviceItem removedItem, BinaryAssemblyGetMethodBody self, NotifyCollectionChangedEventArgs e)
