@@ -19,6 +19,10 @@ namespace MagicPods.Pages.UriSerializableValueClasses
         /// </summary>
         private static IntPtr[] StateHandles;
 
+        [DllImport("user32.dll", EntryPoint = "DestroyIcon")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool DestroyIconHandle(IntPtr hIcon);
+
         /// <summary>
         /// Returns the primary screen's width in device pixels as a percentage of its width in WPF
         /// units. For example, 1920 device pixels over 1536 units gives 125. It also writes the
@@ -173,7 +177,19 @@ namespace MagicPods.Pages.UriSerializableValueClasses
         {
             // The graphics drawing must be complete before this call, because the icon is taken
             // from the bitmap's pixels at this moment.
-            Icon icon = Icon.FromHandle(bitmap.GetHicon());
+            IntPtr hicon = bitmap.GetHicon();
+            Icon icon;
+            try
+            {
+                using (Icon temp = Icon.FromHandle(hicon))
+                {
+                    icon = (Icon)temp.Clone();
+                }
+            }
+            finally
+            {
+                DestroyIconHandle(hicon);
+            }
             exit = 0;
             return icon;
         }
