@@ -179,10 +179,11 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
                         if (aca != null)
                         {
                             // Rebuilds the first four backslash-separated segments with a trailing
-                            // backslash, so the command value must contain at least four; e.g.
+                            // backslash; fewer segments leave Executable unset, as for the apps above; e.g.
                             // "C:\Program Files\Vendor\app.exe" %1 yields C:\Program
                             // Files\Vendor\app.exe\ with the quote stripped from segment four.
-                            aca.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
+                            if (tmpTypes.Length >= 4)
+                                aca.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
                             continue;
                         }
 
@@ -194,7 +195,8 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
                             appInfo.IconPath = tmpIconPath.ToBase64String();
                         }
 
-                        appInfo.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
+                        if (tmpTypes.Length >= 4)
+                            appInfo.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
                         inputAppList.Add(appInfo);
 
                     }
