@@ -1778,8 +1778,8 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
             string text = result;
             char[] separator = new char[1];
             scratch = separator;
-            // The separator comes after a character, so the finished string ends with an extra
-            // separator. FinishFormattedValue removes it.
+            // The separator comes after a character, so a finished string of even length ends with
+            // an extra separator. FinishFormattedValue removes it.
             separator[0] = unchecked((char)(993319021u ^ 993318999u));
             result = string.Concat(text, new string(separator));
             index = index + 1;
@@ -1807,12 +1807,16 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         }
 
         /// <summary>
-        /// Drops the last character of the result. This assumes at least one character was
-        /// appended, because Remove on an empty string throws.
+        /// Drops the separator after the last character of the result, if there is one. This assumes
+        /// at least one character was appended, because Remove on an empty string throws.
         /// </summary>
         private static string FinishFormattedValue(ref int state, ref int mode, ref int handler, ref object scratch, ref string result, ref int index, ref char current, ref ulong value)
         {
-            result = result.Remove(result.Length - 1);
+            // A separator follows the last character only when the formatted length is even.
+            if (index % 2 == 0)
+            {
+                result = result.Remove(result.Length - 1);
+            }
             string formatted = result;
             // Mode 6 returns the formatted text to the dispatcher as the result of this walk.
             mode = 6;
