@@ -186,7 +186,10 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
         {
             // Clearing the queue makes the worker loop end after the current item. Stopping the
             // player ends that item's wait loop, because it polls for the Stopped state.
-            _speechQueue.Clear();
+            lock (_syncRoot)
+            {
+                _speechQueue.Clear();
+            }
             _player.Stop();
         }
 
@@ -197,16 +200,27 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 
         private void ProcessQueue()
         {
-            // The value taken here before the loop is handed back at the end. Each item's
-            // exceptions are caught inside the loop, so the closing call still runs after failed
-            // items.
+            // The value taken here before the loop is handed back once the queue is empty. Each
+            // item's exceptions are caught inside the loop, so the closing call still runs after
+            // failed items. It runs under the lock before the worker is cleared, so a next worker
+            // takes the value only after this one has handed it back.
             _pendingItems = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.ReleaseFuncDescHasExtension(_sourceItems);
 
             // Each text is fully played before the next is dequeued, so texts are spoken strictly
             // one after another on this background thread.
-            while (_speechQueue.Count != 0)
+            while (true)
             {
-                string text = _speechQueue.Dequeue();
+                string text;
+                lock (_syncRoot)
+                {
+                    if (_speechQueue.Count == 0)
+                    {
+                        MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.WindowsUserClaimRecordDelayedFixup(_pendingItems);
+                        _workerThread = null;
+                        break;
+                    }
+                    text = _speechQueue.Dequeue();
+                }
                 if (string.IsNullOrEmpty(text))
                     continue;
 
@@ -254,8 +268,6 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
                     AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(errorMessage, null, null, _logSource);
                 }
             }
-
-            MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.WindowsUserClaimRecordDelayedFixup(_pendingItems);
         }
 
         /// <summary>
