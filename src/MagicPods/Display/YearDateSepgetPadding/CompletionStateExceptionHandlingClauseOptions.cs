@@ -36,6 +36,9 @@ namespace MagicPods.Display.YearDateSepgetPadding
 
         private static IntPtr[] GetMethodInfoForComSlotHashAlgorithm;
 
+        [DllImport("user32.dll", EntryPoint = "DestroyIcon")]
+        private static extern bool DestroyIconHandle(IntPtr hIcon);
+
         private static int NetworkFUNCFLAGFIMMEDIATEBIND(ref  int flavor, ref int target, ref int text, ref int none, ref int height, ref object x, ref string[] qt, ref int index, ref  string result, Dictionary<string, int> resultDictionary)
         {
             // This is integer division, so the remainder is dropped (for example 170 / 2 gives
@@ -403,7 +406,13 @@ namespace MagicPods.Display.YearDateSepgetPadding
          {
              // GetHicon makes an icon handle from the drawn bitmap, so the bitmap must be finished
              // before this runs.
-             Icon cs = Icon.FromHandle(map.GetHicon());
+             IntPtr hicon = map.GetHicon();
+             Icon cs;
+             using (Icon temp = Icon.FromHandle(hicon))
+             {
+                 cs = (Icon)temp.Clone();
+             }
+             DestroyIconHandle(hicon);
              width = 0;
              return cs;
          }
