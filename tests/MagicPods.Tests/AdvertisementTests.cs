@@ -63,6 +63,13 @@ namespace MagicPods.Tests
         }
 
         [Fact]
+        public void AddressWithALeadingByteBelow16KeepsItsLastDigit()
+        {
+            // 11 hex digits: no separator follows the last one, so there is none to take off.
+            Assert.Equal("AB2C3D4E5F6", getDefaultStringResourceReader.rangeManagerLocalApplicationData(0x0AB2C3D4E5F6).Replace(":", ""));
+        }
+
+        [Fact]
         public void HexReversalPadsAnOddLength()
         {
             Assert.Equal("0e20", getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte("200e"));
