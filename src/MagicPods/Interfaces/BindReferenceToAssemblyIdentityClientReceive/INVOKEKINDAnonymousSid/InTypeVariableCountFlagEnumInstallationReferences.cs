@@ -674,7 +674,8 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
 
                 // FirstOrDefault returns only the first match. If two entries share a container
                 // id, the later ones are never chosen.
-                MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap match = i.HashAlgorithmNameDoNotDispose.Where(e.getIsNullDynamicPartitionerForArray).FirstOrDefault();
+                MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap match;
+                lock (i.CallContextSecurityDataDESCKINDIMPLICITAPPOBJ) match = i.HashAlgorithmNameDoNotDispose.Where(e.getIsNullDynamicPartitionerForArray).FirstOrDefault();
                 c = 0;
 
                 return match;
