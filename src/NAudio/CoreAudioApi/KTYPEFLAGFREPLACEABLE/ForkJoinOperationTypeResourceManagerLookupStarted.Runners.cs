@@ -70,7 +70,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
         // Starts the watcher when the adapter is on and a model is watched (steps 2-6).
         private void GetMethodImplementationFlagsDateMarshaler() => RunWatch(2);
 
-        // Stops the watcher unless the adapter is on (steps 7-12).
+        // Stops the watcher when the adapter is on (steps 7-12).
         private void grfLocksSupportedUnpinned() => RunWatch(7);
 
         /// <summary>Unhooks and stops the watcher (step 56).</summary>

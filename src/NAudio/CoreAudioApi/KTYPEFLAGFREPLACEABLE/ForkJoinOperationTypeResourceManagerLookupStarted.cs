@@ -415,9 +415,9 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 
 		private static void getIsGuestNegate(ref int next, ref int control, ref int target, ref object buffer, ref string tag, ref int? code, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
-			// With the adapter not On, control goes to state 8, the Stopped check. With the
-			// adapter On it goes straight to state 12.
-			next = ((self.DecoderExceptionFallbackBufferProcessingExclusiveTask != BluetoothAdapterCoreStates.On) ? 8 : 12);
+			// With the adapter On, control goes to state 8, the Stopped check. With the
+			// adapter not On it goes straight to state 12.
+			next = ((self.DecoderExceptionFallbackBufferProcessingExclusiveTask == BluetoothAdapterCoreStates.On) ? 8 : 12);
 		}
 
 		private static void TimerHoldersetLabel(ref int next, ref int control, ref int target, ref object buffer, ref string tag, ref int? code, ForkJoinOperationTypeResourceManagerLookupStarted self)
