@@ -304,7 +304,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             // The args are passed as the sender and the matching message type as the event
             // argument. Handlers must get the payload back from args.Request.Message under that
             // type's name.
-            MessageReceivedHandlers(args, (UwpConnectionMessages)(obj));
+            MessageReceivedHandlers?.Invoke(args, (UwpConnectionMessages)(obj));
             // The same exit values as the step that leaves the try block, so raising the event
             // hands control to the cleanup path.
             num0 = 3;
