@@ -8,7 +8,7 @@ namespace MagicPods
     using unsafe ThemeStep = delegate*<ref int, ref int, ref int, ref UISettings, ref UIColorType, ref Color, WindowTheme, SolidColorBrush>;
     using unsafe AutoStep = delegate*<ref int, ref int, ref int, SolidColorBrush>;
 
-    // Runners for AccentColorHelper.cs (shapes of shared/DISPATCH.md). The theme method is steps 5-12:
+    // Runners for AccentColorHelper.cs. The theme method is steps 5-12:
     // 5 entry, switch on the theme to 9 (Light), 10 (Dark), 11 (System: system check -> 6/7), 12 (Auto or
     // other: plain accent); 6/7/12 pick a colour type and go to 8, which builds the brush. Slot 0 holds
     // GetAccentColor; steps 1-4 are not in the file.

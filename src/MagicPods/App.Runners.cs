@@ -36,7 +36,7 @@ namespace MagicPods
     using unsafe UriStep = delegate*<ref int, ref int, ref int, ref object, ref Uri, App, void>;
     using unsafe ListStep = delegate*<ref int, ref int, ref int, ref List<string>, ref object, ref int, ref int?, void>;
 
-    // Runners for the App class (App.xaml.cs, App.2/3/4.xaml.cs, App.g.cs), in the shapes of shared/DISPATCH.md.
+    // Runners for the App class (App.xaml.cs, App.2/3/4.xaml.cs, App.g.cs).
     // Block numbers are the step numbers the steps write; slot i of windowHandles = block i:
     //   0-2 OnStartup (mutex), 3 MinusOneDump (starts the async start-up), 4-18 the headphones collection handler,
     //   19-21 the hotkey handler (App.Link.cs runs those steps by name), 22-24 tray mouse click,

@@ -5,7 +5,7 @@ namespace MagicPods
 {
     using unsafe EaseStep = delegate*<ref int, ref int, ref int, PowerEase>;
 
-    // Runners for EasingFunction.cs (shapes of shared/DISPATCH.md). Slot i = step i, in file order:
+    // Runners for EasingFunction.cs. Slot i = step i, in file order:
     // 0 EaseOut getter -> 1 its factory; 2 EaseIn getter -> 3 its factory.
     public static unsafe partial class EasingFunction
     {

@@ -1,4 +1,4 @@
-// Runners for PopupAudioendpointInfo.cs (the shapes of DISPATCH.md): step table, constructor, properties, event.
+// Runners for PopupAudioendpointInfo.cs: step table, constructor, properties, event.
 // Slot numbers are the step numbers; 36 steps -> slots 0..35 (0..4 and 16, 29, 35 are
 // single-step accessors whose order is a free choice; all other numbers come from the steps).
 using System;

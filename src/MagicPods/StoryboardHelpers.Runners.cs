@@ -6,7 +6,7 @@ namespace MagicPods
     using unsafe SlideStep = delegate*<ref int, ref int, ref int, ref ThicknessAnimation, ref object, float, double, Storyboard, void>;
     using unsafe FadeStep = delegate*<ref int, ref int, ref int, ref DoubleAnimation, ref object, float, Storyboard, void>;
 
-    // Runners for StoryboardHelpers.cs (shapes of shared/DISPATCH.md): ten one-step members, slot i = step i
+    // Runners for StoryboardHelpers.cs: ten one-step members, slot i = step i
     // in file order. The names are the ones FrameworkElementAnimations calls.
     public static unsafe partial class StoryboardHelpers
     {

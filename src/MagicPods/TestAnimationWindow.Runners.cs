@@ -22,7 +22,7 @@ namespace MagicPods
     using unsafe LoadStep = delegate*<ref int, ref int, ref int, ref object, ref Uri, TestAnimationWindow, void>;
     using unsafe ConnectStep = delegate*<ref int, ref int, ref int, int, TestAnimationWindow, object, void>;
 
-    // Runners for TestAnimationWindow_.cs, the developer window (shapes of shared/DISPATCH.md). Slot i = step i:
+    // Runners for TestAnimationWindow_.cs, the developer window. Slot i = step i:
     //   1-4 an option box's numbers, 5-13 the model list (try 6-9, finally 10), 14-27 the colour list,
     //   30-36 the settings from the controls, 38-44 battery levels to a ValueSet (try 39-42, finally 43),
     //   45-55 the program-state list (try 46-49, finally 50-52), 57-67 the connection-state list

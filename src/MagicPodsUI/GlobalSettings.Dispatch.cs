@@ -1,4 +1,4 @@
-// Runners of GlobalSettings' steps (shapes of shared/DISPATCH.md). Slot i of the table is step i:
+// Runners of GlobalSettings' steps. Slot i of the table is step i:
 // 0..2 save an application value, 4..12 walk the application values (try 5..8, finally 9..11),
 // 13..34 print the containers (nested try/finally: containers 14..32/33, values 16..27/28..30,
 // composite 19..22/23..25), 39..54 collect the hotkey composites (containers 40..52/53,

@@ -1,4 +1,4 @@
-// Tests of the shared part (issue 3) that run on Linux. The logger and the settings defaults
+// Tests of the shared part that run on Linux. The logger and the settings defaults
 // cannot run here: the logger's static constructor reads ApplicationData.Current and the
 // defaults are a WinRT ValueSet (both need combase, which Linux lacks).
 using Xunit;

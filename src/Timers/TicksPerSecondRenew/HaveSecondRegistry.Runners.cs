@@ -10,7 +10,7 @@ using GetFieldSigHelperITypeLibConverter = MagicPods.Interfaces.BindReferenceToA
 
 namespace Timers.TicksPerSecondRenew
 {
-    // Runners (DISPATCH.md shapes) for the installed-apps list: slot i = step i.
+    // Runners for the installed-apps list: slot i = step i.
     internal static unsafe partial class HaveSecondRegistry
     {
         private static unsafe void DecryptKeyExchangeAsyncCausalityOperation() => StandaloneDoFixups = new IntPtr[]

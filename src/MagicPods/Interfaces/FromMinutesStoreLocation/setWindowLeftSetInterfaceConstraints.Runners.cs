@@ -1,4 +1,4 @@
-// Runners of setWindowLeftSetInterfaceConstraints (shapes of shared/DISPATCH.md): one step, slot 0.
+// Runners of setWindowLeftSetInterfaceConstraints: one step, slot 0.
 using System;
 using MagicPods.cSharpCodeProvider.CodeCompiletionUserType;
 

@@ -91,7 +91,7 @@ namespace MagicPods.Interfaces.ITypeCompHString
 
         static GetDelegateForFunctionPointerFDefaultCollelem() => valueIMapView();
 
-        // Runners (DISPATCH.md shapes). This record is the hotkey entry that the hotkey manager and
+        // Runners. This record is the hotkey entry that the hotkey manager and
         // App name GetDelegateForFunctionPointerFDefaultCollelem: setting name, data, modifiers, key, id.
         private static unsafe void valueIMapView() => handlerTable = new IntPtr[]
         {

@@ -8,7 +8,7 @@ using BleDeviceViewModel = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyIn
 
 namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 
-// Runners (DISPATCH.md shapes) for the companion notifier: slot i = step i. App holds it as
+// Runners for the companion notifier: slot i = step i. App holds it as
 // MinSupportedDateTimeFindMethod (this type, declared nowhere else) and hooks these four handlers on the
 // headphones list, the adapter state, each headphone's changes and its battery (App.4, App.xaml.cs, App.2).
 internal unsafe partial class getPermitOnlySetInstanceCMSFILEFLAG

@@ -7,7 +7,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline
     using unsafe ChainStep = delegate*<ref int, ref int, ref int, ref object, string, bool>;
     using unsafe TestStep = delegate*<ref int, ref int, ref int, string, bool>;
 
-    // Runners for ResetColorTimeSpanFormat.cs (shapes of shared/DISPATCH.md). Slot i = step i; 212 steps.
+    // Runners for ResetColorTimeSpanFormat.cs. Slot i = step i; 212 steps.
     // 0-18 the features list: one "add feature N if test N(model)" per feature, in the order of the list.
     // 19-211 the nine tests the list calls, in the same order (entries 19, 22, 53, 84, 87, 118, 149, 180, 181:
     // the step numbers nothing jumps to). Six are chains of 15 table look-ups ("model == table[key]", match ->

@@ -4,7 +4,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline
 {
     using unsafe TextStep = delegate*<ref int, ref int, ref int, ref string, ref object, CustomContextMenu.Icons, string>;
 
-    // Runner for XCertificatesetAllLocalFiles.cs (shapes of shared/DISPATCH.md): the menu icon -> image
+    // Runner for XCertificatesetAllLocalFiles.cs: the menu icon -> image
     // text lookup is steps 9-20: 9 entry, switch to 12-19 (one load each) or 20 (-> 10, the default load,
     // which returns itself); the loads go to 11, which returns the text. Which load answers which icon is
     // not written in the steps; they sit in file order. Steps 0-8 are not in the file.

@@ -1,6 +1,6 @@
 // Runners of setKeyContainerNameSecurityIdentifier (the Core Audio manager; its slices are the files
 // setKeyContainerNameSecurityIdentifier*.cs, AudioDeviceManager.cs and BelvaNex/.../setKeyContainerNameSecurityIdentifier.cs):
-// the step table (slot i = step i) and the entries, in the shapes of DISPATCH.md.
+// the step table (slot i = step i) and the entries.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-// Runner of DefaultSettings' single step (shapes of shared/DISPATCH.md): the flattened static
+// Runner of DefaultSettings' single step: the flattened static
 // constructor fills the table (slot 0 = CreateDefaults) and builds the defaults once.
 using System;
 

@@ -14,7 +14,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
     using unsafe ReverseStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int, ref int, ref string, string>;
     using unsafe TablesStep = delegate*<ref int, ref int, ref int, ref object, void>;
 
-    // Runners for AirpodsTables.cs (shapes of shared/DISPATCH.md). Slot i = step i; 10, 11, 27 and 34 are the
+    // Runners for AirpodsTables.cs. Slot i = step i; 10, 11, 27 and 34 are the
     // one-step members. Public names are the ones the callers use.
     internal unsafe partial class getDefaultStringResourceReader
     {

@@ -1,4 +1,4 @@
-// Runners of the logger's steps (shapes of shared/DISPATCH.md). Slot i of the table is step i.
+// Runners of the logger's steps. Slot i of the table is step i.
 // Step numbers come from the steps' own next/target values (readable twin: ZentaVex/Logging/LogWriter.cs):
 // write entry 12..25, set-up 31..39 (try 35, catch 36..38), delete 41..43 (try 41, catch 42),
 // old log 44..46; the one-step members fill the free slots 0..11, 26..30, 40 and 47..50.

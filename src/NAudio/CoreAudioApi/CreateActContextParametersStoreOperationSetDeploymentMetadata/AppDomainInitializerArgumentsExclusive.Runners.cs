@@ -32,8 +32,8 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
     using unsafe ClosureInit = delegate*<ref int, ref int, ref int, void>;
     using unsafe NibbleStep = delegate*<ref int, ref int, ref int, ref char, string>;
 
-    // Runners for AppDomainInitializerArgumentsExclusive.cs, the parsed advertisement record (shapes of
-    // shared/DISPATCH.md). Slot i = step i. Multi-step methods: 15-29 playback (ear) state, 30-44 audio-output
+    // Runners for AppDomainInitializerArgumentsExclusive.cs, the parsed advertisement record.
+    // Slot i = step i. Multi-step methods: 15-29 playback (ear) state, 30-44 audio-output
     // switch state, 45-49 popup animation kind, 51-59 auto-connect state, 61-81 trace line (try 76-79,
     // finally 80), 82-107 status text, 108-126 Equals (try 117-123, finally 124). Slots 0-14 and 50 hold the
     // one-step members; slot 60 is not used by any step that survives.

@@ -46,7 +46,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
             ApplicationExceptionSoapMessageSurrogate();
         }
 
-        // Runners (DISPATCH.md shapes). The hotkey-pressed arguments: setting name, data, hotkey text.
+        // Runners. The hotkey-pressed arguments: setting name, data, hotkey text.
         private static unsafe void ApplicationExceptionSoapMessageSurrogate() => SetExceptionGetEra = new IntPtr[]
         {
             (IntPtr)(delegate*<ref int, ref int, ref int, KOREAThrowOnUnmappableCharDisabled, string>)(&SoapAssertgetCurrencyPositivePattern),              // 0

@@ -1,4 +1,4 @@
-// Runner of SepInspectable (shapes of shared/DISPATCH.md): its one step (slot 0) is the flattened static
+// Runner of SepInspectable: its one step (slot 0) is the flattened static
 // constructor body, which creates the five player hooks.
 using System;
 

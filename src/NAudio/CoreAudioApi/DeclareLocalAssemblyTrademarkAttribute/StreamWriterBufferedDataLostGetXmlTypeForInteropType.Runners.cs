@@ -4,7 +4,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 {
     using unsafe IconStep = delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>;
 
-    // Runners for StreamWriterBufferedDataLostGetXmlTypeForInteropType.cs (shapes of shared/DISPATCH.md): the tray
+    // Runners for StreamWriterBufferedDataLostGetXmlTypeForInteropType.cs: the tray
     // menu's icon by model, looked up in the payload tables' model map (getDefaultStringResourceReader).
     internal unsafe partial class StreamWriterBufferedDataLostGetXmlTypeForInteropType
     {

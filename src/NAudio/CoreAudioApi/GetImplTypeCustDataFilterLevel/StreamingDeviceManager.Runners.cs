@@ -1,5 +1,5 @@
 // Runners of the streaming-device manager (the PC as a Bluetooth speaker; App names the class
-// setApplicationEvidencegetRemotingIdentityIDGuid). Shapes of shared/DISPATCH.md; slot i of the table is step i.
+// setApplicationEvidencegetRemotingIdentityIDGuid). Slot i of the table is step i.
 // Numbers come from the steps: 0 watcher Added; 1 watcher Updated; Removed 2..11 (try 3..7, finally 8..10);
 // default-output change 12..20; connect kick-off 21; disconnect 22..24; connection StateChanged 25..29; tray items
 // 30..44 (try 31..38, finally 39..41); notify one device 45..47; device ValueSet 48; device list 49..57 (try 50..53,

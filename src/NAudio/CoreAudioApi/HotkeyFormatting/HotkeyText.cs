@@ -286,7 +286,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
 
         static IEnumStringASSEMBLYFLAGSFRAMEWORK() => ExceptionMessageKindgetDeploymentId();
 
-        // Runners (DISPATCH.md shapes): slot i = step i.
+        // Runners: slot i = step i.
         private static void ExceptionMessageKindgetDeploymentId() => handlerTable = new IntPtr[]
         {
             (IntPtr)(Step)(&Begin),                   // 0

@@ -39,7 +39,7 @@ namespace NAudio.CoreAudioApi.Hotkeys
 
         static HotkeyDispatch() => GetParamDefPropsgetIsAllocated();
 
-        // Runners (DISPATCH.md shapes): slot i = step i.
+        // Runners: slot i = step i.
         private static void GetParamDefPropsgetIsAllocated() => handlerTable = new IntPtr[]
         {
             (IntPtr)(delegate*<ref int, ref int, ref int, ref ResetClosure, LdindROemPeriod, void>)(&ScheduleReset),   // 0

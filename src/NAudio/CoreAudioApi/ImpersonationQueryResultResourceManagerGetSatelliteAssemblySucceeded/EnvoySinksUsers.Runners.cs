@@ -10,7 +10,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
     using unsafe StateStep = delegate*<ref int, ref int, ref int, ref object, IAppDomainSetupgetDependentAssembly, NotifyIcon, string, void>;
     using unsafe LevelStep = delegate*<ref int, ref int, ref int, ref Icon, ref string, ref object, ref int?, Dictionary<string, int>, NotifyIcon, void>;
 
-    // Runners for the tray icon drawer (shapes of shared/DISPATCH.md). Slot i = step i: 0 tooltip from the
+    // Runners for the tray icon drawer. Slot i = step i: 0 tooltip from the
     // levels; 9-19 icon of a tray state (switch on the state 0-7 to 11-18, other -> 19 -> 10); 20-22 and
     // 23-25 the two battery icons (drawn icon, or a logged miss). The state order of 11-18 follows the
     // shared TrayIconState comments (0 idle, 1-4 themed with the caller's text or searching, 5 error,

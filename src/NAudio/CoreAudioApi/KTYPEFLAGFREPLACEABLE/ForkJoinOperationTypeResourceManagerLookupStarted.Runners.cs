@@ -19,8 +19,8 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
     using unsafe FindStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref bool, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref List<MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap>.Enumerator, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ForkJoinOperationTypeResourceManagerLookupStarted, string, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap>;
     using unsafe StoppedStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, BluetoothLEAdvertisementWatcherStoppedEventArgs, ForkJoinOperationTypeResourceManagerLookupStarted, void>;
 
-    // Runners for ForkJoinOperationTypeResourceManagerLookupStarted.cs, the advertisement router (shapes of
-    // shared/DISPATCH.md). Slot i = step i: 0 the async look-up kick-off, 1 watcher stopped, 2-6 start,
+    // Runners for ForkJoinOperationTypeResourceManagerLookupStarted.cs, the advertisement router.
+    // Slot i = step i: 0 the async look-up kick-off, 1 watcher stopped, 2-6 start,
     // 7-12 stop, 13-15 adapter state, 16-32 headphones list changed (try 17-28, finally 29-31), 33-40 an
     // advertisement, 41-55 device by model (try 42-51 { try 43-47, finally 48 }, finally 52-54), 56 release.
     internal unsafe partial class ForkJoinOperationTypeResourceManagerLookupStarted

@@ -13,7 +13,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
     using unsafe PickStep = delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, int>, ref int, ref object, ref string, ref Dictionary<string, List<int>>.KeyCollection.Enumerator, ref string, ref Dictionary<string, int>.KeyCollection.Enumerator, ref string, Dictionary<string, List<int>>, AssemblyBuilderDatasetKeyAlgorithm, void>;
     using unsafe StatsStep = delegate*<ref int, ref int, ref int, ref object, ref int, ref int, ref int, ref int?, int, void>;
 
-    // Runners for AssemblyBuilderDatasetKeyAlgorithm.cs, the RSSI averaging (shapes of shared/DISPATCH.md).
+    // Runners for AssemblyBuilderDatasetKeyAlgorithm.cs, the RSSI averaging.
     // Slot i = step i: 0 reset, 1-3 window timer, 4 range check, 5-9 IsOurAirPods, 10-16 add a sample,
     // 17-35 pick the strongest (try 18-21 finally 22, try 24-28 finally 29), 37-39 RSSI statistics.
     // Slot 36 is held by no surviving step.

@@ -11,8 +11,8 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
     using unsafe ChangedStep = delegate*<ref int, ref int, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, object, CallerMemberNameAttributeArrayListEnumerator, void>;
     using unsafe LogStep = delegate*<ref int, ref int, ref int, ref object, ref int?, CallerMemberNameAttributeArrayListEnumerator, void>;
 
-    // Runners for CallerMemberNameAttributeArrayListEnumerator.cs, the battery popup controller (shapes of
-    // shared/DISPATCH.md). Slot i = step i: 0 hide, 1 show, 2-21 an advertisement, 22-24 the headphone
+    // Runners for CallerMemberNameAttributeArrayListEnumerator.cs, the battery popup controller.
+    // Slot i = step i: 0 hide, 1 show, 2-21 an advertisement, 22-24 the headphone
     // changed, 25-29 forget the device, 30-32 close the window (UI thread), 33-35 open it (UI thread),
     // 36-38 reset, 39 window closing, 40 hide and log.
     internal unsafe partial class CallerMemberNameAttributeArrayListEnumerator

@@ -1,4 +1,4 @@
-// Runners of the low-latency keeper (shapes of shared/DISPATCH.md). Slot 0: stop; start 1..8 (checks 1..5,
+// Runners of the low-latency keeper. Slot 0: stop; start 1..8 (checks 1..5,
 // try {6} catch {7}, 8 returns).
 namespace NAudio.CoreAudioApi.getQuotaCHARINFO
 {

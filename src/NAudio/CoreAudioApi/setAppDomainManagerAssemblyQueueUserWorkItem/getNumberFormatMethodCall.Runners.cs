@@ -1,4 +1,4 @@
-// Runners of the media controller (shapes of shared/DISPATCH.md). Slot i of the table is step i; numbers come from
+// Runners of the media controller. Slot i of the table is step i; numbers come from
 // the steps: release/resume 0..7; take/pause 8..19 (player loop: try 13..17, finally 18); reset 20; start the
 // release timer 21..23; stop it 24..27; pause one player by process name 28..38; HeadphonesChanged 39..51;
 // DisableManualMediaPlayerControl get 52 / set 53; field defaults 54 (run by the static constructor).

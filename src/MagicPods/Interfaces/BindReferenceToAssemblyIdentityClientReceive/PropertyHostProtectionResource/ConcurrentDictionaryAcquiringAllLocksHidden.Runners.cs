@@ -7,7 +7,7 @@ using Windows.UI.Notifications.Management;
 
 namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource
 {
-    // Runners (DISPATCH.md shapes) for the notification reader: slot i = step i. Slots 4-9 are steps
+    // Runners for the notification reader: slot i = step i. Slots 4-9 are steps
     // that stand nowhere (the constructor's); so are 65, 66 and 69, the try bodies of the two
     // status methods (65..66 catch 67 -> 68; 69 catch 70 -> 71), written below.
     internal unsafe partial class ConcurrentDictionaryAcquiringAllLocksHidden

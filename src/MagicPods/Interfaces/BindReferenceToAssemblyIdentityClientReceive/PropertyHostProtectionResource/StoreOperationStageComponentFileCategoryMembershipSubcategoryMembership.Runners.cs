@@ -32,7 +32,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
         StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, object, void>;
     using unsafe BatteryStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, Dictionary<string, int>, string, void>;
 
-    // Runners for the tray service (shapes of shared/DISPATCH.md). Slot i of stepTable = step i:
+    // Runners for the tray service. Slot i of stepTable = step i:
     //   0-3 DoubleClick/MouseClick add and remove, 4 reset, 5-11 battery levels -> ValueSet (try 6-9, finally 10),
     //   12-15 battery report, 16-29 headphone changed, 30 shut down, 31 display-change refresh, 32 set icon,
     //   33 taskbar theme changed (starts the delayed refresh), 40-51 adapter state (switch 42-51, tail 41),

@@ -12,7 +12,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
     using unsafe TimerStep = delegate*<ref int, ref int, ref int, getEventMapSectionArrayValue, object, ElapsedEventArgs, void>;
     using unsafe CheckStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, getEventMapSectionArrayValue, bool>;
 
-    // Runners for getEventMapSectionArrayValue.cs, the advertisement filter (shapes of shared/DISPATCH.md).
+    // Runners for getEventMapSectionArrayValue.cs, the advertisement filter.
     // Slot i = step i: 0 reset, 1-6 FastSearch setting, 7-15 expiry scan (try 8-13, finally 14), 16-23 list of
     // seen devices (try 17-21, finally 22), 24 window end, 25-38 IsOurAirPods.
     internal unsafe partial class getEventMapSectionArrayValue

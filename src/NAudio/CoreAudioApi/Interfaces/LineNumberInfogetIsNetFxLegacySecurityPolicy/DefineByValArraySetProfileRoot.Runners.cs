@@ -7,7 +7,7 @@ namespace NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
     using unsafe CheckStep = delegate*<ref int, ref int, ref int, ref object, ref object, ref int, ref int?, DefineByValArraySetProfileRoot, void>;
     using unsafe LowestStep = delegate*<ref int, ref int, ref int, Exception, ref int, ref object, ref List<string>.Enumerator, ref string, Dictionary<string, int>, int, int>;
 
-    // Runners for the low-battery notice (shapes of shared/DISPATCH.md). Slot i = step i: 0 reset, 1-9 the
+    // Runners for the low-battery notice. Slot i = step i: 0 reset, 1-9 the
     // check, 10-22 the lowest level at or under the threshold (try 11-18, finally 19).
     internal unsafe partial class DefineByValArraySetProfileRoot
     {

@@ -1,6 +1,6 @@
 // Runners of the pause-and-remember toggle that the ear-detection actions hold as their media controller (the
-// class stood here as PlaybackToggle; the actions name it TopgetMaximumConcurrencyLevel). Shapes of
-// shared/DISPATCH.md; slot 0: pause; resume 1..3 (1 choose, 2 nothing was paused, 3 give control back).
+// class stood here as PlaybackToggle; the actions name it TopgetMaximumConcurrencyLevel).
+// Slot 0: pause; resume 1..3 (1 choose, 2 nothing was paused, 3 give control back).
 using System;
 
 namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType

@@ -22,7 +22,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
         // Name of the companion's app service: a hidden string that is not in the tree.
         private static string AppServiceName;
 
-        // Runners (DISPATCH.md shapes): slot i = step i.
+        // Runners: slot i = step i.
         private static unsafe void InitializeFlowTable() => FlowTable = new IntPtr[]
         {
             (IntPtr)(delegate*<ref int, ref int, ref int, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, ref EventHandler<UwpConnectionMessages>, EventHandler<UwpConnectionMessages>, void>)(&AddMessageHandlerStep), // 0
@@ -736,7 +736,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
             static InitializeStateMachine() => NullReferenceExceptionOnAVIsMemberRef();
 
-            // Runners (DISPATCH.md shapes): slot i = step i.
+            // Runners: slot i = step i.
             private static unsafe void NullReferenceExceptionOnAVIsMemberRef() => FlowTable = new IntPtr[]
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref string, ref int?, ref TaskAwaiter<bool>, ref System.Exception, ref InitializeStateMachine, void>)(&LoadStateStep), // 0
@@ -1073,7 +1073,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
             static ConnectStateMachine() => ViewAccessControlCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONAL();
 
-            // Runners (DISPATCH.md shapes): slot i = step i.
+            // Runners: slot i = step i.
             private static unsafe void ViewAccessControlCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONAL() => FlowTable = new IntPtr[]
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref object, ref int?, ref AppServiceConnection, ref TaskAwaiter<AppServiceConnectionStatus>, ref AppServiceConnectionStatus, ref string, ref bool, ref System.Exception, ref ConnectStateMachine, void>)(&LoadStateStep), // 0
@@ -1324,7 +1324,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
             static SendAndForgetStateMachine() => GetTypeHandleCaseInsensitive();
 
-            // Runners (DISPATCH.md shapes): slot i = step i.
+            // Runners: slot i = step i.
             private static unsafe void GetTypeHandleCaseInsensitive() => FlowTable = new IntPtr[]
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref System.Exception, ref SendAndForgetStateMachine, void>)(&LoadStateStep), // 0
@@ -1561,7 +1561,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
             static SendMessageStateMachine() => getOutputBlockSizeUseGenitiveMonth();
 
-            // Runners (DISPATCH.md shapes): slot i = step i.
+            // Runners: slot i = step i.
             private static unsafe void getOutputBlockSizeUseGenitiveMonth() => FlowTable = new IntPtr[]
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref SendMessageStateMachine, void>)(&LoadStateStep), // 0
@@ -2112,7 +2112,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 
             static SendValueSetStateMachine() => LoaderAllocatorScoutInstanceCount();
 
-            // Runners (DISPATCH.md shapes): slot i = step i.
+            // Runners: slot i = step i.
             private static unsafe void LoaderAllocatorScoutInstanceCount() => FlowTable = new IntPtr[]
             {
                 (IntPtr)(delegate*<ref int, ref int, ref int, System.Exception, ref int, ref TaskAwaiter<bool>, ref TaskAwaiter<AppServiceResponse>, ref AppServiceResponse, ref System.Exception, ref object, ref string, ref int?, ref System.Exception, ref SendValueSetStateMachine, void>)(&LoadStateStep), // 0

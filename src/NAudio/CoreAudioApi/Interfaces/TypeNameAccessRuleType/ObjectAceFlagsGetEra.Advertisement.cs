@@ -1,4 +1,4 @@
-// Runners of ObjectAceFlagsGetEra's advertisement and battery steps (issue 6), over the step table that
+// Runners of ObjectAceFlagsGetEra's advertisement and battery steps, over the step table that
 // ObjectAceFlagsGetEra.Runners.cs fills: 19-24 an advertisement from the headphone's watcher, 25-29 the
 // battery report, 30-31 the tracker's parts and values, 32 the watcher's Stopped handler; and the auto-connect
 // rule the router asks.

@@ -1,4 +1,4 @@
-// Runners of ObjectAceFlagsGetEra's steps that issue 5 covers: the table initializer (all 40 slots),
+// Runners of ObjectAceFlagsGetEra's steps: the table initializer (all 40 slots),
 // the constructor, ProgramState, the data and battery-report events, GetHeadphoneInfo, Dispose and the
 // ExtendedConstructor/OnConnected/OnDisconnected overrides. The advertisement and battery members
 // (steps 19-32) are run by ObjectAceFlagsGetEra.Advertisement.cs.

@@ -9,7 +9,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
     using unsafe PollStep = delegate*<ref int, ref int, ref int, ref bool, ref object, ref string, ref int?, SetDiscretionaryAclProtectiongetHandlerLength, void>;
     using unsafe SessionStep = delegate*<ref int, ref int, ref int, ref SessionSwitchReason, ref object, ref string, ref int?, SessionSwitchEventArgs, SetDiscretionaryAclProtectiongetHandlerLength, void>;
 
-    // Runners for the taskbar theme watcher (shapes of shared/DISPATCH.md). Slots = step numbers:
+    // Runners for the taskbar theme watcher. Slots = step numbers:
     // add 0-2, remove 3-5, shutdown 6, poll 7-10, session switch 11-15, start timer 16-20, stop timer 21-24.
     internal unsafe partial class SetDiscretionaryAclProtectiongetHandlerLength
     {
