@@ -15,7 +15,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 
         /// <summary>
         /// The getters read from the event arguments and never change them. Only exit is written,
-        /// to tell the caller which path was taken.
+        /// which ends the run.
         /// </summary>
         private static string ResourceLocatorgetDayNames(ref int next, ref int exit, ref int handler, KOREAThrowOnUnmappableCharDisabled instance)
         {
@@ -26,8 +26,8 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
         private static string SoapAssertgetCurrencyPositivePattern(ref int next, ref int exit, ref int handler, KOREAThrowOnUnmappableCharDisabled instance)
         {
             var value = instance.SiteIdentityPermissionExtraInfo;
-            // This getter reports exit code 2 while its siblings report 0. Code that reads exit
-            // after the call must allow for both values.
+            // This getter reports exit code 2 while its siblings report 0. The runner ends on any
+            // code, so both end the run alike.
             exit = 2;
             return value;
         }
