@@ -10,7 +10,7 @@ namespace MagicPods
 
     /// <summary>
     /// App's handlers for the companion link and the hotkeys (link part). The steps they run stand
-    /// in App.xaml.cs and App.2.xaml.cs; the runners call them by name.
+    /// in App.xaml.cs and App.ExitTeardown.xaml.cs; the runners call them by name.
     /// </summary>
     public partial class App
     {
@@ -25,7 +25,7 @@ namespace MagicPods
         }
 
         /// <summary>
-        /// The request handler's async machine (its body stands nowhere; written after App.6's
+        /// The request handler's async machine (its body stands nowhere; written after App.CompanionRequests'
         /// readable OnRequestReceived): it awaits <see cref="AnswerCompanionRequest"/>.
         /// </summary>
         [StructLayout(LayoutKind.Auto)]
@@ -77,7 +77,7 @@ namespace MagicPods
         }
 
         /// <summary>
-        /// Answers a companion request through App.6's readable OnRequestReceived (RequestConnect gets the
+        /// Answers a companion request through App.CompanionRequests' readable OnRequestReceived (RequestConnect gets the
         /// installed-apps list back; ConnectDiconnectHeadphone has the adapter connect when a headphone is
         /// saved). The Bluetooth-state requests are answered by the adapter's own handler.
         /// </summary>

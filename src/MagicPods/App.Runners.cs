@@ -36,7 +36,8 @@ namespace MagicPods
     using unsafe UriStep = delegate*<ref int, ref int, ref int, ref object, ref Uri, App, void>;
     using unsafe ListStep = delegate*<ref int, ref int, ref int, ref List<string>, ref object, ref int, ref int?, void>;
 
-    // Runners for the App class (App.xaml.cs, App.2/3/4.xaml.cs, App.g.cs).
+    // Runners for the App class (App.xaml.cs, App.ExitTeardown.xaml.cs, App.TrayMenu.xaml.cs,
+    // App.AsyncStartup.xaml.cs, App.g.cs).
     // Block numbers are the step numbers the steps write; slot i of windowHandles = block i:
     //   0-2 OnStartup (mutex), 3 MinusOneDump (starts the async start-up), 4-18 the headphones collection handler,
     //   19-21 the hotkey handler (App.Link.cs runs those steps by name), 22-24 tray mouse click,
@@ -333,7 +334,7 @@ namespace MagicPods
             internal string PaddingForgetScheduledExclusive(Device headphones) => headphones.Name;
         }
 
-        // The asynchronous start-up (App.4): 0 load state; try { 1-9 }; catch { 10 }; 11 complete; 12 return;
+        // The asynchronous start-up (App.AsyncStartup): 0 load state; try { 1-9 }; catch { 10 }; 11 complete; 12 return;
         // 13 SetStateMachine. Block 9 (builds below 19041, not in the files) wires the events without the
         // streaming manager.
         private partial struct GetFieldStopListening
@@ -404,7 +405,7 @@ namespace MagicPods
             }
         }
 
-        // The companion launch (App.4; StartAsyncWorker starts it): 0 load state; try { 1-9 }; catch { 10 };
+        // The companion launch (App.AsyncStartup; StartAsyncWorker starts it): 0 load state; try { 1-9 }; catch { 10 };
         // 11 complete; 12 return; 13 SetStateMachine. Block 6 (the entries list ready at once, not in the
         // files) is the twin of block 5 without the stored awaiter.
         private partial struct SetPrincipalPolicyEnableEvents

@@ -10,7 +10,8 @@ namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 
 // Runners for the companion notifier: slot i = step i. App holds it as
 // MinSupportedDateTimeFindMethod (this type, declared nowhere else) and hooks these four handlers on the
-// headphones list, the adapter state, each headphone's changes and its battery (App.4, App.xaml.cs, App.2).
+// headphones list, the adapter state, each headphone's changes and its battery (App.AsyncStartup,
+// App.xaml.cs, App.ExitTeardown).
 internal unsafe partial class getPermitOnlySetInstanceCMSFILEFLAG
 {
     private static unsafe void InitializeHandles() => NotifierHandles = new IntPtr[]
