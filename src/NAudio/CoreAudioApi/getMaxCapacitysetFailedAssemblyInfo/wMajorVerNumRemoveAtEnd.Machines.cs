@@ -9,7 +9,7 @@
 //   fault, SetStateMachine). Step 17 (an attempt that failed with ERROR_NOT_FOUND) stands nowhere: what it did
 //   beyond going on to the loop's end is not known; here it goes on.
 // - TypesWhenNeededPoprefpopipopr: 10 of its steps stand in .4; no copy holds the rest. They are written from the
-//   readable versions (MagicPods/Bluetooth/BluetoothAdapterCore.cs/.2.cs, BluetoothService.cs): adapters, default
+//   readable versions (MagicPods/Bluetooth/BluetoothAdapterCore.cs/.Initialize.cs, BluetoothService.cs): adapters, default
 //   adapter, its central-role and classic support, the radio (waited for up to 5 s), then the radio's state.
 //   The log line of the central-role refusal (step 15) stands nowhere, so that step only sets the state.
 // - MixedAddPermission: no step stands anywhere; written like the Updated machine (WaitDelegateFunc, .3): under
