@@ -3,7 +3,7 @@
 // (TypesWhenNeededPoprefpopipopr) and the adapter watcher's Added handler (MixedAddPermission).
 // - CodePageParallelLoopState: 5 of its 25 steps stand in the first commit's copy (.4 and .cs). The same machine,
 //   numbered alike, stands in the other version's adapter monitor (ImageSequence/ResolveRefNumEnd/
-//   getFileSectionSearchForChildByTag.3.cs, NewarrDefineLocalVariable), which holds 14 of the missing steps: they
+//   getFileSectionSearchForChildByTag.UpdateAndRadioWait.cs, NewarrDefineLocalVariable), which holds 14 of the missing steps: they
 //   are copied here as they are, with that copy's field and struct names turned to this copy's. Steps 2, 5, 15, 21,
 //   22 and 25 stand in neither copy and are written from their neighbours (state routing, await resume, return,
 //   fault, SetStateMachine). Step 17 (an attempt that failed with ERROR_NOT_FOUND) stands nowhere: what it did
