@@ -1,18 +1,18 @@
 // The adapter monitor's three machines that the first commit left short (shapes of the project's dispatch
 // convention): the wait for the adapter's radio (CodePageParallelLoopState), reading the adapter
 // (TypesWhenNeededPoprefpopipopr) and the adapter watcher's Added handler (MixedAddPermission).
-// - CodePageParallelLoopState: 5 of its 25 steps stand in the first commit's copy (.4 and .cs). The same machine,
+// - CodePageParallelLoopState: 5 of its 25 steps stand in the first commit's copy (.ReadAdapter.cs and .cs). The same machine,
 //   numbered alike, stands in the other version's adapter monitor (ImageSequence/ResolveRefNumEnd/
 //   getFileSectionSearchForChildByTag.UpdateAndRadioWait.cs, NewarrDefineLocalVariable), which holds 14 of the missing steps: they
 //   are copied here as they are, with that copy's field and struct names turned to this copy's. Steps 2, 5, 15, 21,
 //   22 and 25 stand in neither copy and are written from their neighbours (state routing, await resume, return,
 //   fault, SetStateMachine). Step 17 (an attempt that failed with ERROR_NOT_FOUND) stands nowhere: what it did
 //   beyond going on to the loop's end is not known; here it goes on.
-// - TypesWhenNeededPoprefpopipopr: 10 of its steps stand in .4; no copy holds the rest. They are written from the
+// - TypesWhenNeededPoprefpopipopr: 10 of its steps stand in .ReadAdapter.cs; no copy holds the rest. They are written from the
 //   readable versions (MagicPods/Bluetooth/BluetoothAdapterCore.cs/.Initialize.cs, BluetoothService.cs): adapters, default
 //   adapter, its central-role and classic support, the radio (waited for up to 5 s), then the radio's state.
 //   The log line of the central-role refusal (step 15) stands nowhere, so that step only sets the state.
-// - MixedAddPermission: no step stands anywhere; written like the Updated machine (WaitDelegateFunc, .3): under
+// - MixedAddPermission: no step stands anywhere; written like the Updated machine (WaitDelegateFunc, .WatcherEvents.cs): under
 //   the state lock, an added adapter while none is held is read; a failure is logged with the Updated machine's
 //   own (hidden) format.
 using System;
@@ -301,9 +301,9 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             }
         }
 
-        // The companion's request handler as a machine: only 3 of its steps stand in the first commit (.6), and the
+        // The companion's request handler as a machine: only 3 of its steps stand in the first commit (.RadioOnOff.cs), and the
         // other version's copy numbers its awaits otherwise, so it is not filled from there. Nothing starts it: the
-        // handler (OnUwpMessageReceived) runs .7's whole version of the same method. Its runner is written for the
+        // handler (OnUwpMessageReceived) runs the whole version (.CompanionRequests.cs) of the same method. Its runner is written for the
         // steps that stand (13 starts the radio-on work, 14 suspends there); the table holds no other step.
         private partial struct getProgIDCMSASSEMBLYDEPLOYMENTFLAGINSTALL
         {
@@ -333,7 +333,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
         }
 
         // Reading the adapter (OtherTargetParameterCountException): 0 load; try { 1..27 } catch { 28 }; 29 complete;
-        // 30 return; 31 SetStateMachine. 5-8, 12, 14, 17, 21, 22, 29 and 30 stand in .4; the rest is written.
+        // 30 return; 31 SetStateMachine. 5-8, 12, 14, 17, 21, 22, 29 and 30 stand in .ReadAdapter.cs; the rest is written.
         private partial struct TypesWhenNeededPoprefpopipopr
         {
             static TypesWhenNeededPoprefpopipopr() => InitializeAdapterReadTable();

@@ -211,7 +211,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             do { action = -1; ((delegate*<ref int, ref int, ref int, ref getNextgetIsBitOperatingSystem, wMajorVerNumRemoveAtEnd, Radio, void>)StepTable[next])(ref next, ref action, ref target, ref machine, this, radio); } while (action == -1);
         }
 
-        // The companion's requests: the machine of step 24 lacks most of its steps; .7 holds the same handler whole.
+        // The companion's requests: the machine of step 24 lacks most of its steps; .CompanionRequests.cs holds the same handler whole.
         private void OnUwpMessageReceived(object sender, MagicPods.UwpConnectionMessages message) => SetApplicationRunningStateIgnoreCase(message, sender);
 
         private void LogAdapterUpdated(DeviceInformationUpdate update)
