@@ -24,7 +24,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
         // Device Added (OnDeviceAdded): the machine stands whole in the other version's manager
         // (MagicPods/Pages/.../DateTimeTypeInfoObjectNullMultiple.2.cs, DeviceAddedMachine, with its fields), and the
-        // plain version in .2 (AddDevice) agrees with it; its steps are copied here, names turned to this copy's.
+        // plain version in .DeviceEnumeration.cs (AddDevice) agrees with it; its steps are copied here, names turned to this copy's.
         // 0 load and 23 return stand in neither and are written. 0 load; try { 1..20; lock taken at 3..7;
         // try { try { 8..14 } catch { 15 } 16 } finally { 17..19 } 20 } catch { 21 }; 22 complete; 23 return; 24 SetStateMachine.
         [StructLayout(LayoutKind.Auto)]
@@ -1470,7 +1470,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         }
 
         // Device Removed as a machine (kick-off MCMWrapperDictionarySetScopeRange): no step stands in either copy; the
-        // plain version (.3, DeviceWatcher_Removed) is whole, and the watcher's Removed runs it. The steps are written
+        // plain version (.DeviceRemoved.cs, DeviceWatcher_Removed) is whole, and the watcher's Removed runs it. The steps are written
         // from it: 0 load; try { try { try { 1..5; foreach try { 6..9 } finally { 10 }; 11 } catch { 12 } 13 }
         // finally { 14..16 } 17 } catch { 18 }; 19 complete; 20 return; 21 SetStateMachine.
         [StructLayout(LayoutKind.Auto)]
@@ -1577,7 +1577,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             // step 8
             private static void RemoveMatch(ref int b, ref int c, ref int d, Exception e, ref int f, ref CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope g, ref TaskAwaiter h, ref IEnumerator<UTFEncodingSealedBinaryCompatibilityMap> i, ref UTFEncodingSealedBinaryCompatibilityMap j, ref string k, ref int? l, ref Exception m, ref Exception n, ref setAsDispatchBaseConfigHandler o)
             {
-                // The plain version (.3) logs the name followed by its text " was removed"; that text stands there only in
+                // The plain version (.DeviceRemoved.cs) logs the name followed by its text " was removed"; that text stands there only in
                 // plain form and no hidden copy of it stands anywhere, so the line is not written here.
                 g.ListEventOpcode.Remove(j);
                 c = 22;
@@ -1608,7 +1608,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             // step 12
             private static void LogRemovedFailure(ref int b, ref int c, ref int d, Exception e, ref int f, ref CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope g, ref TaskAwaiter h, ref IEnumerator<UTFEncodingSealedBinaryCompatibilityMap> i, ref UTFEncodingSealedBinaryCompatibilityMap j, ref string k, ref int? l, ref Exception m, ref Exception n, ref setAsDispatchBaseConfigHandler o)
             {
-                // As .3: the HResult and the message; the format ("{0} {1}" in .3) is the hidden 7-character one that the Added
+                // As .DeviceRemoved.cs: the HResult and the message; the format ("{0} {1}" there) is the hidden 7-character one that the Added
                 // machine above (LogError, from the other version) formats the same two values with.
                 m = e;
                 k = g.TypeInformationBindableVectorToCollectionAdapter;
@@ -1764,7 +1764,8 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             }
         }
 
-        // Building the record of a paired device (getPersistActualValue): 27 of its 68 steps stand in this copy (.4-.7,
+        // Building the record of a paired device (getPersistActualValue): 27 of its 68 steps stand in this copy
+        // (.DeviceProperties.cs, .RecordResults.cs, .RecordSetup.cs, .ModelMatch.cs,
         // zh2kgay1.ctt.cs); the other version's manager holds the same machine, numbered alike, in .4-.8 and .g.cs
         // (RepeatSecurityLogonType), whose steps stand here for 27 of the others, names turned to this copy's (its
         // BLE headphone InTypeChainFlagProcessMessageStart is this copy's ObjectAceFlagsGetEra, its keyword table

@@ -248,7 +248,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
         private void OnEnumerationCompleted(DeviceWatcher sender, object args) => CompleteDeviceEnumeration();
 
-        /// <summary>The removal as a machine (the watcher's Removed runs .3's whole version, DeviceWatcher_Removed).</summary>
+        /// <summary>The removal as a machine (the watcher's Removed runs the whole version in .DeviceRemoved.cs, DeviceWatcher_Removed).</summary>
         private void RemoveDeviceAsync(DeviceInformationUpdate update)
         {
             int next = 21, action, target = 0;
