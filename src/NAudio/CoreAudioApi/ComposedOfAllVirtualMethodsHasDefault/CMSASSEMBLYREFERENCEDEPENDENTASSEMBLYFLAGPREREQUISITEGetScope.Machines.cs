@@ -23,7 +23,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
     {
 
         // Device Added (OnDeviceAdded): the machine stands whole in the other version's manager
-        // (MagicPods/Pages/.../DateTimeTypeInfoObjectNullMultiple.2.cs, DeviceAddedMachine, with its fields), and the
+        // (MagicPods/Pages/.../DateTimeTypeInfoObjectNullMultiple.DeviceAddedMachine.cs, DeviceAddedMachine, with its fields), and the
         // plain version in .DeviceEnumeration.cs (AddDevice) agrees with it; its steps are copied here, names turned to this copy's.
         // 0 load and 23 return stand in neither and are written. 0 load; try { 1..20; lock taken at 3..7;
         // try { try { 8..14 } catch { 15 } 16 } finally { 17..19 } 20 } catch { 21 }; 22 complete; 23 return; 24 SetStateMachine.
@@ -1766,7 +1766,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
         // Building the record of a paired device (getPersistActualValue): 27 of its 68 steps stand in this copy
         // (.DeviceProperties.cs, .RecordResults.cs, .RecordSetup.cs, .ModelMatch.cs,
-        // zh2kgay1.ctt.cs); the other version's manager holds the same machine, numbered alike, in .4-.8 and .g.cs
+        // zh2kgay1.ctt.cs); the other version's manager holds the same machine, numbered alike, in its five *Steps.cs pieces and .g.cs
         // (RepeatSecurityLogonType), whose steps stand here for 27 of the others, names turned to this copy's (its
         // BLE headphone InTypeChainFlagProcessMessageStart is this copy's ObjectAceFlagsGetEra, its keyword table
         // this copy's model table). Where both copies hold a step, this copy's is used; zh2kgay1.ctt.cs's variant of
