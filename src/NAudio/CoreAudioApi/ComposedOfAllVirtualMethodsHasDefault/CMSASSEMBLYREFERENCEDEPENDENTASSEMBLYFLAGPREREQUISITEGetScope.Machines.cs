@@ -1392,7 +1392,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         }
 
         // The one-second delays the two waits run on the thread pool: the class stands in the other version's
-        // manager (.2, DelayActions) with its three steps (0 creates the instance, 1 and 2 sleep); its static
+        // manager (.DeviceAddedMachine.cs, DelayActions) with its three steps (0 creates the instance, 1 and 2 sleep); its static
         // constructor and the two lambdas' runners are written.
         [Serializable]
         private sealed class DelayActions
@@ -2713,7 +2713,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         }
 
         // The model holder of the record machine (its model text and the model-table look-up by value): the class
-        // stands in the other version's manager (.2, ValueFilter, with its one step); its field and runner here.
+        // stands in the other version's manager (.DeviceAddedMachine.cs, ValueFilter, with its one step); its field and runner here.
         private sealed unsafe class MatchExactVersionResourceManagerGetSatelliteAssemblySucceeded
         {
             static nint[] Handles;
