@@ -161,7 +161,7 @@ public partial class App : System.Windows.Application
         {
             // Created before the AudioEndpointTypeChanged subscription below, which uses one of
             // its methods as the handler.
-            app.TimeZoneInformationNullableTypeInfo = new NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.setApplicationEvidencegetRemotingIdentityIDGuid();
+            app.TimeZoneInformationNullableTypeInfo = new NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.StreamingDeviceManager();
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter.AudioEndpointTypeChanged += new EventHandler<NAudio.CoreAudioApi.FieldTypessetNegativeSign.getHasElementTypeExceptionArgument>(app.TimeZoneInformationNullableTypeInfo.getGlobalAssemblyCacheModuleBuilderData);
             app.StringTypeInfoVTRECORD.HotkeyPressed += new EventHandler<NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled>(app.IsThreadPoolThreadAllocCoTaskMem);
             // Several handlers share this collection event. A multicast delegate calls them in
@@ -272,7 +272,7 @@ public partial class App : System.Windows.Application
             app.MethodHandleSecurityRuleSet = new NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.wMajorVerNumRemoveAtEnd();
             app.getSignatureAlgorithmReleaseFuncDesc = new NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope();
             app.getOperandTypesetPerMilleSymbol = new NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted();
-            app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.getPermitOnlySetInstanceCMSFILEFLAG();
+            app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier();
             app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase();
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter = new MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences();
             // The build check picks the next block; both targets continue to event wiring.
@@ -390,7 +390,7 @@ public partial class App : System.Windows.Application
             app.MethodHandleSecurityRuleSet = new NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.wMajorVerNumRemoveAtEnd();
             app.getSignatureAlgorithmReleaseFuncDesc = new NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope();
             app.getOperandTypesetPerMilleSymbol = new NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted();
-            app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.getPermitOnlySetInstanceCMSFILEFLAG();
+            app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier();
             app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase();
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter = new MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences();
             // The build check picks the next block; both targets continue to event wiring.

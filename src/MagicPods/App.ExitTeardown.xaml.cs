@@ -206,7 +206,7 @@ namespace MagicPods
         private static void TicksPerSecondApplicationBasePath(ref int nextBlock, ref int leave, ref int spare, Exception error, ref object buffer, ref int? code, ref string path, ExitEventArgs args, App app)
         {
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter.AudioEndpointTypeChanged -= app.TimeZoneInformationNullableTypeInfo.getGlobalAssemblyCacheModuleBuilderData;
-            NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.setApplicationEvidencegetRemotingIdentityIDGuid audioWatcher = app.TimeZoneInformationNullableTypeInfo;
+            NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.StreamingDeviceManager audioWatcher = app.TimeZoneInformationNullableTypeInfo;
             if (audioWatcher == null)
             {
                 nextBlock = 68;
@@ -417,7 +417,7 @@ namespace MagicPods
             ref MagicPods.Interfaces.ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem hotkey,
             ref AdvancedBluetoothDeviceConnectionStatus connectionStatus, ref CustomContextMenu.Icons icon, App app)
         {
-            hotkeyText = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(hotkey.Modifiers, hotkey.Key);
+            hotkeyText = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.HotkeyText.MultitargetingHelpersFDisplayBind(hotkey.Modifiers, hotkey.Key);
             connectionStatus = headphones.ExtendedConnectionStatus;
             // Subtracting one makes the first enum value that has its own menu arm land on index
             // 0. This relies on the enum's underlying integer values, so reordering or renumbering

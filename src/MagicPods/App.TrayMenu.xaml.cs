@@ -315,7 +315,7 @@ namespace MagicPods
         /// </summary>
         private static void LogListCount(ref int nextState, ref int flowState, ref int handlerState, ref List<string> entries, ref object scratch, ref int count, ref int? optionalValue)
         {
-            entries = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.IsLeapMonthBITONLY();
+            entries = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.IsLeapMonthBITONLY();
             char[] prefixChars = DecodeChars(
                 1408119304u, 1408119388u, 1099302233u, 1099302204u, 1996006225u, 1996006178u, 2031703068u, 2031703144u,
                 1461461465u, 1461461406u, 1074811306u, 1074811343u, 1721131387u, 1721131279u, 253778363u, 253778411u,

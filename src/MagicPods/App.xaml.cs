@@ -26,11 +26,11 @@ namespace MagicPods
         private NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.wMajorVerNumRemoveAtEnd MethodHandleSecurityRuleSet;
         private NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope getSignatureAlgorithmReleaseFuncDesc;
         private NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted getOperandTypesetPerMilleSymbol;
-        private MagicPods.Interfaces.getResourceSetTypeSpecialName.getPermitOnlySetInstanceCMSFILEFLAG MinSupportedDateTimeFindMethod;
+        private MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier MinSupportedDateTimeFindMethod;
         private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.SetDiscretionaryAclProtectiongetHandlerLength IsPrivateRecordDelayedFixup;
         private NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase StringTypeInfoVTRECORD;
         private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences SetGlobalResourceContextDefaultCultureSetUnderlyingWriter;
-        private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.setApplicationEvidencegetRemotingIdentityIDGuid TimeZoneInformationNullableTypeInfo;
+        private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.StreamingDeviceManager TimeZoneInformationNullableTypeInfo;
         private bool SetLastAccessTimeTaskSchedulerException = false;
         /// <summary>
         /// Shared across all App instances because it is static.

@@ -258,8 +258,8 @@ namespace MagicPods
             // extra count.
             optionalValue = default(int?);
             NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.GetFilterAsTuplegetStackBehaviourPush(settingsString, null, optionalValue, null);
-            System.Collections.Generic.Dictionary<string, string> parsedSettings = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsPositiveInfinitySByteEnumEqualityComparer(settingsString);
-            System.Collections.Generic.Dictionary<string, string> settingKeys = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.ServerSecurityAddResourceFile;
+            System.Collections.Generic.Dictionary<string, string> parsedSettings = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsPositiveInfinitySByteEnumEqualityComparer(settingsString);
+            System.Collections.Generic.Dictionary<string, string> settingKeys = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.ServerSecurityAddResourceFile;
             char[] keyName = new char[]
                 {
                 (char)(1218860587 ^ 1218860618),
@@ -274,7 +274,7 @@ namespace MagicPods
             // The parsed dictionary is indexed twice: first the key name is mapped through
             // settingKeys, then parsedSettings is read. A missing key at either step throws
             // KeyNotFoundException.
-            System.Collections.Generic.Dictionary<string, string> entry = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.getIssuerICOMServerEntry(parsedSettings[settingKeys[new string(keyName)]]);
+            System.Collections.Generic.Dictionary<string, string> entry = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.getIssuerICOMServerEntry(parsedSettings[settingKeys[new string(keyName)]]);
             char[] settingsName = new char[]
                 {
                 (char)(538894776 ^ 538894721),
@@ -954,7 +954,7 @@ namespace MagicPods
             ref System.Windows.Controls.TextBlock item,
             TestAnimationWindow window)
         {
-            enumerator = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.GetEnumerator();
+            enumerator = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor.GetEnumerator();
             state = 6;
         }
 
@@ -1077,7 +1077,7 @@ namespace MagicPods
             // The selected model tag is compared with one fixed entry of the model table. Matching
             // that entry goes to state 15, which loads colours under that entry's prefix. Any
             // other model goes to state 16.
-            state = modelPrefix == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(keyName)] ? 15 : 16;
+            state = modelPrefix == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(keyName)] ? 15 : 16;
         }
 
         private static void CompleteColorList(
@@ -1264,7 +1264,7 @@ namespace MagicPods
                 (char)(1471427409 ^ 1471427427),
                 };
             buffer = keyName;
-            modelPrefix = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(keyName)];
+            modelPrefix = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(keyName)];
             BeginColorFiles(ref state, ref exit, ref resume, ref modelPrefix, ref buffer, ref files, ref index, ref fileName, ref colorCode, ref item, window);
         }
 

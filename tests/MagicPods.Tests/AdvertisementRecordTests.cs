@@ -21,7 +21,7 @@ namespace MagicPods.Tests
         private static AppDomainInitializerArgumentsExclusive Parse(byte status, byte battery, byte charging)
         {
             var segments = AdvertisementTests.Segments(AdvertisementTests.Payload(status, battery, charging));
-            return new AppDomainInitializerArgumentsExclusive(segments, getDefaultStringResourceReader.rangeManagerLocalApplicationData(0xA1B2C3D4E5F6), -60);
+            return new AppDomainInitializerArgumentsExclusive(segments, AirpodsTables.rangeManagerLocalApplicationData(0xA1B2C3D4E5F6), -60);
         }
 
         [Fact]
@@ -64,13 +64,13 @@ namespace MagicPods.Tests
         [Fact]
         public void InEarBitsGiveTheEarStateOfAKnownModelOnly()
         {
-            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.First();
+            string known = AirpodsTables.IsObjectOutOfContextgetMajor.Values.First();
             // Status 0x01 both buds out of the case, 0x02 and 0x08 the buds in the ear (0x20: not flipped).
             Assert.Equal(RelativeSearchPathgetContextID.setDefaultRequestSetgetOffsetLow, ParseModel(known, 0x2B).Playback);    // both in
             Assert.Equal(RelativeSearchPathgetContextID.ServerAsyncReplyTerminatorSinkgetHours, ParseModel(known, 0x23).Playback); // one in
             Assert.Equal(RelativeSearchPathgetContextID.MethodImplAttributeCounterSetSection, ParseModel(known, 0x21).Playback);   // none in
             // A model outside the table gets no ear state.
-            Assert.DoesNotContain("ffff", getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values);
+            Assert.DoesNotContain("ffff", AirpodsTables.IsObjectOutOfContextgetMajor.Values);
             Assert.Equal(default(RelativeSearchPathgetContextID), ParseModel("ffff", 0x2B).Playback);
         }
 
@@ -78,7 +78,7 @@ namespace MagicPods.Tests
         public void LidOpenPayloadOfAListedModelGivesTheOpeningAnimation()
         {
             // Both buds in the case (0x04 and 0x01), lid segment 0x31: the kind the popup controller opens on.
-            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.First();
+            string known = AirpodsTables.IsObjectOutOfContextgetMajor.Values.First();
             Assert.Equal(SerializeTopLevelAssemblyTypeResolver.BaseGetDeclaredProperty, ParseModel(known, 0x55).Animation);
             // Worn (0x04 clear): the kind that only refreshes a popup already shown.
             Assert.Equal(SerializeTopLevelAssemblyTypeResolver.TaskWaitContinuationCompleteIMapView, ParseModel(known, 0x2B).Animation);
@@ -88,7 +88,7 @@ namespace MagicPods.Tests
         public void KnownModelGetsEveryFeatureInListOrderAndAnUnknownOneNone()
         {
             // The features list's nine tests: six chains over the model table, three through the model-family tests.
-            string known = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.Last();
+            string known = AirpodsTables.IsObjectOutOfContextgetMajor.Values.Last();
 
             Assert.Equal(new[]
             {

@@ -14,7 +14,7 @@ namespace MagicPods.Tests
         // battery nibbles, charging bits + case level, lid counter, colour, suffix and 16 more bytes.
         internal static byte[] Payload(byte status, byte battery, byte charging)
         {
-            string code = getDefaultStringResourceReader.ServerSecurityAddResourceFile.Values.First();
+            string code = AirpodsTables.ServerSecurityAddResourceFile.Values.First();
             var bytes = new List<byte> { System.Convert.ToByte(code, 16), 25, 0x01, 0x0E, 0x20, status, battery, charging, 0x31, 0x00, 0x00 };
             bytes.AddRange(new byte[16]);
             return bytes.ToArray();
@@ -22,16 +22,16 @@ namespace MagicPods.Tests
 
         internal static Dictionary<string, string> Segments(byte[] data)
         {
-            string hex = getDefaultStringResourceReader.getApplicationIdSendTo(data);
-            Dictionary<string, string> records = getDefaultStringResourceReader.IsPositiveInfinitySByteEnumEqualityComparer(hex);
-            return getDefaultStringResourceReader.getIssuerICOMServerEntry(records.Values.Single());
+            string hex = AirpodsTables.getApplicationIdSendTo(data);
+            Dictionary<string, string> records = AirpodsTables.IsPositiveInfinitySByteEnumEqualityComparer(hex);
+            return AirpodsTables.getIssuerICOMServerEntry(records.Values.Single());
         }
 
         // The battery table the record builds: flip from the status, levels and charging bits from the next two bytes.
         private static Dictionary<string, int> Battery(byte status, byte battery, byte charging)
         {
             string[] segments = Segments(Payload(status, battery, charging)).Values.ToArray();
-            return getDefaultStringResourceReader.setRoleNoWindows(getDefaultStringResourceReader.IsSecondBitClear(segments[2]), segments[3], segments[4]);
+            return AirpodsTables.setRoleNoWindows(AirpodsTables.IsSecondBitClear(segments[2]), segments[3], segments[4]);
         }
 
         [Fact]
@@ -59,21 +59,21 @@ namespace MagicPods.Tests
         [Fact]
         public void AddressIsColonSeparatedHex()
         {
-            Assert.Equal("A1:B2:C3:D4:E5:F6", getDefaultStringResourceReader.rangeManagerLocalApplicationData(0xA1B2C3D4E5F6));
+            Assert.Equal("A1:B2:C3:D4:E5:F6", AirpodsTables.rangeManagerLocalApplicationData(0xA1B2C3D4E5F6));
         }
 
         [Fact]
         public void AddressWithALeadingByteBelow16KeepsItsLastDigit()
         {
             // 11 hex digits: no separator follows the last one, so there is none to take off.
-            Assert.Equal("AB2C3D4E5F6", getDefaultStringResourceReader.rangeManagerLocalApplicationData(0x0AB2C3D4E5F6).Replace(":", ""));
+            Assert.Equal("AB2C3D4E5F6", AirpodsTables.rangeManagerLocalApplicationData(0x0AB2C3D4E5F6).Replace(":", ""));
         }
 
         [Fact]
         public void HexReversalPadsAnOddLength()
         {
-            Assert.Equal("0e20", getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte("200e"));
-            Assert.Equal("2301", getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte("123"));
+            Assert.Equal("0e20", AirpodsTables.MaxOpaqueLengthgetIsSingleByte("200e"));
+            Assert.Equal("2301", AirpodsTables.MaxOpaqueLengthgetIsSingleByte("123"));
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace MagicPods.Tests
         [Fact]
         public void KnownModelsGetAModelIcon()
         {
-            var icons = getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values.Select(Icon).ToList();
+            var icons = AirpodsTables.IsObjectOutOfContextgetMajor.Values.Select(Icon).ToList();
             Assert.DoesNotContain(CustomContextMenu.Icons.Headphones, icons);
             Assert.DoesNotContain(default(CustomContextMenu.Icons), icons);
         }

@@ -13,9 +13,9 @@ namespace MagicPods.Tests
         [Fact]
         public void BothInWithNothingPausedTakesNoMediaControl()
         {
-            var toggle = new TopgetMaximumConcurrencyLevel();
+            var toggle = new PlaybackToggle();
             toggle.NotEscapedMethodCodeType();
-            Assert.False((bool)typeof(TopgetMaximumConcurrencyLevel).GetField("isActive", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(toggle));
+            Assert.False((bool)typeof(PlaybackToggle).GetField("isActive", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(toggle));
         }
 
         // None in without one bud out first (MarkAsDucked not run): no Restore would put a lowered output back,

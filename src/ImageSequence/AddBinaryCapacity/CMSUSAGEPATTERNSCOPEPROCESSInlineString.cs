@@ -6,7 +6,7 @@ using Windows.Devices.Bluetooth.Advertisement;
 using Windows.Storage.Streams;
 using DeviceInfo = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive;
 using Log = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
-using Pods = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader;
+using Pods = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables;
 
 namespace ImageSequence.AddBinaryCapacity
 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         /// <summary>
         /// Sets only the exit record, not state, so the caller leaves the device loop with exit

@@ -225,7 +225,7 @@ namespace MagicPods.Pages
 
 		private List<MemoryStream> LoadAnimationFrames(string model, string color)
 		{
-			Dictionary<string, string> models = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			Dictionary<string, string> models = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			// The "airpods1" model has no animation of its own and uses the "airpods2" files.
 			if (model == models["airpods1"])
 			{

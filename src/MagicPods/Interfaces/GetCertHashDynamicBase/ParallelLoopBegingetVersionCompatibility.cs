@@ -240,7 +240,7 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
             {
                 // This reads the current device id; it is kept in deviceId for the later apply
                 // step.
-                deviceId = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.SetConfigurationBytesgetSetMethod();
+                deviceId = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.SetConfigurationBytesgetSetMethod();
                 // Step 12 runs only when the current device is this headset's handsfree endpoint;
                 // any other id, or a null one, goes to step 13.
                 next = (deviceId == owner.BeginGetResponseXmlNsForClrTypeWithNs?.Handsfree?.DeviceId ? 0 : 1) * 1 + 12;

@@ -12,7 +12,7 @@ namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 // MinSupportedDateTimeFindMethod (this type, declared nowhere else) and hooks these four handlers on the
 // headphones list, the adapter state, each headphone's changes and its battery (App.AsyncStartup,
 // App.xaml.cs, App.ExitTeardown).
-internal unsafe partial class getPermitOnlySetInstanceCMSFILEFLAG
+internal unsafe partial class UwpConnectionNotifier
 {
     private static unsafe void InitializeHandles() => NotifierHandles = new IntPtr[]
     {

@@ -16,7 +16,7 @@ using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMont
 
 namespace MagicPods.Interfaces.getResourceSetTypeSpecialName;
 
-internal partial class getPermitOnlySetInstanceCMSFILEFLAG
+internal partial class UwpConnectionNotifier
 {
     /// <summary>
     /// One handle slot per step method; filled by the static constructor before any step can run.
@@ -390,5 +390,5 @@ internal partial class getPermitOnlySetInstanceCMSFILEFLAG
     /// The handle table must exist before any step runs, so it is built once in the static
     /// constructor.
     /// </summary>
-    static getPermitOnlySetInstanceCMSFILEFLAG() => InitializeHandles();
+    static UwpConnectionNotifier() => InitializeHandles();
 }

@@ -15,7 +15,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 			string value = f;
 			// This is the table shared by all the comparison steps. If it is null, the indexer
 			// below throws a NullReferenceException.
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			// The key array is also stored in e, so the caller can still reach the characters
@@ -56,7 +56,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ReadOnlyDictionaryKeyEnumeratormactivityFilter(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -103,7 +103,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool AdministratorRunImpersonated(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -145,7 +145,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool LineNumberInfoFormatNamespace(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -189,7 +189,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ViewToLowerInvariant(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -222,7 +222,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool mkeyInternalPartitionEnumerable(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -254,7 +254,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool GetPrimaryAndSecondaryLoadHint(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -317,7 +317,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool InitializedLoadFile(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -350,7 +350,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ValueAtReturnNoStringInterning(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -383,7 +383,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getURLNullableEqualityComparer(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -417,7 +417,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool RunClassConstructorConstructorReturnMessage(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -472,7 +472,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ContingentPropertiesSmuggledMethodCallMessage(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -503,7 +503,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool KeyCollectionGetStandardSandbox(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -542,7 +542,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool LastAccessTimeUtcIStructuralEquatable(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -575,7 +575,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool WINFINDDATAAmbiguousMatchException(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -607,7 +607,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool AsyncWorkItemIMapView(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -642,7 +642,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TimeoutDoNotAddrOfCspParentWindowHandle(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -674,7 +674,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool RTLOSVERSIONINFOEXSecureStringToBSTR(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -708,7 +708,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TrimToSizeDynamicMethod(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -763,7 +763,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool RequireFullgetXmlTypeName(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -816,7 +816,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool PasswordDeriveBytesNotSet(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -854,7 +854,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ContainedInAnotherAssemblyPARAMFLAGFLCID(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -887,7 +887,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool PostgetSourcePath(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -937,7 +937,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool SelfSidKeyContainerPermission(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -969,7 +969,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool MngdNativeArrayMarshalerReadBlock(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1039,7 +1039,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool RaiseOnDeserializingEventVARFLAGFRESTRICTED(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -1094,7 +1094,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool GetTimeFormatNoVersion(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -1129,7 +1129,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool SelectScheduledTasks(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1159,7 +1159,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getServerIdentityObjectPtrToStructure(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -1197,7 +1197,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ExternalExceptionResolveAsmEvent(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -1235,7 +1235,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool tdescAliassetResources(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -1302,7 +1302,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool EmitWriteLineCookie(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -1355,7 +1355,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool HaveYearReleaseBoundObjects(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -1394,7 +1394,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getDayOfWeekConsoleSpecialKey(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -1428,7 +1428,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ParamNameAccessControlModification(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -1485,7 +1485,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CdfIdentitysetMessageId(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -1518,7 +1518,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ElementIndexIsInvalid(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -1561,7 +1561,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool HaveYearPropagateOutParameters(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -1598,7 +1598,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool InvalidComObjectExceptionUrtUser(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -1637,7 +1637,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CompactOnceContextForm(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -1665,7 +1665,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool MessageDictionaryCMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUT(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -1699,7 +1699,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool DebugOutChnlsetProviderType(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -1730,7 +1730,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool HostCanGeneratecNamedArgs(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -1767,7 +1767,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TypeLibConverterArgsInArray(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1821,7 +1821,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool BleProduct(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1851,7 +1851,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool DeclaredMethodsgrfStateBits(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1881,7 +1881,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool COREFILENOTFOUNDComConversionLossAttribute(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -1915,7 +1915,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool GetXmlNamespaceForMethodCallGenerateHash(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -1951,7 +1951,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getFormatsetTarget(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -2009,7 +2009,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool PackingSizeGetGeneration(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -2067,7 +2067,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getUserNameRestrictedCodeSid(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -2100,7 +2100,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool SetFieldIRemotingFormatter(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -2131,7 +2131,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CreateDirectoryKeyValuePairTypeInfo(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2163,7 +2163,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getTypeFormatgetGlobalResourceContextBestFitCultureInfo(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -2199,7 +2199,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool VarargHomePhone(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -2240,7 +2240,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getPrincipalConfigNode(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -2275,7 +2275,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CreateRangesdgetAttributeString(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -2309,7 +2309,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool MakeGenericMethodNoArgs(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2341,7 +2341,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ConvertAllSuspend(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -2381,7 +2381,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ExporterEventKindSecurityContextDisableFlow(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -2457,7 +2457,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool MayFailParseFailureKind(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2547,7 +2547,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool GetSizeGetRuntimeMethodHandleFromMetadataToken(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -2588,7 +2588,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool RectIsNestedFamily(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2626,7 +2626,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool SpecialKeyOption(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -2672,7 +2672,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool DictionaryValueEnumeratorgetStore(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -2708,7 +2708,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TokenSourceSourceFlags(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2746,7 +2746,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool BufferAssemblyIsolationByRoamingUser(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -2806,7 +2806,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getRegisteredHandlersLegacyEvidenceList(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -2852,7 +2852,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CompareInfoGetEvents(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -2884,7 +2884,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool NonEventAttributePolicyStatement(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -2939,7 +2939,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool FromFileTimeUnderlyingField(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[9];
 			object keyObject = key;
 			e = keyObject;
@@ -2970,7 +2970,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool setWindowCRMkeysNoFault(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -3015,7 +3015,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool NoErrorGetEnumeratord(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -3118,7 +3118,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool LicenseFileGetOrderablePartitions(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[15];
 			object keyObject = key;
 			e = keyObject;
@@ -3155,7 +3155,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getTypeTokengetOpcode(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -3224,7 +3224,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TrustManagerUIContextYearEnd(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -3342,7 +3342,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool HebrewTokenClt(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3372,7 +3372,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getOutArgCountFunc(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3402,7 +3402,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool setProviderNameDangerousAddRef(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[10];
 			object keyObject = key;
 			e = keyObject;
@@ -3474,7 +3474,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool DuplicateEvidenceActionGetChar(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[6];
 			object keyObject = key;
 			e = keyObject;
@@ -3508,7 +3508,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool EnumComponentsGetTypeKind(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3538,7 +3538,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool XsdTypeKeyChar(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3568,7 +3568,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool CltVolatileBool(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -3607,7 +3607,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool GetParamCustDataConsoleKeyInfo(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3655,7 +3655,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool EnvoyInfogetKeyChar(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3685,7 +3685,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool FilterAttributeFrameworkDisplayName(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[8];
 			object keyObject = key;
 			e = keyObject;
@@ -3715,7 +3715,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool PermissionSetArithmeticException(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;
@@ -3748,7 +3748,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool ILDateSeparator(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[13];
 			object keyObject = key;
 			e = keyObject;
@@ -3783,7 +3783,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool getObjRefCurrentPrincipal(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[12];
 			object keyObject = key;
 			e = keyObject;
@@ -3834,7 +3834,7 @@ namespace MagicPods.Interfaces.ReflectionOnlyTypeContextInline {
 		/// </summary>
 		private static bool TraceOperationEventAttributes(ref int b, ref int c, ref int d, ref object e, string f) {
 			string value = f;
-			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+			System.Collections.Generic.Dictionary<string, string> lookup = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 			char[] key = new char[11];
 			object keyObject = key;
 			e = keyObject;

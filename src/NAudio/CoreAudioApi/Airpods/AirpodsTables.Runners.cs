@@ -16,10 +16,10 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
 
     // Runners for AirpodsTables.cs. Slot i = step i; 10, 11, 27 and 34 are the
     // one-step members. Public names are the ones the callers use.
-    internal unsafe partial class getDefaultStringResourceReader
+    internal unsafe partial class AirpodsTables
     {
         // The flattened static constructor: the step table, then InitializeTables (step 34).
-        static getDefaultStringResourceReader()
+        static AirpodsTables()
         {
             InitializeHandles();
             int next = 34, action, target = 0; object scratch = null;

@@ -4,8 +4,8 @@ using System.Text;
 
 namespace NAudio.CoreAudioApi.AddResourcePushi
 {
-    // Callers name this class AddResourcePushi.getDefaultStringResourceReader.
-    internal partial class getDefaultStringResourceReader
+    // Callers name this class AddResourcePushi.AirpodsTables.
+    internal partial class AirpodsTables
     {
         public static string Marker;
 

@@ -823,7 +823,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
         // Wait for the device's audio services (AbortRequestedRemoveMember, started by the record machine for a
         // device paired while the manager runs): no step stands in this copy; the other version's manager holds the
-        // whole machine (BelvaNex/Pages/.../DateTimeTypeInfoObjectNullMultiple.cs, StringToIntGetTypeToken, fields
+        // whole machine (MagicPods/Pages/.../DateTimeTypeInfoObjectNullMultiple.FeatureLookup.cs, StringToIntGetTypeToken, fields
         // included). Its four service ids are the four audio services of DnsTokenImpersonationLevel (only their
         // count is used). 0 load; try { 1..11 } catch { 12 }; 13 complete; 14 return; 15 SetStateMachine.
         [StructLayout(LayoutKind.Auto)]
@@ -1123,8 +1123,8 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
         // Wait for the new headphone's audio endpoint (AsymmetricKeyExchangeDeformatterISTOREENUMASSEMBLIESFLAGMATCHSERVICING,
         // awaited by the record machine twice, render then capture): no step stands in this copy; the other version's
-        // manager holds the whole machine (BelvaNex/..., InternalPrimitiveTypeEFullVersion, fields included). It asks the
-        // Core Audio manager (setKeyContainerNameSecurityIdentifier, the twin of the other version's ToValueTupleNameCache,
+        // manager holds the whole machine (MagicPods/Pages/.../DateTimeTypeInfoObjectNullMultiple.FeatureLookup.cs, InternalPrimitiveTypeEFullVersion, fields included). It asks the
+        // Core Audio manager (AudioDeviceManager, the twin of the other version's ToValueTupleNameCache,
         // as the headphone base does) once a second for up to 15 s.
         // 0 load; try { 1..9 } catch { 10 }; 11 complete; 12 return; 13 SetStateMachine.
         [StructLayout(LayoutKind.Auto)]
@@ -1201,7 +1201,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             {
                 // The lookup runs synchronously, before the background action starts. Each attempt
                 // overwrites the previous result.
-                machine.DecoderAssembly = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(machine.getEncodedArgumentgrfLocksSupported, machine.PinnedgetDeclaredEvents, machine.ISymbolWriterEnumUIntTypeInfo);
+                machine.DecoderAssembly = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.InternalCodePageDataItemgetToken(machine.getEncodedArgumentgrfLocksSupported, machine.PinnedgetDeclaredEvents, machine.ISymbolWriterEnumUIntTypeInfo);
                 TaskAwaiter started = System.Threading.Tasks.Task.Run(DelayActions.SecondDelay ?? (DelayActions.SecondDelay = new System.Action(DelayActions.Instance.WaitSecondDelay))).GetAwaiter();
                 awaiter = started;
                 // Already completed: 1 * 2 + 4 = 6, no suspension. Pending: 0 * 2 + 4 = 4,
@@ -2337,7 +2337,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             {
                 // A derived code found among the known values goes to step 50, and an unknown code
                 // goes to step 59.
-                int num = ((!Enumerable.Contains(NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.Values, machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned)) ? 1 : 0);
+                int num = ((!Enumerable.Contains(NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor.Values, machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned)) ? 1 : 0);
                 next = ((((num == 0) ? 1 : 0) != 0) ? 50 : 59);
             }
 
@@ -2363,25 +2363,25 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // The mode is tested against six entries of a keyed table; a key missing from the
                 // table throws KeyNotFoundException before any comparison is made.
                 bool supported =
-                    machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(1446237293u ^ 1446237196u), (char)(330701744u ^ 330701785u), (char)(336159237u ^ 336159351u), (char)(1504239038u ^ 1504239054u),
                         (char)(344070993u ^ 344070974u), (char)(109470522u ^ 109470558u), (char)(2043412473u ^ 2043412362u), (char)(711035978u ^ 711036027u) }))]
-                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(1933919006u ^ 1933919103u), (char)(388834083u ^ 388834122u), (char)(1084380829u ^ 1084380911u), (char)(988341693u ^ 988341709u),
                         (char)(1983125676u ^ 1983125699u), (char)(571235277u ^ 571235241u), (char)(1414880344u ^ 1414880299u), (char)(1017647531u ^ 1017647513u) }))]
-                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(1310057937u ^ 1310057904u), (char)(1840148585u ^ 1840148480u), (char)(1515922112u ^ 1515922098u), (char)(1659129081u ^ 1659128969u),
                         (char)(1141297131u ^ 1141297028u), (char)(875515964u ^ 875515992u), (char)(429599836u ^ 429599791u), (char)(1911071950u ^ 1911071997u) }))]
-                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(1644160800u ^ 1644160833u), (char)(1108688336u ^ 1108688313u), (char)(936771914u ^ 936771896u), (char)(1887953235u ^ 1887953187u),
                         (char)(371400470u ^ 371400569u), (char)(1776896246u ^ 1776896146u), (char)(1327067660u ^ 1327067775u), (char)(1877832492u ^ 1877832540u),
                         (char)(2059295232u ^ 2059295346u), (char)(315785735u ^ 315785832u) }))]
-                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(784267273u ^ 784267385u), (char)(1386231582u ^ 1386231665u), (char)(853104410u ^ 853104493u), (char)(1335333149u ^ 1335333240u),
                         (char)(2031049319u ^ 2031049237u), (char)(2044041778u ^ 2044041808u), (char)(904781239u ^ 904781266u), (char)(170254501u ^ 170254532u),
                         (char)(2032606125u ^ 2032606169u), (char)(1569220949u ^ 1569220902u), (char)(699640408u ^ 699640360u), (char)(816821669u ^ 816821719u),
                         (char)(432546281u ^ 432546182u) }))]
-                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
+                    | machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(unchecked(new[] {
                         (char)(1297008412u ^ 1297008510u), (char)(2097194675u ^ 2097194710u), (char)(144975708u ^ 144975677u), (char)(1112231423u ^ 1112231307u),
                         (char)(971634973u ^ 971635054u), (char)(1712855357u ^ 1712855387u), (char)(186351586u ^ 186351499u), (char)(988313090u ^ 988313206u),
                         (char)(570721329u ^ 570721345u), (char)(2048585555u ^ 2048585505u), (char)(572570934u ^ 572570969u) }))];
@@ -2408,7 +2408,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // The comparison is ordinal and case-sensitive. The code was lower-cased when it
                 // was stored, so the looked-up values must be lower-case too, or they can never
                 // match.
-                bool matched = code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                bool matched = code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 code = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
                 key = new char[8]
@@ -2419,7 +2419,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     (char) (1414880344U ^ 1414880299U), (char) (1017647531U ^ 1017647513U)
                 };
                 scratch = key;
-                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 code = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
                 key = new char[8]
@@ -2430,7 +2430,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     (char) (429599836U ^ 429599791U), (char) (1911071950U ^ 1911071997U)
                 };
                 scratch = key;
-                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 code = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
                 key = new char[10]
@@ -2442,7 +2442,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     (char) (2059295232U ^ 2059295346U), (char) (315785735U ^ 315785832U)
                 };
                 scratch = key;
-                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 code = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
                 key = new char[13]
@@ -2456,7 +2456,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     (char) (432546281U ^ 432546182U)
                 };
                 scratch = key;
-                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 code = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
                 key = new char[11]
@@ -2469,7 +2469,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     (char) (572570934U ^ 572570969U)
                 };
                 scratch = key;
-                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(key)];
+                matched |= code == NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(key)];
 
                 // Step 53 handles a known code and step 54 handles any other code.
                 nextState = matched ? 53 : 54;
@@ -2591,12 +2591,12 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // The product code is formatted with the one-character format string, passed
                 // through the string helper, and lowercased. Comparisons against this model string
                 // are therefore case-sensitive on lowercase text.
-                model.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(formatChars))).ToLower();
+                model.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(formatChars))).ToLower();
                 // The stored vendor code is compared with a hexadecimal string parsed in base 16,
                 // for example "004C" parses to 76. A match gives (1 - 1) * -1 * 10 + 49 = 49, and
                 // a mismatch gives (0 - 1) * -1 * 10 + 49 = 59. Convert.ToInt32 throws
                 // FormatException on non-hex text and OverflowException on values beyond 32 bits.
-                int next = ((stateMachine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.getDefaultStringResourceReader.GetMethodBaseFromMethodMessageCursorSize), 16) ? 1 : 0) + -1) * -1 * 10 + 49;
+                int next = ((stateMachine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.AirpodsTables.GetMethodBaseFromMethodMessageCursorSize), 16) ? 1 : 0) + -1) * -1 * 10 + 49;
                 nextBlock = next;
             }            // step 58 (written)
             private static void ReturnWithoutEntry(ref int b, ref int c, ref int d, Exception e, ref int f, ref CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope g, ref object h, ref TaskAwaiter<Windows.Devices.Bluetooth.BluetoothDevice> i, ref Windows.Devices.Bluetooth.BluetoothDevice j, ref Exception k, ref string l, ref int? m, ref UTFEncodingSealedBinaryCompatibilityMap n, ref TaskAwaiter o, ref ReadOnlyCollection<Guid> p, ref IEnumerator<Guid> q, ref Guid r, ref object s, ref IEnumerator<UTFEncodingSealedBinaryCompatibilityMap> t, ref UTFEncodingSealedBinaryCompatibilityMap u, ref TaskAwaiter<MagicPods.AudioEndpointInfo> v, ref UTFEncodingSealedBinaryCompatibilityMap w, ref KeyValuePair<string, string> x, ref Exception y, ref IntPtrArrayTypeInfoSZGenericArrayEnumerator z)

@@ -155,7 +155,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				// The value is read again before each comparison rather than cached, so
 				// BuiltinAdministratorsSidCompoundAce must stay non-null for the whole check.
 				string currentValue = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[10]
 				{
 					(char)(1818180444u ^ 1818180414u),
@@ -174,7 +174,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				// is ordinal and case-sensitive. A null value matches only a null entry.
 				bool matched = currentValue == table[new string((char[])buffer)];
 				string currentValue2 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table2 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table2 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[12]
 				{
 					(char)(511631631u ^ 511631725u),
@@ -192,7 +192,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched2 = matched | currentValue2 == table2[new string((char[])buffer)];
 				string currentValue3 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table3 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table3 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[12]
 				{
 					(char)(1042050134u ^ 1042050100u),
@@ -210,7 +210,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched3 = matched2 | currentValue3 == table3[new string((char[])buffer)];
 				string currentValue4 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table4 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table4 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[15]
 				{
 					(char)(1919039172u ^ 1919039142u),
@@ -231,7 +231,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched4 = matched3 | currentValue4 == table4[new string((char[])buffer)];
 				string currentValue5 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table5 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table5 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[6]
 				{
 					(char)(1156964883u ^ 1156964977u),
@@ -243,7 +243,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched5 = matched4 | currentValue5 == table5[new string((char[])buffer)];
 				string currentValue6 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table6 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table6 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[9]
 				{
 					(char)(781512919u ^ 781512885u),
@@ -258,7 +258,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched6 = matched5 | currentValue6 == table6[new string((char[])buffer)];
 				string currentValue7 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table7 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table7 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[11]
 				{
 					(char)(1917959322u ^ 1917959419u),
@@ -275,7 +275,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				};
 				bool matched7 = matched6 | currentValue7 == table7[new string((char[])buffer)];
 				string currentValue8 = machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-				Dictionary<string, string> table8 = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+				Dictionary<string, string> table8 = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
 				buffer = new char[11]
 				{
 					(char)(442593575u ^ 442593623u),

@@ -9,7 +9,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 
     using BluetoothDevice = global::Windows.Devices.Bluetooth.BluetoothDevice;
 
-    using getDefaultStringResourceReader = global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader;
+    using AirpodsTables = global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables;
 
     using UTFEncodingSealedBinaryCompatibilityMap = global::MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
 
@@ -190,14 +190,14 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // FirstOrDefault returns default(KeyValuePair<string, string>) when nothing
                 // matches, so Key can be null and the formatted message then shows an empty slot.
                 // The pair is also stored in the shared field.
-                KeyValuePair<string, string> keyValuePair = pair = global::System.Linq.Enumerable.FirstOrDefault<KeyValuePair<string, string>>(getDefaultStringResourceReader.IsObjectOutOfContextgetMajor, machine.BuiltinAdministratorsSidCompoundAce.IsNegativeInfinityCreateActContextParametersSourceDefinitionAppid);
+                KeyValuePair<string, string> keyValuePair = pair = global::System.Linq.Enumerable.FirstOrDefault<KeyValuePair<string, string>>(AirpodsTables.IsObjectOutOfContextgetMajor, machine.BuiltinAdministratorsSidCompoundAce.IsNegativeInfinityCreateActContextParametersSourceDefinitionAppid);
                 // Three values fill the format: the stored name, the matched key, and the device's
                 // current connection status. This argument order has to match the placeholders in
                 // the format string built above.
                 string name2 = string.Format(format, name, keyValuePair.Key, machine.permissionSetIDGetTypeAndMethodNameFromSoapAction.ConnectionStatus);
                 // The Bluetooth address is converted to text separately and passed as the second
                 // log argument, not through the format string.
-                string name3 = getDefaultStringResourceReader.rangeManagerLocalApplicationData(machine.permissionSetIDGetTypeAndMethodNameFromSoapAction.BluetoothAddress);
+                string name3 = AirpodsTables.rangeManagerLocalApplicationData(machine.permissionSetIDGetTypeAndMethodNameFromSoapAction.BluetoothAddress);
                 string methodName = owner.TypeInformationBindableVectorToCollectionAdapter;
                 callerName = methodName;
                 lineNumber = default;

@@ -229,12 +229,12 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // The formatted checksum is lower-cased after conversion. The stored identifier it
                 // is later compared with must therefore also be lower-case, because that
                 // comparison uses plain string equality.
-                target.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(checksum.ToString(str)).ToLower();
+                target.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(checksum.ToString(str)).ToLower();
                 // Convert.ToInt32 with base 16 parses hex text; for example "1a" gives 26. It
                 // throws FormatException on non-hex characters and OverflowException on more than
                 // 32 bits, so the value returned by the reader must be well-formed hex. On an
                 // equal value the flow goes to block 49, otherwise to block 59.
-                nextBlock = ((machine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.getDefaultStringResourceReader.GetMethodBaseFromMethodMessageCursorSize), 16)) ? 49 : 59);
+                nextBlock = ((machine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.AirpodsTables.GetMethodBaseFromMethodMessageCursorSize), 16)) ? 49 : 59);
             }
 
             private static void AddDiscretionaryAclSubcategoryMembershipCategoryMembershipData(ref int nextBlock, ref int exitBlock, ref int resumeBlock, Exception caught, ref int state, ref CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope owner, ref object scratch, ref TaskAwaiter<Windows.Devices.Bluetooth.BluetoothDevice> deviceAwaiter, ref Windows.Devices.Bluetooth.BluetoothDevice device, ref Exception error, ref string text, ref int? index, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap result, ref TaskAwaiter awaiter, ref ReadOnlyCollection<Guid> serviceIds, ref IEnumerator<Guid> serviceIdEnumerator, ref Guid serviceId, ref object lockTarget, ref IEnumerator<NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap> itemEnumerator, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap item, ref TaskAwaiter<AudioEndpointInfo> endpointAwaiter, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap match, ref KeyValuePair<string, string> entry, ref Exception innerError, ref IntPtrArrayTypeInfoSZGenericArrayEnumerator machine)
@@ -260,7 +260,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 // The comparison is ordinal string equality on the lower-cased identifier, so a
                 // difference in case or in leading zeros counts as a mismatch. A match goes to
                 // block 51, a mismatch to block 52.
-                nextBlock = ((machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[(string)scratch]) ? 51 : 52);
+                nextBlock = ((machine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned == AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[(string)scratch]) ? 51 : 52);
             }
 
             private static void RelativePathToMemoryStream(ref int nextBlock, ref int exitBlock, ref int resumeBlock, Exception caught, ref int state, ref CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope owner, ref object scratch, ref TaskAwaiter<Windows.Devices.Bluetooth.BluetoothDevice> deviceAwaiter, ref Windows.Devices.Bluetooth.BluetoothDevice device, ref Exception error, ref string text, ref int? index, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap result, ref TaskAwaiter awaiter, ref ReadOnlyCollection<Guid> serviceIds, ref IEnumerator<Guid> serviceIdEnumerator, ref Guid serviceId, ref object lockTarget, ref IEnumerator<NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap> itemEnumerator, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap item, ref TaskAwaiter<AudioEndpointInfo> endpointAwaiter, ref NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap match, ref KeyValuePair<string, string> entry, ref Exception innerError, ref IntPtrArrayTypeInfoSZGenericArrayEnumerator machine)

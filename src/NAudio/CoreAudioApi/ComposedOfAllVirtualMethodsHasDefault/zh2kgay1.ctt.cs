@@ -25,7 +25,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 // method returns.
                 createdDevice = created;
                 string id1 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map1 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map1 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key1 = new char[10];
                 object buffer = key1;
                 // scratch refers to the same array as key1, so the writes through scratch below
@@ -45,7 +45,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 // missing. That exception comes out of this block, not out of a false comparison.
                 bool known1 = id1 == map1[new string(key1)];
                 string id2 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key2 = new char[12];
                 buffer = key2;
                 scratch = buffer;
@@ -65,7 +65,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 // A missing key further down throws even when an earlier entry already matched.
                 bool known2 = known1 | id2 == map2[new string(key2)];
                 string id3 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map3 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map3 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key3 = new char[12];
                 buffer = key3;
                 scratch = buffer;
@@ -83,7 +83,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 ((char[])scratch)[11] = unchecked((char)(1806398307u ^ 1806398288u));
                 bool known3 = known2 | id3 == map3[new string(key3)];
                 string id4 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map4 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map4 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key4 = new char[15];
                 buffer = key4;
                 scratch = buffer;
@@ -104,7 +104,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 ((char[])scratch)[14] = unchecked((char)(1591632373u ^ 1591632262u));
                 bool known4 = known3 | id4 == map4[new string(key4)];
                 string id5 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map5 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map5 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key5 = new char[6];
                 buffer = key5;
                 scratch = buffer;
@@ -118,7 +118,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 // comparison has matched.
                 bool known5 = known4 | id5 == map5[new string(key5)];
                 string id6 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map6 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map6 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key6 = new char[9];
                 buffer = key6;
                 scratch = buffer;
@@ -133,7 +133,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 ((char[])scratch)[8] = unchecked((char)(1373326996u ^ 1373327084u));
                 bool known6 = known5 | id6 == map6[new string(key6)];
                 string id7 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map7 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map7 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key7 = new char[11];
                 buffer = key7;
                 scratch = buffer;
@@ -150,7 +150,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 ((char[])scratch)[10] = unchecked((char)(1559105488u ^ 1559105506u));
                 bool known7 = known6 | id7 == map7[new string(key7)];
                 string id8 = stateMachine.BuiltinAdministratorsSidCompoundAce.FUNCPUREVIRTUALgetfVersioned;
-                System.Collections.Generic.Dictionary<string, string> map8 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+                System.Collections.Generic.Dictionary<string, string> map8 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
                 char[] key8 = new char[11];
                 buffer = key8;
                 scratch = buffer;
@@ -263,12 +263,12 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
                 // The product code is formatted with the one-character format string, passed
                 // through the string helper, and lowercased. Comparisons against this model string
                 // are therefore case-sensitive on lowercase text.
-                model.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(formatChars))).ToLower();
+                model.FUNCPUREVIRTUALgetfVersioned = AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(formatChars))).ToLower();
                 // The stored vendor code is compared with a hexadecimal string parsed in base 16,
                 // for example "004C" parses to 76. A match gives (1 - 1) * -1 * 10 + 49 = 49, and
                 // a mismatch gives (0 - 1) * -1 * 10 + 49 = 59. Convert.ToInt32 throws
                 // FormatException on non-hex text and OverflowException on values beyond 32 bits.
-                int next = ((stateMachine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.getDefaultStringResourceReader.GetMethodBaseFromMethodMessageCursorSize), 16) ? 1 : 0) + -1) * -1 * 10 + 49;
+                int next = ((stateMachine.KeysOrderedAcrossPartitionsBody == Convert.ToInt32(AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(AddResourcePushi.AirpodsTables.GetMethodBaseFromMethodMessageCursorSize), 16) ? 1 : 0) + -1) * -1 * 10 + 49;
                 nextBlock = next;
             }
         }

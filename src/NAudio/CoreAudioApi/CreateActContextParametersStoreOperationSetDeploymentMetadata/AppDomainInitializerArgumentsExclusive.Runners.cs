@@ -110,7 +110,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
         };
 
         /// <summary>
-        /// The record of one advertisement: the named segments of the payload (getDefaultStringResourceReader
+        /// The record of one advertisement: the named segments of the payload (AirpodsTables
         /// .getIssuerICOMServerEntry), the device address as text and the signal strength. The readonly
         /// values and the status flags are set here, where the steps cannot set them; the battery table and
         /// the three states are then built by the steps (BodyRemotingConfigInfo, slot 7).
@@ -124,10 +124,10 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             ApplyToMembersgetAreAccessRulesCanonical = values[1];
             FullyQualifiedNameExchange = values[6];
             YgetXmlNsForClrType = Convert.ToByte(values[5], 16);
-            SecurityRulesAttributeRegister = !getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.ContainsValue(values[1]);
+            SecurityRulesAttributeRegister = !AirpodsTables.IsObjectOutOfContextgetMajor.ContainsValue(values[1]);
             // Status byte: 0x20 clear = flipped side (as IsSecondBitClear reads it); 0x01 both buds present,
             // 0x02 and 0x08 the two buds in the ear, 0x04 both in the case, 0x10 and 0x40 a bud in the case.
-            TotalMillisecondssetURI = getDefaultStringResourceReader.IsSecondBitClear(values[2])
+            TotalMillisecondssetURI = AirpodsTables.IsSecondBitClear(values[2])
                 ? TokenAccessLevelsProcessArchitecture.ProtectedResourcessetNumberGroupSizes
                 : TokenAccessLevelsProcessArchitecture.NotFlipped;
             string bits = getBaseUtcOffsetNoKey(values[2]);

@@ -970,7 +970,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             e = v;
             // getUseSaltSandboxInterop is replaced by a new result built from the side flag and
             // two entries of l. Both entries must be present.
-            o.getUseSaltSandboxInterop = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.setRoleNoWindows(p, t, ((System.Collections.Generic.Dictionary<System.String, System.String>)u)[new System.String(v)]);
+            o.getUseSaltSandboxInterop = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.setRoleNoWindows(p, t, ((System.Collections.Generic.Dictionary<System.String, System.String>)u)[new System.String(v)]);
             // These three calls come after the field assignment above, so they run with the new
             // getUseSaltSandboxInterop in place.
             i.CreatorAuthorityFixupHolder();
@@ -1604,7 +1604,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             e = v;
             // Same steps as the shared update path: it rebuilds getUseSaltSandboxInterop from the
             // side flag and two required entries of l.
-            o.getUseSaltSandboxInterop = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.setRoleNoWindows(p, t, ((System.Collections.Generic.Dictionary<System.String, System.String>)u)[new System.String(v)]);
+            o.getUseSaltSandboxInterop = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.setRoleNoWindows(p, t, ((System.Collections.Generic.Dictionary<System.String, System.String>)u)[new System.String(v)]);
             i.CreatorAuthorityFixupHolder();
             i.AddMemoryPressureCMSTIMEUNITTYPEMONTHS();
             i.NumOverflowPI();
@@ -2383,7 +2383,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             var i = (g);
             // Reads the Model and compares it with one entry of the shared string map.
             var j = i.Model;
-            var k = NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            var k = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             var l = new System.Char[]
             {
                 (System.Char)(1878642577 ^ 1878642672),

@@ -5,7 +5,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
     using unsafe IconStep = delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>;
 
     // Runners for StreamWriterBufferedDataLostGetXmlTypeForInteropType.cs: the tray
-    // menu's icon by model, looked up in the payload tables' model map (getDefaultStringResourceReader).
+    // menu's icon by model, looked up in the payload tables' model map (AirpodsTables).
     internal unsafe partial class StreamWriterBufferedDataLostGetXmlTypeForInteropType
     {
         // Slot i = step i. Even steps 0..12 set the icon of their group and test one model key (match -> the odd

@@ -32,7 +32,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			int num;
 			// The test is ordinal string equality. If g is null, it matches only when the table
 			// entry is also null.
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -70,7 +70,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[10] = unchecked((char)(837354487u ^ 837354392u));
 			array[11] = unchecked((char)(1429688904u ^ 1429688955u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -92,7 +92,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 		private static CustomContextMenu.Icons getBlockLongPathsSequentialScan(ref int b, ref int c, ref int d, ref CustomContextMenu.Icons e, ref object f, string g)
 		{
 			// The search scans all values in order, so its cost grows with the size of the table.
-			int num = (global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.ContainsValue(g) ? 1 : 0) * 1 + 15;
+			int num = (global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor.ContainsValue(g) ? 1 : 0) * 1 + 15;
 			b = num;
 			return default(CustomContextMenu.Icons);
 		}
@@ -114,7 +114,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[10] = unchecked((char)(1848268115u ^ 1848268065u));
 			array[11] = unchecked((char)(1951335824u ^ 1951335935u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -146,7 +146,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[8] = unchecked((char)(1041114565u ^ 1041114538u));
 			array[9] = unchecked((char)(1761646767u ^ 1761646748u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -175,7 +175,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[8] = unchecked((char)(1718380073u ^ 1718380104u));
 			array[9] = unchecked((char)(2000447637u ^ 2000447725u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -207,7 +207,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[8] = unchecked((char)(1467128979u ^ 1467129057u));
 			array[9] = unchecked((char)(1342277870u ^ 1342277761u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -242,7 +242,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[10] = unchecked((char)(837354487u ^ 837354392u));
 			array[11] = unchecked((char)(1429688904u ^ 1429688955u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -260,7 +260,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			// This sets AirPodsPro before the value search. Both outcomes, 15 and 16, keep this
 			// icon in e.
 			e = CustomContextMenu.Icons.AirPodsPro;
-			int num = (global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor.ContainsValue(g) ? 1 : 0) * 1 + 15;
+			int num = (global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor.ContainsValue(g) ? 1 : 0) * 1 + 15;
 			b = num;
 			return default(CustomContextMenu.Icons);
 		}
@@ -281,7 +281,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[9] = unchecked((char)(1917133534u ^ 1917133489u));
 			array[10] = unchecked((char)(661082068u ^ 661082086u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -315,7 +315,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[10] = unchecked((char)(1848268115u ^ 1848268065u));
 			array[11] = unchecked((char)(1951335824u ^ 1951335935u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -343,7 +343,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[8] = unchecked((char)(1467128979u ^ 1467129057u));
 			array[9] = unchecked((char)(1342277870u ^ 1342277761u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -392,7 +392,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[9] = unchecked((char)(1917133534u ^ 1917133489u));
 			array[10] = unchecked((char)(661082068u ^ 661082086u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -437,7 +437,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[10] = unchecked((char)(1277735330u ^ 1277735373u));
 			array[11] = unchecked((char)(1207817825u ^ 1207817810u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}
@@ -468,7 +468,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 			array[8] = unchecked((char)(1718380073u ^ 1718380104u));
 			array[9] = unchecked((char)(2000447637u ^ 2000447725u));
 			int num;
-			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor[new string(array)])
+			if (g == global::NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor[new string(array)])
 			{
 				num = 0;
 			}

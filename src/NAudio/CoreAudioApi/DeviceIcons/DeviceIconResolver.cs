@@ -13,7 +13,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "URFXEBVZQPRF";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             // The indexer throws KeyNotFoundException if the table lacks this key. The string ==
             // test is ordinal and case-sensitive, and a null g never matches.
@@ -23,7 +23,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         private static CustomContextMenu.Icons CheckKnownModel(ref int b, ref int c, ref int d, ref CustomContextMenu.Icons e, ref object f, string g)
         {
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             // ContainsValue scans every entry in the table, so the cost grows with its size. A
             // null g matches only if the table stores a null value.
             b = (obj2.ContainsValue(obj) ? 16 : 15);
@@ -36,7 +36,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsMax;
             f = "CLOVXVEBHFRD";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 7 : 8);
             return default;
@@ -53,7 +53,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsMax;
             f = "HOLPOGNXOU";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 11 : 12);
             return default;
@@ -62,7 +62,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "CLOVXVEBHFRD";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 7 : 8);
             return default;
@@ -71,7 +71,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "TYXZOHNOXQEV";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 5 : 6);
             return default;
@@ -82,7 +82,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             // in the table.
             e = CustomContextMenu.Icons.AirPodsPro;
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             b = (obj2.ContainsValue(obj) ? 16 : 15);
             return default;
         }
@@ -90,7 +90,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "HOLPOGNXOU";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 11 : 12);
             return default;
@@ -99,7 +99,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "FTZBVECYHP";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 9 : 10);
             return default;
@@ -108,7 +108,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
         {
             f = "URHZXXVPASWD";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 13 : 14);
             return default;
@@ -120,7 +120,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.Earphones;
             f = "EZUVPTQSYM";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 1 : 2);
             return default;
@@ -130,7 +130,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsMax;
             f = "URFXEBVZQPRF";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 3 : 4);
             return default;
@@ -140,7 +140,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsMax;
             f = "TYXZOHNOXQEV";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 5 : 6);
             return default;
@@ -159,7 +159,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsPro;
             f = "URHZXXVPASWD";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 13 : 14);
             return default;
@@ -169,7 +169,7 @@ namespace NAudio.CoreAudioApi.DeviceIcons
             e = CustomContextMenu.Icons.AirPodsMax;
             f = "FTZBVECYHP";
             string obj = g;
-            Dictionary<string, string> obj2 = AddResourcePushi.getDefaultStringResourceReader.IsObjectOutOfContextgetMajor;
+            Dictionary<string, string> obj2 = AddResourcePushi.AirpodsTables.IsObjectOutOfContextgetMajor;
             string key = (string)f;
             b = ((obj == obj2[key]) ? 9 : 10);
             return default;

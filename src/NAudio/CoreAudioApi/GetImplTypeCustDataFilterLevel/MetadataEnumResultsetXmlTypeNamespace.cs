@@ -52,7 +52,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             return string.Join(" ", values.Select(entry => entry.Key + "=" + entry.Value));
         }
 
-        // Level entries have one-letter keys, charging flags two-letter keys (getDefaultStringResourceReader.setRoleNoWindows).
+        // Level entries have one-letter keys, charging flags two-letter keys (AirpodsTables.setRoleNoWindows).
         private static int Convert(KeyValuePair<string, int> entry)
         {
             if (entry.Key.Length != 1)

@@ -1,5 +1,4 @@
-// Runners of the streaming-device manager (the PC as a Bluetooth speaker; App names the class
-// setApplicationEvidencegetRemotingIdentityIDGuid). Slot i of the table is step i.
+// Runners of the streaming-device manager (the PC as a Bluetooth speaker). Slot i of the table is step i.
 // Numbers come from the steps: 0 watcher Added; 1 watcher Updated; Removed 2..11 (try 3..7, finally 8..10);
 // default-output change 12..20; connect kick-off 21; disconnect 22..24; connection StateChanged 25..29; tray items
 // 30..44 (try 31..38, finally 39..41); notify one device 45..47; device ValueSet 48; device list 49..57 (try 50..53,
@@ -17,26 +16,26 @@ using Mode = NAudio.CoreAudioApi.FieldTypessetNegativeSign.getHasElementTypeExce
 
 namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
 {
-    using unsafe AddedStep = delegate*<ref int, ref int, ref int, setApplicationEvidencegetRemotingIdentityIDGuid, DeviceInformation, void>;
-    using unsafe UpdatedStep = delegate*<ref int, ref int, ref int, setApplicationEvidencegetRemotingIdentityIDGuid, DeviceInformationUpdate, void>;
-    using unsafe RemovedStep = delegate*<ref int, ref int, ref int, Exception, ref IEnumerator<DeviceInformation>, ref DeviceInformation, setApplicationEvidencegetRemotingIdentityIDGuid, DeviceInformationUpdate, void>;
-    using unsafe ModeStep = delegate*<ref int, ref int, ref int, ref object, ref int?, setApplicationEvidencegetRemotingIdentityIDGuid, Mode, void>;
-    using unsafe KeyStep = delegate*<ref int, ref int, ref int, setApplicationEvidencegetRemotingIdentityIDGuid, string, void>;
-    using unsafe StateStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, void>;
-    using unsafe MenuStep = delegate*<ref int, ref int, ref int, Exception, ref IEnumerator<DeviceInformation>, ref DeviceInformation, ref bool, ref string, ref bool, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, CustomContextMenu.ContextMenu, void>;
-    using unsafe ValuesStep = delegate*<ref int, ref int, ref int, ref bool, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, DeviceInformation, ValueSet>;
-    using unsafe ListStep = delegate*<ref int, ref int, ref int, Exception, ref ValueSet, ref int, ref IEnumerator<DeviceInformation>, ref DeviceInformation, setApplicationEvidencegetRemotingIdentityIDGuid, ValueSet>;
-    using unsafe StopStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref int?, ref Dictionary<string, AudioPlaybackConnection>.Enumerator, ref KeyValuePair<string, AudioPlaybackConnection>, setApplicationEvidencegetRemotingIdentityIDGuid, void>;
+    using unsafe AddedStep = delegate*<ref int, ref int, ref int, StreamingDeviceManager, DeviceInformation, void>;
+    using unsafe UpdatedStep = delegate*<ref int, ref int, ref int, StreamingDeviceManager, DeviceInformationUpdate, void>;
+    using unsafe RemovedStep = delegate*<ref int, ref int, ref int, Exception, ref IEnumerator<DeviceInformation>, ref DeviceInformation, StreamingDeviceManager, DeviceInformationUpdate, void>;
+    using unsafe ModeStep = delegate*<ref int, ref int, ref int, ref object, ref int?, StreamingDeviceManager, Mode, void>;
+    using unsafe KeyStep = delegate*<ref int, ref int, ref int, StreamingDeviceManager, string, void>;
+    using unsafe StateStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, AudioPlaybackConnection, StreamingDeviceManager, void>;
+    using unsafe MenuStep = delegate*<ref int, ref int, ref int, Exception, ref IEnumerator<DeviceInformation>, ref DeviceInformation, ref bool, ref string, ref bool, ref object, StreamingDeviceManager, CustomContextMenu.ContextMenu, void>;
+    using unsafe ValuesStep = delegate*<ref int, ref int, ref int, ref bool, ref object, StreamingDeviceManager, DeviceInformation, ValueSet>;
+    using unsafe ListStep = delegate*<ref int, ref int, ref int, Exception, ref ValueSet, ref int, ref IEnumerator<DeviceInformation>, ref DeviceInformation, StreamingDeviceManager, ValueSet>;
+    using unsafe StopStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref string, ref int?, ref Dictionary<string, AudioPlaybackConnection>.Enumerator, ref KeyValuePair<string, AudioPlaybackConnection>, StreamingDeviceManager, void>;
     using unsafe NameStep = delegate*<ref int, ref int, ref int, DeviceInformation, string>;
     using unsafe PlainStep = delegate*<ref int, ref int, ref int, void>;
 
-    internal unsafe partial class setApplicationEvidencegetRemotingIdentityIDGuid
+    internal unsafe partial class StreamingDeviceManager
     {
         // The watcher over the devices that can stream to this PC; started at once, stopped by ItemsTokenType.
-        public setApplicationEvidencegetRemotingIdentityIDGuid()
+        public StreamingDeviceManager()
         {
             // Its category text stands nowhere (the constructor was lost); the class name serves.
-            logCategory = nameof(setApplicationEvidencegetRemotingIdentityIDGuid);
+            logCategory = nameof(StreamingDeviceManager);
             streamingDevices = new ObservableCollection<DeviceInformation>();
             connections = new Dictionary<string, AudioPlaybackConnection>();
             deviceWatcher = DeviceInformation.CreateWatcher(AudioPlaybackConnection.GetDeviceSelector());
@@ -56,7 +55,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             (nint)(ModeStep)(&ModeCheckNoConnections), (nint)(ModeStep)(&ModeReturn), (nint)(ModeStep)(&ModeCheckSetting),                     // 12-14
             (nint)(ModeStep)(&ModeStop), (nint)(ModeStep)(&ModeCheckDefault), (nint)(ModeStep)(&ModeCheckValue),                               // 15-17
             (nint)(ModeStep)(&ModeLogAndStop), (nint)(ModeStep)(&ModeDone), (nint)(ModeStep)(&ModeLogAndStart),                                // 18-20
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, setApplicationEvidencegetRemotingIdentityIDGuid, string, void>)(&StartConnect), // 21
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, StreamingDeviceManager, string, void>)(&StartConnect), // 21
             (nint)(KeyStep)(&KeyCheckConnected), (nint)(KeyStep)(&KeyCloseConnection), (nint)(KeyStep)(&KeyReturn),                            // 22-24
             (nint)(StateStep)(&StateCheckClosed), (nint)(StateStep)(&StateDisconnectAndLog), (nint)(StateStep)(&StateCheckOpened),              // 25-27
             (nint)(StateStep)(&StateLogOpened), (nint)(StateStep)(&StateLogChange),                                                            // 28-29
@@ -65,24 +64,24 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             (nint)(MenuStep)(&MenuAddItemEnabled), (nint)(MenuStep)(&MenuMoveNext), (nint)(MenuStep)(&MenuFinally),                            // 36-38
             (nint)(MenuStep)(&MenuCheckEnumerator), (nint)(MenuStep)(&MenuDisposeDevices), (nint)(MenuStep)(&MenuLeave),                       // 39-41
             (nint)(MenuStep)(&MenuCheckDeviceCount), (nint)(MenuStep)(&MenuAddSeparator), (nint)(MenuStep)(&MenuReturn),                       // 42-44
-            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, setApplicationEvidencegetRemotingIdentityIDGuid, void>)(&FindDevice),        // 45
-            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, setApplicationEvidencegetRemotingIdentityIDGuid, void>)(&FindNotifyUpdated), // 46
-            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, setApplicationEvidencegetRemotingIdentityIDGuid, void>)(&FindReturn),        // 47
+            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, StreamingDeviceManager, void>)(&FindDevice),        // 45
+            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, StreamingDeviceManager, void>)(&FindNotifyUpdated), // 46
+            (nint)(delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, StreamingDeviceManager, void>)(&FindReturn),        // 47
             (nint)(ValuesStep)(&CreateDeviceValues),                                                                                           // 48
             (nint)(ListStep)(&ListBegin), (nint)(ListStep)(&ListContinue), (nint)(ListStep)(&ListAddDevice),                                   // 49-51
             (nint)(ListStep)(&ListMoveNext), (nint)(ListStep)(&ListFinally), (nint)(ListStep)(&ListCheckEnumerator),                           // 52-54
             (nint)(ListStep)(&ListDisposeDevices), (nint)(ListStep)(&ListLeave), (nint)(ListStep)(&ListReturnValues),                          // 55-57
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickReadMenuItem),     // 58
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickReadDevice),       // 59
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickCheckConnected),   // 60
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickDisconnectDevice), // 61
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickRunInBackground),  // 62
-            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)(&ClickReturn),          // 63
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)(&ActiveCheckConnections),     // 64
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)(&ActiveReadFirstConnection),  // 65
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)(&ActiveCheckConnection),      // 66
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)(&ActiveNotifyDevice),         // 67
-            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)(&ActiveReturn),               // 68
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickReadMenuItem),     // 58
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickReadDevice),       // 59
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickCheckConnected),   // 60
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickDisconnectDevice), // 61
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickRunInBackground),  // 62
+            (nint)(delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)(&ClickReturn),          // 63
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)(&ActiveCheckConnections),     // 64
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)(&ActiveReadFirstConnection),  // 65
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)(&ActiveCheckConnection),      // 66
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)(&ActiveNotifyDevice),         // 67
+            (nint)(delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)(&ActiveReturn),               // 68
             (nint)(StopStep)(&StopCheckStarted), (nint)(StopStep)(&StopCheckEnumerationCompleted), (nint)(StopStep)(&StopWatcher),             // 69-71
             (nint)(StopStep)(&StopGetConnections), (nint)(StopStep)(&StopContinue), (nint)(StopStep)(&StopDisconnectConnection),               // 72-74
             (nint)(StopStep)(&StopMoveNext), (nint)(StopStep)(&StopFinally), (nint)(StopStep)(&StopDisposeEnumerator),                         // 75-77
@@ -90,14 +89,14 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         };
 
         // Missing step 1: the watcher raises Added only while Updated has a handler; nothing to do with an update.
-        private static void WatcherUpdated(ref int state, ref int action, ref int target, setApplicationEvidencegetRemotingIdentityIDGuid manager, DeviceInformationUpdate update)
+        private static void WatcherUpdated(ref int state, ref int action, ref int target, StreamingDeviceManager manager, DeviceInformationUpdate update)
         {
             action = 0;
         }
 
         // Missing step 23 (disconnect, the device is connected): close the connection and drop it from the map, then
         // tell the companion the device's new state, as the connect path does.
-        private static void KeyCloseConnection(ref int state, ref int action, ref int target, setApplicationEvidencegetRemotingIdentityIDGuid manager, string key)
+        private static void KeyCloseConnection(ref int state, ref int action, ref int target, StreamingDeviceManager manager, string key)
         {
             AudioPlaybackConnection connection = manager.connections[key];
             manager.connections.Remove(key);
@@ -107,7 +106,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         }
 
         // Missing step 71 (stop, the watcher runs): stop it, then go on to the connections.
-        private static void StopWatcher(ref int state, ref int action, ref int target, Exception exception, ref object buffer, ref string message, ref int? lineNumber, ref Dictionary<string, AudioPlaybackConnection>.Enumerator connectionEnumerator, ref KeyValuePair<string, AudioPlaybackConnection> entry, setApplicationEvidencegetRemotingIdentityIDGuid manager)
+        private static void StopWatcher(ref int state, ref int action, ref int target, Exception exception, ref object buffer, ref string message, ref int? lineNumber, ref Dictionary<string, AudioPlaybackConnection>.Enumerator connectionEnumerator, ref KeyValuePair<string, AudioPlaybackConnection> entry, StreamingDeviceManager manager)
         {
             manager.deviceWatcher.Stop();
             state = 72;
@@ -115,7 +114,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
 
         // Missing step 72 (stop): enumerate the connections (each disconnect removes its entry, which a
         // Dictionary enumerator allows).
-        private static void StopGetConnections(ref int state, ref int action, ref int target, Exception exception, ref object buffer, ref string message, ref int? lineNumber, ref Dictionary<string, AudioPlaybackConnection>.Enumerator connectionEnumerator, ref KeyValuePair<string, AudioPlaybackConnection> entry, setApplicationEvidencegetRemotingIdentityIDGuid manager)
+        private static void StopGetConnections(ref int state, ref int action, ref int target, Exception exception, ref object buffer, ref string message, ref int? lineNumber, ref Dictionary<string, AudioPlaybackConnection>.Enumerator connectionEnumerator, ref KeyValuePair<string, AudioPlaybackConnection> entry, StreamingDeviceManager manager)
         {
             connectionEnumerator = manager.connections.GetEnumerator();
             state = 73;
@@ -152,7 +151,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         public void DNMInlineI(string deviceId)
         {
             ConnectDeviceStateMachine machine = default; int state = 21, action, target = 0;
-            do { action = -1; ((delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, setApplicationEvidencegetRemotingIdentityIDGuid, string, void>)handlers[state])(ref state, ref action, ref target, ref machine, this, deviceId); } while (action == -1);
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, StreamingDeviceManager, string, void>)handlers[state])(ref state, ref action, ref target, ref machine, this, deviceId); } while (action == -1);
         }
 
         // Disconnect a device if it is connected.
@@ -183,7 +182,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         public void MLangCodePageEncodingAssemblyReferenceFlags(string deviceId)
         {
             DeviceIdMatch match = null; DeviceInformation device = null; int state = 45, action, target = 0;
-            do { action = -1; ((delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, setApplicationEvidencegetRemotingIdentityIDGuid, void>)handlers[state])(ref state, ref action, ref target, ref match, ref device, deviceId, this); } while (action == -1);
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref DeviceIdMatch, ref DeviceInformation, string, StreamingDeviceManager, void>)handlers[state])(ref state, ref action, ref target, ref match, ref device, deviceId, this); } while (action == -1);
         }
 
         public ValueSet AssignPrimaryIIDIEnumSTORECATEGORYINSTANCE(DeviceInformation device)
@@ -210,14 +209,14 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         private void setUnmanagedCodesetCurrencyGroupSizes(object sender, EventArgs e)
         {
             MenuClickContext context = null; CustomContextMenu.ContextMenuItem menuItem = null; object tag = null; int state = 58, action, target = 0;
-            do { action = -1; ((delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, setApplicationEvidencegetRemotingIdentityIDGuid, object, void>)handlers[state])(ref state, ref action, ref target, ref context, ref menuItem, ref tag, this, sender); } while (action == -1);
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref MenuClickContext, ref CustomContextMenu.ContextMenuItem, ref object, StreamingDeviceManager, object, void>)handlers[state])(ref state, ref action, ref target, ref context, ref menuItem, ref tag, this, sender); } while (action == -1);
         }
 
         // Mute or unmute the app session of the device that streams (if any).
         public void getRealErrorObjectOutputBlockSize(bool isActive)
         {
             ConnectionMatch match = null; AudioPlaybackConnection connection = null; int state = 64, action, target = 0;
-            do { action = -1; ((delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, setApplicationEvidencegetRemotingIdentityIDGuid, bool, void>)handlers[state])(ref state, ref action, ref target, ref match, ref connection, this, isActive); } while (action == -1); }
+            do { action = -1; ((delegate*<ref int, ref int, ref int, ref ConnectionMatch, ref AudioPlaybackConnection, StreamingDeviceManager, bool, void>)handlers[state])(ref state, ref action, ref target, ref match, ref connection, this, isActive); } while (action == -1); }
 
         // At exit: stop the watcher and close every connection.
         public void ItemsTokenType()
@@ -293,18 +292,18 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         {
             private static void FromXmlStringConditionString() => handlers = new nint[]
             {
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&LoadState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckInitialState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckResumeState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CreateContext),     // 0-3
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTry), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckDeviceKnown), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTryNext), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CreateConnection),          // 4-7
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&StartConnection), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&AwaitTask), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ResumeAwaiter), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&OpenAfterTask),          // 8-11
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&AwaitOpen), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ResumeOpen), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckOpenResult), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&LogConnected),              // 12-15
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&HandleOpenFailure), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTryFinal), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&SetError), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&SetDone),                // 16-19
-                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitMoveNext),                                                                                                     // 20
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&LoadState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckInitialState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckResumeState), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CreateContext),     // 0-3
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTry), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckDeviceKnown), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTryNext), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CreateConnection),          // 4-7
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&StartConnection), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&AwaitTask), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ResumeAwaiter), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&OpenAfterTask),          // 8-11
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&AwaitOpen), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ResumeOpen), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&CheckOpenResult), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&LogConnected),              // 12-15
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&HandleOpenFailure), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitTryFinal), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&SetError), (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&SetDone),                // 16-19
+                (nint)(delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)(&ExitMoveNext),                                                                                                     // 20
                 (nint)(delegate*<ref int, ref int, ref int, ref ConnectDeviceStateMachine, IAsyncStateMachine, void>)(&SetMachine),              // 21
             };
 
             // Missing step 8 (a connection was created): keep it in the map under the device id, follow its state,
             // and start it; completed goes to 11, otherwise 9 suspends.
-            private static void StartConnection(ref int state, ref int action, ref int target, Exception exception, ref int currentState, ref setApplicationEvidencegetRemotingIdentityIDGuid owner, ref AudioPlaybackConnection playbackConnection, ref TaskAwaiter taskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult> resultAwaiter, ref object buffer, ref string message, ref int? lineNumber, ref Exception error, ref ConnectDeviceStateMachine machine)
+            private static void StartConnection(ref int state, ref int action, ref int target, Exception exception, ref int currentState, ref StreamingDeviceManager owner, ref AudioPlaybackConnection playbackConnection, ref TaskAwaiter taskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult> resultAwaiter, ref object buffer, ref string message, ref int? lineNumber, ref Exception error, ref ConnectDeviceStateMachine machine)
             {
                 owner.connections[machine.context.DeviceId] = machine.connection;
                 machine.connection.StateChanged += owner.OnConnectionStateChanged;
@@ -314,17 +313,17 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
 
             void IAsyncStateMachine.MoveNext()
             {
-                int state = 0, action, target = 0, currentState = 0; setApplicationEvidencegetRemotingIdentityIDGuid owner = null; AudioPlaybackConnection connection = null;
+                int state = 0, action, target = 0, currentState = 0; StreamingDeviceManager owner = null; AudioPlaybackConnection connection = null;
                 TaskAwaiter taskAwaiter = default; TaskAwaiter<AudioPlaybackConnectionOpenResult> resultAwaiter = default; object buffer = null; string message = null; int? lineNumber = null; Exception error = null;
                 for (;;)
                 {
                     if (state == 1)
                     {
-                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, null, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this); } while (action == -1); }
-                        catch (Exception e) { state = 18; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, e, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this); } while (action == -1); }
+                        try { do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, null, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this); } while (action == -1); }
+                        catch (Exception e) { state = 18; do { action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, e, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this); } while (action == -1); }
                         state = target; continue;
                     }
-                    action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref setApplicationEvidencegetRemotingIdentityIDGuid, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, null, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this);
+                    action = -1; ((delegate*<ref int, ref int, ref int, Exception, ref int, ref StreamingDeviceManager, ref AudioPlaybackConnection, ref TaskAwaiter, ref TaskAwaiter<AudioPlaybackConnectionOpenResult>, ref object, ref string, ref int?, ref Exception, ref ConnectDeviceStateMachine, void>)handlers[state])(ref state, ref action, ref target, null, ref currentState, ref owner, ref connection, ref taskAwaiter, ref resultAwaiter, ref buffer, ref message, ref lineNumber, ref error, ref this);
                     if (action != -1) return;
                 }
             }

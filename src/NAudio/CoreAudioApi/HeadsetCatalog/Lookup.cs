@@ -7,13 +7,13 @@ namespace NAudio.CoreAudioApi.HeadsetCatalog
     /// <summary>
     /// The parts of a headphone model that report a battery level (declared nowhere in the sources; written
     /// from its callers, the popup's battery values and the battery tracker). The parts are the level keys of
-    /// the advertisement's battery table (getDefaultStringResourceReader.setRoleNoWindows): both buds and the case.
+    /// the advertisement's battery table (AirpodsTables.setRoleNoWindows): both buds and the case.
     /// </summary>
     internal static class Lookup
     {
         public static List<string> FindDevices(string model)
         {
-            return getDefaultStringResourceReader.setRoleNoWindows(false, "00", "00").Keys.Where(key => key.Length == 1).ToList();
+            return AirpodsTables.setRoleNoWindows(false, "00", "00").Keys.Where(key => key.Length == 1).ToList();
         }
     }
 }

@@ -5,8 +5,8 @@ using unsafe Step = delegate*<ref int, ref int, ref int, ref string, ref object,
 
 namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata
 {
-    // Hotkey text; its callers name it IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind.
-    internal static unsafe partial class IEnumStringASSEMBLYFLAGSFRAMEWORK
+    // Hotkey text; its callers call HotkeyText.MultitargetingHelpersFDisplayBind.
+    internal static unsafe partial class HotkeyText
     {
         private static IntPtr[] handlerTable;
 
@@ -284,7 +284,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             return default;
         }
 
-        static IEnumStringASSEMBLYFLAGSFRAMEWORK() => ExceptionMessageKindgetDeploymentId();
+        static HotkeyText() => ExceptionMessageKindgetDeploymentId();
 
         // Runners: slot i = step i.
         private static void ExceptionMessageKindgetDeploymentId() => handlerTable = new IntPtr[]

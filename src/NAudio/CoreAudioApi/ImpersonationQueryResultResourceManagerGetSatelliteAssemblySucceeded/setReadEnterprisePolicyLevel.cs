@@ -204,7 +204,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
             // item's exceptions are caught inside the loop, so the closing call still runs after
             // failed items. It runs under the lock before the worker is cleared, so a next worker
             // takes the value only after this one has handed it back.
-            _pendingItems = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.ReleaseFuncDescHasExtension(_sourceItems);
+            _pendingItems = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.ReleaseFuncDescHasExtension(_sourceItems);
 
             // Each text is fully played before the next is dequeued, so texts are spoken strictly
             // one after another on this background thread.
@@ -215,7 +215,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
                 {
                     if (_speechQueue.Count == 0)
                     {
-                        MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.WindowsUserClaimRecordDelayedFixup(_pendingItems);
+                        MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.WindowsUserClaimRecordDelayedFixup(_pendingItems);
                         _workerThread = null;
                         break;
                     }

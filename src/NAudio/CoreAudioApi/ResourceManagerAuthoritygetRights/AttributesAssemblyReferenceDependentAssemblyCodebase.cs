@@ -46,7 +46,7 @@ namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
             {
                 if (item.ID == id)
                 {
-                    HotkeyPressed?.Invoke(this, new NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled(item.SettingName, item.Data, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(item.Modifiers, item.Key)));
+                    HotkeyPressed?.Invoke(this, new NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled(item.SettingName, item.Data, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.HotkeyText.MultitargetingHelpersFDisplayBind(item.Modifiers, item.Key)));
                     return;
                 }
             }
@@ -132,7 +132,7 @@ namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
 
         void WriteLog(string text, int modifiers, int key)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text + NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.IEnumStringASSEMBLYFLAGSFRAMEWORK.MultitargetingHelpersFDisplayBind(modifiers, key), null, null, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text + NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.HotkeyText.MultitargetingHelpersFDisplayBind(modifiers, key), null, null, null);
         }
 
 

@@ -405,7 +405,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             int next = 40, action, target = 0;
             do { action = -1; ((VoidStep)jumpTable[next])(ref next, ref action, ref target, this); } while (action == -1);
-            handsfreeEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(
+            handsfreeEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.InternalCodePageDataItemgetToken(
                 containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Render);
         }
 

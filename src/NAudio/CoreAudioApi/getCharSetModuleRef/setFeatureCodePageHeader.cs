@@ -242,7 +242,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             // Refresh by capture endpoint id, then go on to the render check. next is 70 when
             // render is null and 69 otherwise.
-            MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.AccessEntriesSECURITYIMPERSONATIONLEVEL(self.captureEndpoint.DeviceId); next = ((self.renderEndpoint == null) ? 1 : 0) + 69; return default;
+            MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.AccessEntriesSECURITYIMPERSONATIONLEVEL(self.captureEndpoint.DeviceId); next = ((self.renderEndpoint == null) ? 1 : 0) + 69; return default;
         }
 
         private static string FormatProductId(ref int next, ref int exit, ref int resume, ref object buffer, setFeatureCodePageHeader self)
@@ -250,7 +250,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
             ref var productId = ref self.ClassInterfaceAttributeBaseDirectory;
             // productId is formatted with a single-character format string, then passed through a
             // helper and lower-cased.
-            var format = new char[] { (char)(729051478u ^ 729051406u), }; var text = CoreAudioApi.AddResourcePushi.getDefaultStringResourceReader.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(format))).ToLower();
+            var format = new char[] { (char)(729051478u ^ 729051406u), }; var text = CoreAudioApi.AddResourcePushi.AirpodsTables.MaxOpaqueLengthgetIsSingleByte(productId.ToString(new string(format))).ToLower();
             exit = 0; return text;
         }
 
@@ -264,7 +264,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             // The result is the link state read after the render refresh, not the outcome of the
             // refresh call.
-            MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.AccessEntriesSECURITYIMPERSONATIONLEVEL(self.renderEndpoint.DeviceId);
+            MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.AccessEntriesSECURITYIMPERSONATIONLEVEL(self.renderEndpoint.DeviceId);
             var value = self.IsConnected; exit = 0; return value;
         }
 
@@ -572,7 +572,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef
         {
             // Render and capture endpoints are looked up separately by containerId; either can be
             // null when no matching endpoint exists.
-            self.renderEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(self.containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.getSettingsFindMethod, CSCore.CoreAudioAPI.DataFlow.Render); self.captureEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.InternalCodePageDataItemgetToken(self.containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Capture);
+            self.renderEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.InternalCodePageDataItemgetToken(self.containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.getSettingsFindMethod, CSCore.CoreAudioAPI.DataFlow.Render); self.captureEndpoint = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.InternalCodePageDataItemgetToken(self.containerId, CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.IsCaseInsensitivegetNow, CSCore.CoreAudioAPI.DataFlow.Capture);
             exit = 0;
         }
 

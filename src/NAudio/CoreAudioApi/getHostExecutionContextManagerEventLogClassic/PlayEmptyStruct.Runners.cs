@@ -63,7 +63,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
         {
             this.headphone = headphone;
             audioOutputSwitcher = switcher;
-            mediaController = new NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.TopgetMaximumConcurrencyLevel();
+            mediaController = new NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.PlaybackToggle();
             audioDeviceManager = new MagicPods.Interfaces.Ducking.VolumeDucker();
         }
 

@@ -8,7 +8,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 
 		private MagicPods.Interfaces.GetCertHashDynamicBase.ParallelLoopBegingetVersionCompatibility audioOutputSwitcher;
 
-		private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.TopgetMaximumConcurrencyLevel mediaController;
+		private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.PlaybackToggle mediaController;
 
 		private MagicPods.Interfaces.Ducking.VolumeDucker audioDeviceManager;
 

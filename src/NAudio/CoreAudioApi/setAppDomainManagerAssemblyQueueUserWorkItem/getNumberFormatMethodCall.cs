@@ -505,7 +505,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         /// makes MoveNext throw.
         /// </summary>
         static void BeginPlayerEnumeration(ref int b, ref int c, ref int d, System.Exception e, ref object f, ref List<string>.Enumerator g, ref string h, ref int? i) {
-            List<string>.Enumerator j = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.IsLeapMonthBITONLY().GetEnumerator();
+            List<string>.Enumerator j = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.IsLeapMonthBITONLY().GetEnumerator();
             g = j;
             // Jumps to 13, where iteration begins.
             b = 13;
@@ -736,7 +736,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
         static void CheckPlayerListed(ref int b, ref int c, ref int d, ref object e, ref string f, ref int? g) {
             // Listed gives 1*1+5 = 6 and not listed gives 5. An empty activePlayerName only counts
             // as listed if the returned list contains an empty entry.
-            b = ((int)(((int)(((bool)(MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.IsLeapMonthBITONLY().Contains(activePlayerName))) ? 1 : 0) * 1)) + 5);
+            b = ((int)(((int)(((bool)(MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.IsLeapMonthBITONLY().Contains(activePlayerName))) ? 1 : 0) * 1)) + 5);
         }
         
         /// <summary>

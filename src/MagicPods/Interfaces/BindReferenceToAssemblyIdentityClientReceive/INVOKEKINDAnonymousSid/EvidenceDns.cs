@@ -270,7 +270,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             // An empty collection gives 0*1+17 = 17. A non-empty one gives 1*1+17 = 18. The
             // collection is read fresh on each pass, so this branch depends on its count at this
             // moment.
-            if (MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier
+            if (MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager
                 .IsLeapMonthBITONLY().Count == 0) flag = 0;
             else
             {

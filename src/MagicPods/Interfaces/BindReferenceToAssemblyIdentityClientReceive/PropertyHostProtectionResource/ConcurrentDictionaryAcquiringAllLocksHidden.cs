@@ -636,7 +636,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             // The target id has to be set before the synthetic device event below, because
             // StepLogDeviceChanged compares the event's device id with it.
             reader.targetAudioDeviceId = audioDeviceId;
-            defaultDeviceId = MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.SetConfigurationBytesgetSetMethod();
+            defaultDeviceId = MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager.SetConfigurationBytesgetSetMethod();
             // onPauseChanged is static, so the matching -= in StepStop is needed; without it, a
             // stopped reader would stay alive and keep getting pause changes.
             onPauseChanged += reader.OnPauseChanged;

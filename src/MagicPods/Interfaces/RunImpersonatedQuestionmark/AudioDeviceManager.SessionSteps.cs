@@ -8,7 +8,7 @@ using KeyValuePair = System.Collections.Generic.KeyValuePair<CSCore.Win32.Proper
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         /// <summary>
         /// Computes one step of the endpoint lookup. The next state is 127 only when the device is

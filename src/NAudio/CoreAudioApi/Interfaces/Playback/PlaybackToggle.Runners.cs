@@ -1,13 +1,12 @@
-// Runners of the pause-and-remember toggle that the ear-detection actions hold as their media controller (the
-// class stood here as PlaybackToggle; the actions name it TopgetMaximumConcurrencyLevel).
+// Runners of the pause-and-remember toggle that the ear-detection actions hold as their media controller.
 // Slot 0: pause; resume 1..3 (1 choose, 2 nothing was paused, 3 give control back).
 using System;
 
 namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
 {
-    using unsafe ToggleStep = delegate*<ref int, ref int, ref int, TopgetMaximumConcurrencyLevel, void>;
+    using unsafe ToggleStep = delegate*<ref int, ref int, ref int, PlaybackToggle, void>;
 
-    unsafe partial class TopgetMaximumConcurrencyLevel
+    unsafe partial class PlaybackToggle
     {
         private static void GenitivegetDecoderFallback() => stateHandlers = new IntPtr[]
         {

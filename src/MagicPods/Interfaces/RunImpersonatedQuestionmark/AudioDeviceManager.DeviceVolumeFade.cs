@@ -6,7 +6,7 @@ using CSCore.CoreAudioAPI;
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         [StructLayout(LayoutKind.Auto)]
         private partial struct getServicePackMajorCollectionCount : IAsyncStateMachine
@@ -44,7 +44,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             {
                 // The lookup is limited to render (output) endpoints. Capture devices are never
                 // matched by name.
-                MMDevice found = setKeyContainerNameSecurityIdentifier.getSignatureEncoderFallback(machine.DoNotDisposeMuiResourceIdLookupMapEntry, DataFlow.Render);
+                MMDevice found = AudioDeviceManager.getSignatureEncoderFallback(machine.DoNotDisposeMuiResourceIdLookupMapEntry, DataFlow.Render);
                 device = found;
                 // A null device selects a different branch from a found one. Endpoint volume is
                 // only created and used when a device was found.
@@ -245,7 +245,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             static void EnsureCapacityMemberAccessMask(ref int next, ref int exit, ref int target, Exception exception, ref int state, ref object boxed, ref MMDevice device, ref float delta, ref float volume, ref int? pending, ref TaskAwaiter awaiter, ref int step, ref Exception error, ref getServicePackMajorCollectionCount machine)
             {
                 // The default device is also requested for the render flow only.
-                MMDevice found = setKeyContainerNameSecurityIdentifier.setPersistKeyInCspDisposition(DataFlow.Render);
+                MMDevice found = AudioDeviceManager.setPersistKeyInCspDisposition(DataFlow.Render);
                 device = found;
                 next = (device == null ? 0 : 1) * 1 + 5;
             }

@@ -1,7 +1,7 @@
 namespace MagicPods.Interfaces.Ducking {
 
 using System;
-using static MagicPods.Interfaces.RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier;
+using static MagicPods.Interfaces.RunImpersonatedQuestionmark.AudioDeviceManager;
 internal unsafe class VolumeDucker
 {
     bool isDucked;
@@ -29,7 +29,7 @@ internal unsafe class VolumeDucker
     static void FinishDuck(ref int state,ref int result,ref int reserved,ref float factor,VolumeDucker self,int percent,string appName) => result=0;
     static void RestoreVolume(ref int state,ref int result,ref int reserved,VolumeDucker self,string appName)
     {
-        RunImpersonatedQuestionmark.setKeyContainerNameSecurityIdentifier.GetTypedObjectForIUnknownCompressedStackRunData(savedVolume,appName);
+        RunImpersonatedQuestionmark.AudioDeviceManager.GetTypedObjectForIUnknownCompressedStackRunData(savedVolume,appName);
         result=5;
     }
     static void ResetSavedVolume(ref int state,ref int result,ref int reserved)

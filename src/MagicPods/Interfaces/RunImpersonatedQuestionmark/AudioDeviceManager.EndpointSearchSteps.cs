@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using MagicPods.Interfaces.RunImpersonatedQuestionmark;
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         /// <summary>
         /// One step of the volume-stepping loop. Every argument is passed by ref so the shared

@@ -6,7 +6,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
     using System.Collections.Generic;
     using System.Threading;
 
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         private static bool getFileSystemRightsgetFriendlyName(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref MMDeviceEnumerator enumerator, ref IEnumerator<MMDevice> devices, ref bool found, string deviceId)
         {
@@ -31,7 +31,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
         /// The session enumerator is released before leaving with exitKind 4, so it is not held
         /// after the session walk ends.
         /// </summary>
-        private static void getIgnoreCaseDataAvailable(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref AudioSessionManager2 sessionManager, ref AudioSessionEnumerator sessionEnumerator, ref IEnumerator<AudioSessionControl> sessions, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate closure, ref AudioSessionControl2 session2, ref object buffer, ref int? level, List<string> processNames)
+        private static void getIgnoreCaseDataAvailable(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref AudioSessionManager2 sessionManager, ref AudioSessionEnumerator sessionEnumerator, ref IEnumerator<AudioSessionControl> sessions, ref AudioDeviceManager.AppendCharHaveDate closure, ref AudioSessionControl2 session2, ref object buffer, ref int? level, List<string> processNames)
         {
             sessionEnumerator.Dispose();
             exitKind = 4;

@@ -7,7 +7,7 @@ using Win32 = CSCore.Win32;
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         /// <summary>
         /// Starts the device walk: it opens an enumerator over active endpoints in both directions
@@ -38,7 +38,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             // differs. So the mute state is only touched when it differs from the requested value.
             num = ((simpleAudioVolume.IsMuted == b) ? 1 : 0) * 1 + 309;
         }
-        private static List<string> STOREASSEMBLYgetUseMachineKeyStore(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
+        private static List<string> STOREASSEMBLYgetUseMachineKeyStore(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
         {
             // The next state is 220 while another session remains (1 * -16 + 236) and 236 once the
             // enumerator is exhausted. An empty session list goes straight to 236.
@@ -171,7 +171,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             num = ((enumerator == null) ? 1 : 0) * 1 + 72;
             return default(List<string>);
         }
-        private static List<string> WorldSidGetPreamble(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
+        private static List<string> WorldSidGetPreamble(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
         {
             // Blocks the calling thread for 500 ms before returning the collected list. Any caller
             // on a UI thread freezes for that time.
@@ -181,7 +181,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             num2 = 0;
             return result;
         }
-        private static List<string> SeparatorTokenMaskRegisteredWaitHandle(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
+        private static List<string> SeparatorTokenMaskRegisteredWaitHandle(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
         {
             // The cast to ComObject throws InvalidCastException if the stored value is not a
             // ComObject. QueryInterface fails if the session does not expose the
@@ -190,7 +190,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             num = 223;
             return default(List<string>);
         }
-        private static List<string> StoreOperationMetadataPropertyToXml(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
+        private static List<string> StoreOperationMetadataPropertyToXml(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
         {
             // Releases the session manager's COM reference. It must not be used after this step.
             audioSessionManager.Dispose();
@@ -220,7 +220,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             num2 = 3;
             return default(List<string>);
         }
-        private static List<string> IsOverloadedremoveReflectionOnlyAssemblyResolve(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
+        private static List<string> IsOverloadedremoveReflectionOnlyAssemblyResolve(ref int num, ref int num2, ref int num3, Exception obj, ref List<string> list, ref AudioSessionManager2 audioSessionManager, ref List<string> list2, ref AudioSessionEnumerator audioSessionEnumerator, ref IEnumerator<AudioSessionControl> enumerator, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState, ref AudioMeterInformation audioMeterInformation, ref AudioSessionControl2 audioSessionControl, ref string text, ref object obj2, ref int? num4, List<string> list3)
         {
             // Disposing the session enumerator ends the walk, so MoveNext must not be called on it
             // afterwards.

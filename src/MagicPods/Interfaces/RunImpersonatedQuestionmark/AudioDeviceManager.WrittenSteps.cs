@@ -7,7 +7,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
     // Steps that none of the slices holds, written from their neighbours, the state numbers that
     // lead to them and the same function in the other version (Pages/getWorkingSetCORINFOEHCLAUSE).
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         // Default device, step 2 (catch): "not found" (0x80070490) takes 3, which logs it; any
         // other failure takes 4.
@@ -260,7 +260,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
         }
 
         // Lower the listed apps, step 219: the session walk starts at its loop test (235).
-        private static List<string> DuckSessionsStartWalk(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
+        private static List<string> DuckSessionsStartWalk(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
         {
             b = 235;
             return default(List<string>);

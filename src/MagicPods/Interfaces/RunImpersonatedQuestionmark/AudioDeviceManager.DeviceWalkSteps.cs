@@ -7,7 +7,7 @@ using CSCore.Win32;
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         private static List<string> getCurrentContextCLSCompliantAttribute(ref int nextBlock, ref int exitKind, ref int leaveTarget, Exception caught, ref List<string> result, ref AudioSessionManager2 sessionManager, ref List<string> names, ref AudioSessionEnumerator sessionEnumerator, ref IEnumerator<AudioSessionControl> sessions, ref GetRuntimeMethodsPrepareApplicationState closure, ref AudioMeterInformation meter, ref AudioSessionControl2 session2, ref string processName, ref object scratch, ref int? logArgument, List<string> excluded)
         {

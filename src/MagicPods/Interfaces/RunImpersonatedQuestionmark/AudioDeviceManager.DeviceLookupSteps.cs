@@ -7,16 +7,16 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-	internal static partial class setKeyContainerNameSecurityIdentifier
+	internal static partial class AudioDeviceManager
 	{
-		private static void GetExtensionDefaultRoleClaimType(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
+		private static void GetExtensionDefaultRoleClaimType(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
 		{
 			c = 4;
 		}
 
-		private static void GetDaysInYearFRequestEdit(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
+		private static void GetDaysInYearFRequestEdit(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
 		{
-			setKeyContainerNameSecurityIdentifier.AppendCharHaveDate appendCharHaveDate = new setKeyContainerNameSecurityIdentifier.AppendCharHaveDate();
+			AudioDeviceManager.AppendCharHaveDate appendCharHaveDate = new AudioDeviceManager.AppendCharHaveDate();
 			i = appendCharHaveDate;
 			i.AreDefinitionsEqualGetLibStatistics = h.Current;
 			// Per-session details such as the process come from AudioSessionControl2. The plain
@@ -26,7 +26,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			b = 257;
 		}
 
-		private static void setFormatMda(ref int b, ref int c, ref int d, ref setKeyContainerNameSecurityIdentifier.getServicePackMajorCollectionCount e, float f, string g)
+		private static void setFormatMda(ref int b, ref int c, ref int d, ref AudioDeviceManager.getServicePackMajorCollectionCount e, float f, string g)
 		{
 			e.setKeywordsgetXmlNamespace = AsyncVoidMethodBuilder.Create();
 			e.CustomErrorsModesSourceLength = f;
@@ -35,7 +35,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			// Start runs the async state machine on this thread up to its first await.
 			// DefineLabelCallElement = -1 marks it as not yet started, so the fields must be set
 			// before this call.
-			e.setKeywordsgetXmlNamespace.Start<setKeyContainerNameSecurityIdentifier.getServicePackMajorCollectionCount>(ref e);
+			e.setKeywordsgetXmlNamespace.Start<AudioDeviceManager.getServicePackMajorCollectionCount>(ref e);
 			c = 0;
 		}
 
@@ -100,7 +100,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			b = 299;
 		}
 
-		private static void ISTOREBINDREFERENCETOASSEMBLYFLAGSTimeoutException(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
+		private static void ISTOREBINDREFERENCETOASSEMBLYFLAGSTimeoutException(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m)
 		{
 			c = 5;
 			d = 274;
@@ -142,7 +142,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			b = ((j < g) ? 278 : 282);
 		}
 
-		private static List<string> setFullTypeNamePERSIAN(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
+		private static List<string> setFullTypeNamePERSIAN(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
 		{
 			((IDisposable)l).Dispose();
 			// The meter was disposed just above. It must not be used after this point in the same
@@ -281,7 +281,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 		{
 			// The delegate is cached in a static field and built only on first use, so later runs
 			// share one instance.
-			e = new Task<List<string>>(setKeyContainerNameSecurityIdentifier.SetPermissionGetHashCode.MetadataSectionResourceTypeResourcesDependencyFindTokenByIndex ?? (setKeyContainerNameSecurityIdentifier.SetPermissionGetHashCode.MetadataSectionResourceTypeResourcesDependencyFindTokenByIndex = new Func<List<string>>(setKeyContainerNameSecurityIdentifier.SetPermissionGetHashCode.getVersionDefaultEncoder.DependentOSMetadataMajorVersionEntryPointIdentity)));
+			e = new Task<List<string>>(AudioDeviceManager.SetPermissionGetHashCode.MetadataSectionResourceTypeResourcesDependencyFindTokenByIndex ?? (AudioDeviceManager.SetPermissionGetHashCode.MetadataSectionResourceTypeResourcesDependencyFindTokenByIndex = new Func<List<string>>(AudioDeviceManager.SetPermissionGetHashCode.getVersionDefaultEncoder.DependentOSMetadataMajorVersionEntryPointIdentity)));
 			e.Start();
 			// This blocks until the lookup finishes. Result below would also block, but waiting
 			// first keeps any fault inside this step. A fault comes out as AggregateException.
@@ -304,9 +304,9 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			return default(List<string>);
 		}
 
-		private static List<string> MDPtr(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
+		private static List<string> MDPtr(ref int b, ref int c, ref int d, Exception e, ref List<string> f, ref AudioSessionManager2 g, ref List<string> h, ref AudioSessionEnumerator i, ref IEnumerator<AudioSessionControl> j, ref AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState k, ref AudioMeterInformation l, ref AudioSessionControl2 m, ref string n, ref object o, ref int? p, List<string> q)
 		{
-			setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState = new setKeyContainerNameSecurityIdentifier.GetRuntimeMethodsPrepareApplicationState();
+			AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState getRuntimeMethodsPrepareApplicationState = new AudioDeviceManager.GetRuntimeMethodsPrepareApplicationState();
 			k = getRuntimeMethodsPrepareApplicationState;
 			k.KeyCharUsedSize = j.Current;
 			// The meter interface is owned here and must be released once it has been read. That

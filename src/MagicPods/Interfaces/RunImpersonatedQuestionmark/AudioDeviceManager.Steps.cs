@@ -5,7 +5,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
     using CSCore.CoreAudioAPI;
     using CSCore.Win32;
     
-    internal static partial class setKeyContainerNameSecurityIdentifier {
+    internal static partial class AudioDeviceManager {
         
         private static AudioEndpointInfo GetNativeDataSizegetPort(ref int b, ref int c, ref int d, Exception e, ref MMDeviceEnumerator f, ref IEnumerator<MMDevice> g, ref MMDevice h, ref bool i, ref bool j, ref IEnumerator<KeyValuePair<CSCore.Win32.PropertyKey, PropertyVariant>> k, ref KeyValuePair<CSCore.Win32.PropertyKey, PropertyVariant> l, ref object m, ref PropertyVariant n, ref string o, ref string p, ref List<string> q, ref AudioEndpointInfo r, ref int? s, ref List<string>.Enumerator t, ref string u, ref AudioEndpointInfo v, ref Exception w, Guid x, DataFlow y, Guid z) {
             // The result already built in r is copied to v. c = 6 and d = 150 are recorded, and
@@ -39,7 +39,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             return m;
         }
         
-        private static void GetDocumentationMemberAccess(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void GetDocumentationMemberAccess(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             ((System.IDisposable)(f)).Dispose();
             c = 4;
         }
@@ -135,13 +135,13 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             c = 0;
         }
         
-        private static void BgtUnSgetResolvedAssemblyFiles(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void BgtUnSgetResolvedAssemblyFiles(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             // A 500 ms pause before the caller continues.
             System.Threading.Thread.Sleep(500);
             c = 0;
         }
         
-        private static void UnmanagedMemoryStreamR(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void UnmanagedMemoryStreamR(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             c = 0;
         }
         
@@ -269,7 +269,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             return j;
         }
         
-        private static void GetHashFromBlobDescriptionMetadataErrorReportUrl(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void GetHashFromBlobDescriptionMetadataErrorReportUrl(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             // The session enumerator is taken at this moment, so sessions started later are not
             // included.
             AudioSessionEnumerator n = f.GetSessionEnumerator();
@@ -323,7 +323,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             return l;
         }
         
-        private static void IAsyncStateMachineTrySetCanceled(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void IAsyncStateMachineTrySetCanceled(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             int o;
             // An empty list goes to 249 and a non-empty one goes to 250.
             if ((m.Count == 0)) {
@@ -432,7 +432,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             return j;
         }
         
-        private static void AsyncMethodBuilderCoregetObserved(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref setKeyContainerNameSecurityIdentifier.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
+        private static void AsyncMethodBuilderCoregetObserved(ref int b, ref int c, ref int d, Exception e, ref AudioSessionManager2 f, ref AudioSessionEnumerator g, ref IEnumerator<CSCore.CoreAudioAPI.AudioSessionControl> h, ref AudioDeviceManager.AppendCharHaveDate i, ref AudioSessionControl2 j, ref object k, ref int? l, List<string> m) {
             int r;
             // Process?.ProcessName gives null when the session has no process object.
             // List.Contains(null) is then true only if the list itself holds a null. A name

@@ -7,7 +7,7 @@ using CSCore.Win32;
 
 namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 {
-    internal static partial class setKeyContainerNameSecurityIdentifier
+    internal static partial class AudioDeviceManager
     {
         private static AudioEndpointInfo arrayThreadPool(ref int b, ref int c, ref int d, Exception exceptio, ref MMDeviceEnumerator deviceEnumerato
             , ref IEnumerator<MMDevice> deviceSourceBlockQUEUEDTHREADPOOLWORKITEM, ref MMDevice deviceSourceMethodBEGINEVENTWRITE
@@ -254,7 +254,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             return default(Dictionary<string, string>);
         }
 
-        static setKeyContainerNameSecurityIdentifier()
+        static AudioDeviceManager()
         {
             // The static constructor runs once, before the first member of this class is used. If
             // it throws, every later use of the class fails with a TypeInitializationException.
