@@ -214,7 +214,7 @@ public partial class App : System.Windows.Application
             // that case.
             awaiter.GetResult();
             app.GuidArrayRecordDelayedFixup(stateMachine.StartupArgs);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyDataToLocalTime();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyDataToLocalTime();
             object nameChars = buffer = new char[7]
             {
                 unchecked((char)(869475659u ^ 869475623u)),
@@ -258,8 +258,8 @@ public partial class App : System.Windows.Application
             detail = detailValue;
             // No numeric code accompanies the startup record; null is passed on purpose.
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.DenyOnlyPrimarySidIsNotSerialized();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DenyOnlyPrimarySidIsNotSerialized();
             MagicPodsUI.GlobalSettings.PrintSettings();
             // Subscribes to a static SystemEvents event. The App instance stays referenced by it
             // for the rest of the process.
@@ -341,7 +341,7 @@ public partial class App : System.Windows.Application
         {
             awaiter.GetResult();
             app.GuidArrayRecordDelayedFixup(stateMachine.StartupArgs);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyDataToLocalTime();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyDataToLocalTime();
             object nameChars = buffer = new char[7]
             {
                 unchecked((char)(869475659u ^ 869475623u)),
@@ -359,7 +359,7 @@ public partial class App : System.Windows.Application
         {
             // The level is applied before the startup message and settings are logged, so those
             // records already follow the saved level.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogLvl = logLevel;
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogLvl = logLevel;
             object messageChars = buffer = new char[13]
             {
                 unchecked((char)(535922108u ^ 535922159u)),
@@ -380,8 +380,8 @@ public partial class App : System.Windows.Application
             string detailValue = app.EncodingNameLockCookie;
             detail = detailValue;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.DenyOnlyPrimarySidIsNotSerialized();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DenyOnlyPrimarySidIsNotSerialized();
             MagicPodsUI.GlobalSettings.PrintSettings();
             SystemEvents.DisplaySettingsChanged += app.RawAclLdnull;
             app.MainWindow = new Window();

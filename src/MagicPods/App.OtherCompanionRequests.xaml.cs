@@ -18,7 +18,7 @@ namespace MagicPods
             try
             {
                 string text = args.Request.Message["arg"] as string;
-                foreach (KeyValuePair<string, string> current in NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.DescriptorTable.GetWaveProvider64BitPCM(text))
+                foreach (KeyValuePair<string, string> current in NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DescriptorTable.GetWaveProvider64BitPCM(text))
                 {
                     // The set is created only once a pair arrives. If parsing yields no pairs, it
                     // stays null and the early return below may send null.
@@ -98,7 +98,7 @@ namespace MagicPods
                         (char)(130560769u ^ 130560892u),
                         (char)(388877795u ^ 388877770u)
                     }), message);
-                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(logMessage, null, null, EncodingNameLockCookie);
+                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(logMessage, null, null, EncodingNameLockCookie);
                     ConnectOrDiconnect(message.Length);
                     // Invoke blocks until the UI thread has run the handler, so the status read
                     // below reflects it.

@@ -14,7 +14,7 @@ namespace MagicPods
     using HeadphoneHandle = NAudio.CoreAudioApi.getCharSetModuleRef.setFeatureCodePageHeader;
     using HeadphonesChangedArgs = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
     using ConnectionState = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.ConcurrentDictionaryAcquiringAllLocksHidden;
-    using LogWriter = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+    using LogWriter = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
     using Messenger = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.EventCacheKeyEqualityComparerGetFuncCustData;
 
     /// <summary>

@@ -5,7 +5,7 @@ using System.Threading;
 using Windows.Devices.Bluetooth.Advertisement;
 using Windows.Storage.Streams;
 using DeviceInfo = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive;
-using Log = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Log = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using Pods = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables;
 
 namespace ImageSequence.AddBinaryCapacity

@@ -5,7 +5,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
     using DeviceEntry = global::MagicPods.Pages.BeginChildrenCallbackParallelFor.FailedAccessTaskWaitContinuationStarted;
     using NameCache = global::MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE.ToValueTupleNameCache;
     using Processes = global::Timers.TicksPerSecondRenew.MngdHiddenLengthArrayMarshalerLunarCalendar;
-    using Logger = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+    using Logger = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
     using PlayerHook = global::ImageSequence.ImplementedClsidgetDaylightTransitionEnd.getUnderlyingSystemTypeDigestAuthenticationSid;
 
     internal static partial class GetUIntConstructorBuilder {

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using Windows.Devices.Bluetooth;
 using Windows.Devices.Enumeration;
 using Windows.Devices.Radios;

@@ -30,7 +30,7 @@ namespace MagicPods.Bluetooth
                 if (ex.HResult != ElementNotFound)
                 {
                     string message = string.Format("Magic pods try discover a software.CSC unique serial nummer:SERIAL_PLACEHOLDER Exception:{0} {1}", ex.HResult, ex.Message);
-                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.KeyContainerPermissionAttributegetSecurityZone(message, null, null, null);
+                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, null, null);
                 }
             }
             return radio;
@@ -45,7 +45,7 @@ namespace MagicPods.Bluetooth
             var devices = await DeviceInformation.FindAllAsync(BluetoothAdapter.GetDeviceSelector());
             if (devices == null)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning("No Bluetooth adapters were found.", null, null, logSource);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning("No Bluetooth adapters were found.", null, null, logSource);
                 SetState(BluetoothAdapterCoreStates.NoAdaptersFound);
                 return;
             }
@@ -53,21 +53,21 @@ namespace MagicPods.Bluetooth
             var adapter = await BluetoothAdapter.GetDefaultAsync();
             if (adapter == null)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning("No Bluetooth adapters were found.", null, null, logSource);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning("No Bluetooth adapters were found.", null, null, logSource);
                 SetState(BluetoothAdapterCoreStates.NoAdaptersFound);
                 return;
             }
 
             if (!adapter.IsLowEnergySupported)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning("Bluetooth Low Energy is not supported.", null, null, logSource);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning("Bluetooth Low Energy is not supported.", null, null, logSource);
                 SetState(BluetoothAdapterCoreStates.LowEnergyNotSupported);
                 return;
             }
 
             if (!adapter.IsClassicSupported)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning("Classic Bluetooth is not supported.", null, null, logSource);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning("Classic Bluetooth is not supported.", null, null, logSource);
                 SetState(BluetoothAdapterCoreStates.ClassicBluetoothNotSupported);
                 return;
             }

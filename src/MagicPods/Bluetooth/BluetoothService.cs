@@ -32,7 +32,7 @@ namespace MagicPods.Bluetooth
             // since adapter stays null in either case.
             if (adapter == null)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning(unchecked(new string(new[]
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning(unchecked(new string(new[]
                 {
                     (char)(814544115u ^ 814544061u), (char)(277161697u ^ 277161614u), (char)(304106567u ^ 304106599u),
                     (char)(1150213597u ^ 1150213535u), (char)(1389470010u ^ 1389470038u), (char)(348597847u ^ 348597794u),
@@ -54,7 +54,7 @@ namespace MagicPods.Bluetooth
             // never reaches the radio lookup.
             if (!adapter.IsLowEnergySupported)
             {
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition.LogWarning(unchecked(new string(new[]
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogWarning(unchecked(new string(new[]
                 {
                     (char)(1225325774u ^ 1225325708u), (char)(595019371u ^ 595019271u), (char)(1595160121u ^ 1595160140u),
                     (char)(1458059933u ^ 1458060024u), (char)(756493702u ^ 756493810u), (char)(1052474260u ^ 1052474363u),

@@ -6,7 +6,7 @@ using Windows.Foundation.Collections;
 using Windows.Storage;
 using MagicPods.Interfaces.Hotkeys;
 using MagicPodsUI.Hotkeys;
-using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 
 namespace MagicPodsUI.Services
 {

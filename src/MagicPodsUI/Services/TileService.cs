@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Windows.Foundation.Collections;
 using MagicPods;
-using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 
 namespace MagicPodsUI.Services
 {

@@ -1,5 +1,5 @@
 using System;
-using static global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using static global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 
 namespace Timers.TicksPerSecondRenew
 {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using NAudio.CoreAudioApi;
 using CreateActContextParametersStoreOperationSetDeploymentMetadata = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LdindRAllowDashes;
-using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 
 namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive
 {

@@ -10,7 +10,7 @@ using BatteryChangedEventArgs = NAudio.CoreAudioApi.ResourceManagerAuthoritygetR
 using BleDeviceViewModel = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
 using BatteryDescription = NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace;
 using BatteryPayload = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership;
-using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 
 #endregion
 

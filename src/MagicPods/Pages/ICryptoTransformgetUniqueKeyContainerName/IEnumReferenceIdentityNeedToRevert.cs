@@ -5,7 +5,7 @@ using AudioSwitcher = ImageSequence.getSkipVerificationgetNumberGroupSeparator.N
 using StepArgs = ImageSequence.getSkipVerificationgetNumberGroupSeparator.getControlDomainPolicyCheckSubKeyCreatePermission;
 using HeadphoneView = ImageSequence.DarkRedLevelFinal.ShadowCopyDirectoriesValueBle;
 using HeadphoneController = MagicPods.Pages.BrowserStopIsVolatile.MessageDictionaryEnumeratorSetAuditRule;
-using SettingsStore = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using SettingsStore = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using MediaControl = ImageSequence.DecoderExceptionFallbackBufferObjectArray.GetUIntConstructorBuilder;
 
 namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AppLog = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using AppLog = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using IconAnimation = ImageSequence.DarkRedLevelFinal.getItemId;
 using TrayIconState = ImageSequence.RegisterObjectBoundsetCreationTime.CreateLocalDataStoregetXmlNsForClrTypeWithNs;
 using BatteryText = ImageSequence.SafeCspHashHandleRuntimeVersion.StopRequestedDomainCompressedStack;

@@ -5,7 +5,7 @@ using System.Configuration.Assemblies;
 using System.Runtime.ExceptionServices;
 using static NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
 using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall;
-using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using System.Linq;
 using static MagicPodsUI.GlobalSettings;
 using NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata;

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Configuration.Assemblies;
 using System.Runtime.ExceptionServices;
 using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall;
-using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using System.Linq;
 using static MagicPodsUI.GlobalSettings;
 

@@ -2,7 +2,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
 {
     using System;
     using System.Collections.Generic;
-    using Computer = ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+    using Computer = ApplicationEvidenceVTDISPATCH.LogWriter;
 
     internal partial class AssemblyBuilderDatasetKeyAlgorithm
     {

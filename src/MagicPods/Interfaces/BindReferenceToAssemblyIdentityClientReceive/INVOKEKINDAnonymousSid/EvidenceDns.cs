@@ -74,7 +74,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
                 unchecked((char)(2132113394u ^ 2132113303u))
             };
             temp = caption;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
                 .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
             // A zero exit code ends the run after the notice, so no further step runs in this
             // pass.
@@ -259,7 +259,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
                 unchecked((char)(356342217u ^ 356342188u))
             };
             temp = caption;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
                 .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
             exitCode = 0;
         }
@@ -436,7 +436,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
                 unchecked((char)(1211742924u ^ 1211742889u))
             };
             temp = caption;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
                 .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
             // Ends the run right after the notice. isNotifying is not changed here.
             exitCode = 0;

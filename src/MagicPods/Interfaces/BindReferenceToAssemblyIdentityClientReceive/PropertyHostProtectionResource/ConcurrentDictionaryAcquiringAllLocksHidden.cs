@@ -1,5 +1,5 @@
 using CSCore.CoreAudioAPI;
-using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using Logger = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -17,7 +17,7 @@ using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.Obje
 using BatteryReport = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
 using AudioWatcher = MagicPodsUI.Services.TileService;
 using TrayIconMenu = NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatelliteAssemblySucceeded.EnvoySinksUsers;
-using ServiceLog = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.AbbreviatedMonthGenitiveNamesopAddition;
+using ServiceLog = NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using BatteryFormatter = NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.MetadataEnumResultsetXmlTypeNamespace;
 using PopupWindow = MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong;
 

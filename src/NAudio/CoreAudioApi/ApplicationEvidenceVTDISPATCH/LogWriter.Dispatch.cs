@@ -26,10 +26,10 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
     using unsafe InfoStep = delegate*<ref int, ref int, ref int, ref int?, ref object, ref Windows.ApplicationModel.PackageVersion, ref Windows.System.ProcessorArchitecture, void>;
     using unsafe DefaultsStep = delegate*<ref int, ref int, ref int, ref object, void>;
 
-    unsafe partial class AbbreviatedMonthGenitiveNamesopAddition
+    unsafe partial class LogWriter
     {
         // The flattened static constructor: the table, then the field defaults (step 49).
-        static AbbreviatedMonthGenitiveNamesopAddition()
+        static LogWriter()
         {
             InitializeStepTable();
             int next = 49, action, target = 0; object array = null;

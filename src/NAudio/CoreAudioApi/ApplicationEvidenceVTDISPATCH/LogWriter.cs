@@ -12,7 +12,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
     using Windows.System;
     using MagicPods;
 
-    partial class AbbreviatedMonthGenitiveNamesopAddition
+    partial class LogWriter
     {
         private static string CreateTypeInfoCultureFallbackList;
         private static FileStream FailTerminategetCompatibleFrameworksData;
@@ -780,7 +780,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             }
             private static void MemberAccessExceptiongetActivityId(ref int gProtocolsCount, ref int PageStartIndex, ref int ARRAY, Exception ex, ref int stackTrace, ref TaskAwaiter<bool> getLogData, ref Exception index, ref XmlNsForClrTypeWithNsFromIntPtr stateMachine)
             {
-                getLogData = Launcher.LaunchFolderAsync(AbbreviatedMonthGenitiveNamesopAddition.PolicyRightsIsDynamic).GetAwaiter();
+                getLogData = Launcher.LaunchFolderAsync(LogWriter.PolicyRightsIsDynamic).GetAwaiter();
                 // An already completed launch picks 5 and continues synchronously. Otherwise it
                 // picks 3 and suspends.
                 gProtocolsCount = (getLogData.IsCompleted ? 1 : 0) * 2 + 3;
