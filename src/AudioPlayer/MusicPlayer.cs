@@ -737,7 +737,7 @@ Remove(eventHandler2, handler)
         {
             string message = ex.Message;
             num = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, num, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, num, null);
             c = 5;
             d = 50;
         }

@@ -214,7 +214,7 @@ public partial class App : System.Windows.Application
             // that case.
             awaiter.GetResult();
             app.GuidArrayRecordDelayedFixup(stateMachine.StartupArgs);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyDataToLocalTime();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.OpenLog();
             object nameChars = buffer = new char[7]
             {
                 unchecked((char)(869475659u ^ 869475623u)),
@@ -258,8 +258,8 @@ public partial class App : System.Windows.Application
             detail = detailValue;
             // No numeric code accompanies the startup record; null is passed on purpose.
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DenyOnlyPrimarySidIsNotSerialized();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, code, detail);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogSystemInfo();
             MagicPodsUI.GlobalSettings.PrintSettings();
             // Subscribes to a static SystemEvents event. The App instance stays referenced by it
             // for the rest of the process.
@@ -341,7 +341,7 @@ public partial class App : System.Windows.Application
         {
             awaiter.GetResult();
             app.GuidArrayRecordDelayedFixup(stateMachine.StartupArgs);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyDataToLocalTime();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.OpenLog();
             object nameChars = buffer = new char[7]
             {
                 unchecked((char)(869475659u ^ 869475623u)),
@@ -380,8 +380,8 @@ public partial class App : System.Windows.Application
             string detailValue = app.EncodingNameLockCookie;
             detail = detailValue;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, code, detail);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DenyOnlyPrimarySidIsNotSerialized();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, code, detail);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogSystemInfo();
             MagicPodsUI.GlobalSettings.PrintSettings();
             SystemEvents.DisplaySettingsChanged += app.RawAclLdnull;
             app.MainWindow = new Window();

@@ -121,7 +121,7 @@ namespace MagicPods
             // is passed with a null code and a null path.
             string message = new string(chars);
             code = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, null);
 
             // All four state listeners are detached before the adapter is released. Any listener
             // added to OnStateChanged elsewhere needs a matching removal here.
@@ -296,7 +296,7 @@ namespace MagicPods
             // the first exit message, which passes a null path.
             path = app.EncodingNameLockCookie;
             code = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, path);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, path);
 
             // Block 73 runs only when this member is set; otherwise teardown continues at 74.
             nextBlock = app.AllocateBufferFromNotGenISubcategoryMembershipEntry != null ? 73 : 74;

@@ -98,7 +98,7 @@ namespace MagicPods
                         (char)(130560769u ^ 130560892u),
                         (char)(388877795u ^ 388877770u)
                     }), message);
-                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(logMessage, null, null, EncodingNameLockCookie);
+                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(logMessage, null, null, EncodingNameLockCookie);
                     ConnectOrDiconnect(message.Length);
                     // Invoke blocks until the UI thread has run the handler, so the status read
                     // below reflects it.

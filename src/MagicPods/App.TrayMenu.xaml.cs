@@ -69,7 +69,7 @@ namespace MagicPods
             // log that instance names at that moment.
             logName = app.EncodingNameLockCookie;
             optionalValue = null;
-            LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, optionalValue, logName);
+            LogWriter.LogInfo(message, null, optionalValue, logName);
             // The next step depends on whether this field is set: 73 when it is non-null, 74 when
             // it is null.
             nextState = app.AllocateBufferFromNotGenISubcategoryMembershipEntry != null ? 73 : 74;
@@ -301,10 +301,10 @@ namespace MagicPods
             string message = string.Format(new string(formatChars), (object)exitArgs.ApplicationExitCode);
             logName = app.EncodingNameLockCookie;
             optionalValue = null;
-            LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, optionalValue, logName);
+            LogWriter.LogDebug(message, null, optionalValue, logName);
             // Called after the exit line is written, so the exit message is written before this
             // final logger call runs.
-            LogWriter.RegisterObjectParamRequestingAssembly();
+            LogWriter.CloseLog();
             flowState = 4;
             handlerState = 77;
         }
@@ -333,7 +333,7 @@ namespace MagicPods
             count = entries.Count;
             string message = string.Concat(prefix, count.ToString());
             optionalValue = null;
-            LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, optionalValue, null);
+            LogWriter.LogError(message, null, optionalValue, null);
             flowState = 0;
         }
 

@@ -67,7 +67,7 @@ namespace MagicPods {
             string category = app.EncodingNameLockCookie;
             logCategory = category;
             logCode = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, logCategory);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, logCategory);
             int branch;
             if ((app.AllocateBufferFromNotGenISubcategoryMembershipEntry != null)) {
                 branch = 0;
@@ -106,7 +106,7 @@ namespace MagicPods {
             string category = app.EncodingNameLockCookie;
             logCategory = category;
             logCode = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, logCategory);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, logCategory);
             char[] formatChars = new char[20];
             boxedChars = formatChars;
             charBuffer = boxedChars;
@@ -134,8 +134,8 @@ namespace MagicPods {
             category = app.EncodingNameLockCookie;
             logCategory = category;
             logCode = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(exitMessage, null, logCode, logCategory);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.RegisterObjectParamRequestingAssembly();
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(exitMessage, null, logCode, logCategory);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.CloseLog();
             control = 4;
             resumeBlock = 77;
         }
@@ -182,7 +182,7 @@ namespace MagicPods {
             ((char[])(charBuffer))[34] = unchecked((char)(505237723u ^ 505237695u));
             string message = new string(messageChars);
             logCode = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, null);
             app.MethodHandleSecurityRuleSet.OnStateChanged -= new System.EventHandler<MagicPods.Bluetooth.BluetoothAdapterCoreStates>(app.getSignatureAlgorithmReleaseFuncDesc.ProcessMessageStartInherited);
             app.MethodHandleSecurityRuleSet.OnStateChanged -= new System.EventHandler<MagicPods.Bluetooth.BluetoothAdapterCoreStates>(app.getOperandTypesetPerMilleSymbol.OSVERSIONINFOPadLeft);
             app.MethodHandleSecurityRuleSet.OnStateChanged -= new System.EventHandler<MagicPods.Bluetooth.BluetoothAdapterCoreStates>(app.MinSupportedDateTimeFindMethod.SoapYearPropagationFlags);
@@ -341,7 +341,7 @@ namespace MagicPods {
             string category = app.EncodingNameLockCookie;
             logCategory = category;
             logCode = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, logCategory);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, logCategory);
             int branch;
             if ((app.AllocateBufferFromNotGenISubcategoryMembershipEntry != null)) {
                 branch = 0;
@@ -403,7 +403,7 @@ namespace MagicPods {
             ((char[])(charBuffer))[15] = unchecked((char)(2052435645u ^ 2052435668u));
             ((char[])(charBuffer))[16] = unchecked((char)(1911754851u ^ 1911754764u));
             ((char[])(charBuffer))[17] = unchecked((char)(709854750u ^ 709854832u));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, new string(titleChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, new string(titleChars));
             exceptionArgs.Handled = true;
             control = 0;
         }

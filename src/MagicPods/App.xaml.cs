@@ -313,7 +313,7 @@ namespace MagicPods
             // code is reset to null before each call, so no value from an earlier step is passed
             // on.
             code = default;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(name, null, code, key);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(name, null, code, key);
             // Headphones in OldItems[0] give state 13; a null list or another type gives 14.
             int next = (((removedHeadphones = args.OldItems?[0] as MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly) is not null) ? 0 : 1) * 1 + 13;
             state = next; // 14, 13
@@ -403,7 +403,7 @@ namespace MagicPods
             string name = new string(nameChars);
             key = app.EncodingNameLockCookie;
             code = default;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(name, null, code, key);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(name, null, code, key);
             // Headphones in NewItems[0] give state 6; a null list or another type gives 7.
             int next = (((addedHeadphones = args.NewItems?[0] as MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.getIsExplicitLayoutRemoteOnly) is not null) ? 0 : 1) * 1 + 6;
             state = next; // 7, 6

@@ -129,7 +129,7 @@ namespace MagicPods
 
         private async void OnContentRendered(object sender, EventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, string.Format("<unreadable> {0}", RenderTimeStopWatch.ElapsedMilliseconds));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, string.Format("<unreadable> {0}", RenderTimeStopWatch.ElapsedMilliseconds));
             // ActualWidth and ActualHeight are only final after the first render. Positioning
             // waits until then, and the window stays at Opacity 0 so it does not flash at screen
             // centre first.
@@ -151,7 +151,7 @@ namespace MagicPods
             if (!IsMouseOver)
                 closeTimer.Start();
 
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, string.Format("<unreadable> {0}", RenderTimeStopWatch.ElapsedMilliseconds));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, string.Format("<unreadable> {0}", RenderTimeStopWatch.ElapsedMilliseconds));
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace MagicPods
             isClosing = true;
             RenderTimeStopWatch.Stop();
             closeTimer.Stop();
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
 
             await AnimateOut();
 
@@ -180,19 +180,19 @@ namespace MagicPods
 
         private void OnMouseEnter(object sender, MouseEventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
             closeTimer.Stop();
         }
 
         private void OnMouseLeave(object sender, MouseEventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
             closeTimer.Start();
         }
 
         private void OnDeactivated(object sender, EventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
             if (!isClosing)
                 Close();
         }
@@ -203,7 +203,7 @@ namespace MagicPods
         /// </summary>
         private void OnCloseTimerElapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
             // With disableAutoClose set, the timer still runs, but it never closes the window.
             if (isClosing || disableAutoClose)
                 return;
@@ -213,7 +213,7 @@ namespace MagicPods
 
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("<unreadable>", null, null, logSource);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("<unreadable>", null, null, logSource);
             SetWindowPosition();
         }
 

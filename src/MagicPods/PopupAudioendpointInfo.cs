@@ -173,7 +173,7 @@ namespace MagicPods
             char[] sourceChars = new char[1];
             buffer = sourceChars;
             ((char[])buffer)[0] = unchecked((char)(308920728u ^ 308920829u));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DeniedPermissionsgetContext(message, null, logCategory, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogTrace(message, null, logCategory, new string(sourceChars));
             // The rounded level is stored before the Volume setter runs. The setter rounds the
             // same value, finds it equal to the stored one, and takes the equal branch instead of
             // writing the level back to the device.
@@ -307,7 +307,7 @@ namespace MagicPods
             ((char[])buffer)[3] = unchecked((char)(2004209904u ^ 2004209809u));
             ((char[])buffer)[4] = unchecked((char)(999912564u ^ 999912448u));
             ((char[])buffer)[5] = unchecked((char)(176360920u ^ 176360893u));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DeniedPermissionsgetContext(message, null, logCategory, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogTrace(message, null, logCategory, new string(sourceChars));
             // State 34 follows when the device reports the requested volume after both are rounded
             // to two places. State 33 follows otherwise. For example, a read-back of 0.4999 rounds
             // to 0.5 and matches a request of 0.5.

@@ -257,7 +257,7 @@ namespace MagicPods
             // A null value is passed on purpose as the optional number, so the call below gets no
             // extra count.
             optionalValue = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(settingsString, null, optionalValue, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(settingsString, null, optionalValue, null);
             System.Collections.Generic.Dictionary<string, string> parsedSettings = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.IsPositiveInfinitySByteEnumEqualityComparer(settingsString);
             System.Collections.Generic.Dictionary<string, string> settingKeys = NAudio.CoreAudioApi.AddResourcePushi.AirpodsTables.ServerSecurityAddResourceFile;
             char[] keyName = new char[]

@@ -54,7 +54,7 @@ namespace MagicPodsUI {
             // The log call takes a nullable code. It is reset to null so that a value left over
             // from an earlier step is not passed on.
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, logTag);
             exitState = 0;
         }
 
@@ -79,7 +79,7 @@ namespace MagicPodsUI {
             string message = string.Concat(prefix, name, suffix);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, logTag);
             // The save ends here with nothing written.
             exitState = 0;
         }
@@ -127,7 +127,7 @@ namespace MagicPodsUI {
             string message = string.Format(format, container, key, value);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, logTag);
             exitState = 0;
         }
 
@@ -172,7 +172,7 @@ namespace MagicPodsUI {
             // The format takes two arguments: the field key and the field value.
             string message = string.Format(format, compositeEntry.Key, compositeEntry.Value);
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, ComposeText(ref buffer,
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, ComposeText(ref buffer,
                 764676024, 764676075, 1542969327, 1542969226, 1043918052, 1043917968, 1119092274, 1119092294,
                 512664620, 512664645, 947150560, 947150478, 1698156550, 1698156641, 1138751830, 1138751781));
             // Another field gives 1*-2+22 = 20, which loops back to this kind of step. No more
@@ -215,7 +215,7 @@ namespace MagicPodsUI {
             // The format takes two arguments: key, then value.
             string message = string.Format(format, key, value);
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, ComposeText(ref buffer,
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, ComposeText(ref buffer,
                 1281559471, 1281559548, 596220963, 596220994, 1160231481, 1160231503, 1369189185, 1369189156,
                 1035041146, 1035041065, 962211450, 962211359, 358865638, 358865554, 344783357, 344783241,
                 53932449, 53932488, 579001122, 579001164, 376061048, 376060959, 2016893313, 2016893426));
@@ -247,7 +247,7 @@ namespace MagicPodsUI {
             // log.
             string message = string.Concat(name, ComposeText(ref buffer, 302804508, 302804518));
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, ComposeText(ref buffer,
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, ComposeText(ref buffer,
                 50836836, 50836791, 1012930518, 1012930483, 1268168246, 1268168258, 1598127294, 1598127306,
                 1715704337, 1715704440, 1704233283, 1704233261, 1157747711, 1157747608, 129770346, 129770265));
             // The name comes from the key list copied at the start of the walk. If the container
@@ -403,7 +403,7 @@ namespace MagicPodsUI {
             string message = string.Concat(prefix, name, suffix);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, logTag);
             exitState = 0;
         }
 
@@ -435,7 +435,7 @@ namespace MagicPodsUI {
             string message = string.Concat(prefix, name, suffix);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, logTag);
             exitState = 0;
             // A null return here cannot be told apart from a stored null.
             return null;
@@ -487,7 +487,7 @@ namespace MagicPodsUI {
             string message = string.Format(format, container, key, value);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, logTag);
             // The value is returned as stored, with no conversion to the caller's expected type.
             object result = value;
             exitState = 0;
@@ -599,7 +599,7 @@ namespace MagicPodsUI {
             // The format takes two arguments: key, then value.
             string message = string.Format(format, entry.Key, entry.Value);
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, ComposeText(ref buffer,
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, ComposeText(ref buffer,
                 139839300, 139839255, 1060025357, 1060025448, 248256794, 248256878, 502647821, 502647929,
                 1272118388, 1272118301, 1805172034, 1805172012, 780918221, 780918186, 256095170, 256095153));
             // The test matches the exact type only, so subclasses are not treated as composite.
@@ -618,7 +618,7 @@ namespace MagicPodsUI {
             // string. A null value is logged as the key and separator alone.
             string message = string.Concat(key, ComposeText(ref buffer, 1679760227, 1679760217, 706468143, 706468111), entry.Value?.ToString());
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, ComposeText(ref buffer,
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, ComposeText(ref buffer,
                 618206177, 618206130, 376775939, 376776038, 1117580935, 1117581043, 1753575411, 1753575303,
                 1341507916, 1341507877, 1099872071, 1099872041, 173864184, 173864095, 1281559471, 1281559516));
             // Another value gives 1*-2+8 = 6 and the end gives 8.
@@ -673,7 +673,7 @@ namespace MagicPodsUI {
             string message = string.Format(format, container, key, value);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, logTag);
             exitState = 0;
         }
 
@@ -724,7 +724,7 @@ namespace MagicPodsUI {
                 851555903, 851555857);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, logTag);
             exitState = 0;
             return null;
         }
@@ -778,7 +778,7 @@ namespace MagicPodsUI {
             string message = string.Format(format, container, key, defaultValue);
             logTag = tag;
             code = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, logTag);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, logTag);
             object result = MagicPods.Interfaces.Settings.DefaultSettings.Defaults[key];
             exitState = 0;
             return result;

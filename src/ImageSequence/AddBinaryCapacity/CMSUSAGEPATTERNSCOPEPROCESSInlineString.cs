@@ -58,7 +58,7 @@ namespace ImageSequence.AddBinaryCapacity
             string message = new string(chars);
             tag = self.logTag;
             lineNumber = null;
-            Log.GetFilterAsTuplegetStackBehaviourPush(message, null, lineNumber, tag);
+            Log.LogInfo(message, null, lineNumber, tag);
             exit = 0;
         }
 
@@ -90,7 +90,7 @@ namespace ImageSequence.AddBinaryCapacity
             string message = string.Format(new string(chars), args.Error);
             tag = self.logTag;
             lineNumber = null;
-            Log.IidParameterIndexAltDirectorySeparatorChar(message, null, lineNumber, tag);
+            Log.LogDebug(message, null, lineNumber, tag);
             // Same local copy as in RaiseDeviceFound, so concurrent unsubscription cannot null the
             // delegate between check and call.
             EventHandler<BluetoothLEAdvertisementWatcherStoppedEventArgs> handler = self.stoppedHandlers;
@@ -204,7 +204,7 @@ namespace ImageSequence.AddBinaryCapacity
             string message = new string(chars);
             tag = self.logTag;
             lineNumber = null;
-            Log.GetFilterAsTuplegetStackBehaviourPush(message, null, lineNumber, tag);
+            Log.LogInfo(message, null, lineNumber, tag);
             exit = 0;
         }
 
@@ -305,7 +305,7 @@ namespace ImageSequence.AddBinaryCapacity
             device = new DeviceInfo(info, Pods.rangeManagerLocalApplicationData(args.BluetoothAddress), args.RawSignalStrengthInDBm);
             // The raw hex and signal strength are logged for every parsed advertisement, before
             // validity is checked, so rejected devices still show up in the log.
-            Log.DeniedPermissionsgetContext(hex, device.Mac, (int)device.Rssi, self.logTag);
+            Log.LogTrace(hex, device.Mac, (int)device.Rssi, self.logTag);
             // A device flagged NotValid takes a different branch from a valid one.
             next = device.NotValid ? 25 : 26;
         }
@@ -442,7 +442,7 @@ namespace ImageSequence.AddBinaryCapacity
         {
             // The log is written before the stored state is replaced. The stored state is always
             // the last status that was actually logged.
-            Log.IidParameterIndexAltDirectorySeparatorChar(device.NullStreamReaderOSVersion(), device.Mac, (int)device.Rssi, self.logTag);
+            Log.LogDebug(device.NullStreamReaderOSVersion(), device.Mac, (int)device.Rssi, self.logTag);
             self.lastStates[device.Mac] = device.NullStreamReaderOSVersion();
             exit = 0;
         }

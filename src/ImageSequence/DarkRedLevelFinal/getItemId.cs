@@ -82,7 +82,7 @@ namespace ImageSequence.DarkRedLevelFinal
             logId = null;
             // This start entry is logged with the instance's _source, and the step ends with exit
             // code 3.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logId, source);
             exitCode = 3;
             }
         }
@@ -131,7 +131,7 @@ namespace ImageSequence.DarkRedLevelFinal
             logId = null;
             // The entry is logged after the message is sent, so a send that throws leaves no log
             // line.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logId, source);
             exitCode = 0;
             }
         }
@@ -185,7 +185,7 @@ namespace ImageSequence.DarkRedLevelFinal
             string text = new string(chars);
             string current = source = self._source;
             logId = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, logId, source);
             exitCode = 0;
             }
         }

@@ -43,7 +43,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -84,7 +84,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             // Setting leave to 9 routes to a different exit than the 0 used by most other steps.
             leave = 9;
         }
@@ -122,7 +122,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -139,7 +139,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -154,7 +154,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -168,7 +168,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             // This also exits with leave 9, like RefreshAndLogState.
             leave = 9;
         }
@@ -187,7 +187,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             // This exits with leave 9 as well, the same route as the other state-logging steps.
             leave = 9;
         }
@@ -200,7 +200,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -308,7 +308,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -326,7 +326,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -376,7 +376,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -410,7 +410,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 
@@ -483,7 +483,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray {
             string currentSource = logSource;
             source = currentSource;
             line = default(int?);
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, line, source);
+            Logger.LogInfo(message, null, line, source);
             leave = 0;
         }
 

@@ -79,7 +79,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray
 #nullable restore annotations
             // This summary line is logged without a source. Every other log call here passes
             // ArgumentTypeWriteAllText as its source.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, default, code, default);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, default, code, default);
             devices = macs.GetEnumerator();
             // State 17 starts the listing loop.
             next = 17;
@@ -275,7 +275,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray
 #nullable disable annotations
             code = default;
 #nullable restore annotations
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, default, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, default, code, source);
             self.GetOutArgNameTaskWaitContinuationComplete();
             // This is the same advance rule as AdvanceTimeoutScan: 9 means there is another key
             // and 13 means the scan is done.
@@ -386,7 +386,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray
 #nullable disable annotations
             code = default;
 #nullable restore annotations
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, default, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, default, code, source);
             // This notification is called only after the map has been updated, so anything that
             // reacts to it already sees the new entry.
             self.GetOutArgNameTaskWaitContinuationComplete();
@@ -642,7 +642,7 @@ namespace ImageSequence.DecoderExceptionFallbackBufferObjectArray
 #nullable disable annotations
             code = default;
 #nullable restore annotations
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, default, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, default, code, source);
             next = (devices.MoveNext() ? 1 : 0) * -3 + 21;
         }
 

@@ -67,7 +67,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
 
             buffer = new Char[10] { (char)(1347178274 ^ 1347178346), (char)(451187299 ^ 451187202), (char)(1400080768 ^ 1400080882), (char)(747131233 ^ 747131141), (char)(1750918023 ^ 1750918128), (char)(1539504850 ^ 1539504819), (char)(1559371850 ^ 1559371832), (char)(1591385359 ^ 1591385450), (char)(171647936 ^ 171647881), (char)(2035321169 ^ 2035321141) };
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new System.String((System.Char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new System.String((System.Char[])buffer));
             // Setting step to 15 ends the run. No further nextStep is read after this.
             step = 15;
 
@@ -203,7 +203,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
 
             buffer = new Char[10] { (char)(2129332999 ^ 2129333071), (char)(92949616 ^ 92949521), (char)(1404945783 ^ 1404945669), (char)(1935449729 ^ 1935449829), (char)(1888648783 ^ 1888648760), (char)(2077181953 ^ 2077182048), (char)(597296255 ^ 597296141), (char)(1388092752 ^ 1388092725), (char)(1045661149 ^ 1045661076), (char)(1093586067 ^ 1093586167) };
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new System.String((System.Char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new System.String((System.Char[])buffer));
             // The increment must come before the comparison. Without it the same connector would
             // be fetched again forever.
             connectorIndex += 1u;
@@ -257,7 +257,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
 
             buffer = new Char[10] { (char)(15219929 ^ 15219857), (char)(1208207071 ^ 1208207038), (char)(920864048 ^ 920864066), (char)(262563216 ^ 262563316), (char)(281422238 ^ 281422313), (char)(14872888 ^ 14872921), (char)(767142237 ^ 767142191), (char)(1523375362 ^ 1523375463), (char)(1092840965 ^ 1092841036), (char)(1468093402 ^ 1468093374) };
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new System.String((System.Char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new System.String((System.Char[])buffer));
             nextStep = 12;
 
             return default;
@@ -342,7 +342,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
 
             buffer = new Char[10] { (char)(1590755616 ^ 1590755688), (char)(644887124 ^ 644887093), (char)(399471823 ^ 399471805), (char)(1746476274 ^ 1746476182), (char)(821307561 ^ 821307614), (char)(854607335 ^ 854607238), (char)(637773147 ^ 637773097), (char)(1774038707 ^ 1774038742), (char)(55088126 ^ 55088055), (char)(1055952200 ^ 1055952172) };
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new System.String((System.Char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new System.String((System.Char[])buffer));
             step = 15;
 
             return deviceIds;
@@ -393,7 +393,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
 
             buffer = new Char[10] { (char)(424741937 ^ 424742009), (char)(246628538 ^ 246628571), (char)(49661350 ^ 49661396), (char)(1217940419 ^ 1217940391), (char)(226736062 ^ 226736073), (char)(943789722 ^ 943789819), (char)(1229477988 ^ 1229477910), (char)(988521001 ^ 988521036), (char)(516458810 ^ 516458867), (char)(1111892348 ^ 1111892248) };
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new System.String((System.Char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new System.String((System.Char[])buffer));
             step = 15;
 
             return deviceIds;

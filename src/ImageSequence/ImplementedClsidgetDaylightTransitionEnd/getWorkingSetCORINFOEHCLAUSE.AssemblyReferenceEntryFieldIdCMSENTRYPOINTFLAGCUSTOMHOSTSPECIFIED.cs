@@ -93,7 +93,7 @@ namespace ImageSequence.ImplementedClsidgetDaylightTransitionEnd
             ((char[])buffer)[21] = (char)(1791105972u ^ 1791106001u);
             // Arguments are message, null, code and label. The same call shape is used in all four
             // log steps.
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new string(text));
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new string(text));
             // Exit 19 with resume 16 means control goes on to state 16 after the exit handling.
             // All four log steps set this same pair, so they come back together at one point.
             exitState = 19;
@@ -234,7 +234,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainer
             ((char[])buffer)[15] = (char)(549729571u ^ 549729617u);
             ((char[])buffer)[16] = (char)(191444676u ^ 191444656u);
             ((char[])buffer)[17] = (char)(1492696187u ^ 1492696066u);
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new string(text));
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new string(text));
             exitState = 19;
             resumeState = 16;
         }
@@ -287,7 +287,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainer
             ((char[])buffer)[15] = (char)(549729571u ^ 549729617u);
             ((char[])buffer)[16] = (char)(191444676u ^ 191444656u);
             ((char[])buffer)[17] = (char)(1492696187u ^ 1492696066u);
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new string(text));
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new string(text));
             exitState = 19;
             resumeState = 16;
         }
@@ -353,7 +353,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainer
             ((char[])buffer)[19] = (char)(1210743450u ^ 1210743539u);
             ((char[])buffer)[20] = (char)(2118697749u ^ 2118697827u);
             ((char[])buffer)[21] = (char)(1791105972u ^ 1791106001u);
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logCode, new string(text));
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logCode, new string(text));
             exitState = 19;
             resumeState = 16;
         }

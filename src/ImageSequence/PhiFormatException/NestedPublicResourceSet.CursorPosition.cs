@@ -93,7 +93,7 @@ namespace ImageSequence.PhiFormatException
             source[6] = unchecked((char)(89330041u ^ 89329943u));
             source[7] = unchecked((char)(1014623085u ^ 1014622987u));
             source[8] = unchecked((char)(1077685472u ^ 1077685391u));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noValue, new string(source));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noValue, new string(source));
             etwSessionAutoFlush result = point;
             exitState = 4;
             return result;

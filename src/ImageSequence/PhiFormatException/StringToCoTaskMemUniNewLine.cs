@@ -80,7 +80,7 @@ namespace ImageSequence.PhiFormatException
             string message = new string(chars);
             logId = null;
             // The log id is passed as null, so this entry carries no id.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logId, null);
             exitCode = 0;
             }
         }
@@ -126,7 +126,7 @@ namespace ImageSequence.PhiFormatException
             // from.
             string current = source = self._source;
             logId = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logId, source);
             exitCode = 0;
             }
         }
@@ -299,7 +299,7 @@ namespace ImageSequence.PhiFormatException
             ((char[])buffer)[15] = (char)(985762806u^985762712u);
             string message = new string(chars);
             logId = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logId, null);
             exitCode = 0;
             }
         }

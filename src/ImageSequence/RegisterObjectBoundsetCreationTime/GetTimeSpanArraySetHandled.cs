@@ -1015,7 +1015,7 @@ namespace ImageSequence.RegisterObjectBoundsetCreationTime
       string tag = self.CreateDefaultTypeInfoFoundDayPatternFlag;
       logTag = tag;
       logCode = null;
-      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, logTag);
+      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, logTag);
       // Added only after the log entry, and only on the path where Contains returned false, so the
       // list holds no duplicates.
       self.IContributeServerContextSinkgetObjectFlags.Add(feature);
@@ -1387,7 +1387,7 @@ namespace ImageSequence.RegisterObjectBoundsetCreationTime
       string tag = self.CreateDefaultTypeInfoFoundDayPatternFlag;
       logTag = tag;
       logCode = null;
-      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, logTag);
+      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, logTag);
       exitKind = 0;
     }
 
@@ -1935,7 +1935,7 @@ namespace ImageSequence.RegisterObjectBoundsetCreationTime
       chars[23] = (char) (2080220224U ^ 2080220206U);
       string message = prefix + name + new string(chars);
       logCode = null;
-      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, null);
+      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, null);
       // Each of the two services is switched off and then on again for the device's Bluetooth
       // address. The order matters: all the disables come before the enables.
       global::ImageSequence.getSkipVerificationgetNumberGroupSeparator.ActiveWinS.SetStubDataIRegistrationServices(self.RaiseOnDeserializingEventCurrentlyExecutingTaskCount.BluetoothAddress, global::ImageSequence.getSkipVerificationgetNumberGroupSeparator.ActiveWinS.DelegateWrapperAddNamedPermissionSet, false);
@@ -2426,7 +2426,7 @@ namespace ImageSequence.RegisterObjectBoundsetCreationTime
       string tag = self.CreateDefaultTypeInfoFoundDayPatternFlag;
       logTag = tag;
       logCode = null;
-      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, logTag);
+      global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, logTag);
       exitKind = 0;
     }
 

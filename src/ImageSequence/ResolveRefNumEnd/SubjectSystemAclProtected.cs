@@ -45,7 +45,7 @@ namespace ImageSequence.ResolveRefNumEnd
 
 				char[] category = new char[] { (char)(105013948u ^ 105014000u), (char)(528771574u ^ 528771481u), (char)(43748492u ^ 43748603u), (char)(1391703075u ^ 1391703138u), (char)(854466735u ^ 854466778u), (char)(55496896u ^ 55496868u), (char)(1694101239u ^ 1694101150u), (char)(1137026352u ^ 1137026399u), (char)(1121313094u ^ 1121313034u), (char)(976864810u ^ 976864843u), (char)(1738753956u ^ 1738754000u), (char)(232356953u ^ 232356924u), (char)(486819635u ^ 486819677u), (char)(903001310u ^ 903001277u), (char)(1367461277u ^ 1367461348u), (char)(1631181132u ^ 1631181066u), (char)(292838344u ^ 292838317u), (char)(1208478495u ^ 1208478590u), (char)(2091298825u ^ 2091298941u), (char)(87200871u ^ 87200786u), (char)(1642767233u ^ 1642767347u), (char)(167994833u ^ 167994804u) };
 				buffer = category;
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logIntegerFlag, new string(category));
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logIntegerFlag, new string(category));
 
 				leaveState = 12;
 				finallyState = 8;
@@ -99,7 +99,7 @@ namespace ImageSequence.ResolveRefNumEnd
 
 				char[] category = new char[] { (char)(2043553110u ^ 2043553050u), (char)(389157516u ^ 389157603u), (char)(1226290570u ^ 1226290685u), (char)(1088689304u ^ 1088689369u), (char)(920246969u ^ 920246988u), (char)(1012648057u ^ 1012647965u), (char)(1925802548u ^ 1925802589u), (char)(2102859467u ^ 2102859428u), (char)(1639559820u ^ 1639559872u), (char)(1781844580u ^ 1781844485u), (char)(1779047805u ^ 1779047689u), (char)(913298960u ^ 913299061u), (char)(1268678859u ^ 1268678821u), (char)(147393691u ^ 147393784u), (char)(1466000660u ^ 1466000749u), (char)(1545556874u ^ 1545556940u), (char)(140732406u ^ 140732307u), (char)(1471313506u ^ 1471313411u), (char)(508590859u ^ 508590975u), (char)(2029440251u ^ 2029440142u), (char)(1978266253u ^ 1978266367u), (char)(1451694058u ^ 1451693967u) };
 				buffer = category;
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logIntegerFlag, new string(category));
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logIntegerFlag, new string(category));
 
 				// leaveState 0 ends the sequence after the stop message is logged.
 				leaveState = 0;
@@ -121,7 +121,7 @@ namespace ImageSequence.ResolveRefNumEnd
 
 				char[] category = new char[] { (char)(2125853822u ^ 2125853746u), (char)(1642204567u ^ 1642204664u), (char)(707587430u ^ 707587345u), (char)(920424516u ^ 920424453u), (char)(518779896u ^ 518779789u), (char)(1571699695u ^ 1571699595u), (char)(724100846u ^ 724100743u), (char)(353592736u ^ 353592783u), (char)(2024280817u ^ 2024280765u), (char)(1363344481u ^ 1363344384u), (char)(1680187993u ^ 1680187949u), (char)(515293726u ^ 515293819u), (char)(177132818u ^ 177132924u), (char)(288638442u ^ 288638345u), (char)(1042445189u ^ 1042445308u), (char)(1257907324u ^ 1257907258u), (char)(488258423u ^ 488258322u), (char)(659426728u ^ 659426761u), (char)(356116126u ^ 356116202u), (char)(464000335u ^ 464000314u), (char)(1802965005u ^ 1802965119u), (char)(1629993680u ^ 1629993653u) };
 				buffer = category;
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logIntegerFlag, new string(category));
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logIntegerFlag, new string(category));
 
 				nextState = 6;
 
@@ -150,7 +150,7 @@ namespace ImageSequence.ResolveRefNumEnd
 				buffer = category;
 				// Errors go through a different logger method from the informational entries
 				// above, with the same argument shape.
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, logIntegerFlag, new string(category));
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, logIntegerFlag, new string(category));
 
 				// Like the playback state, it leaves with leaveState 12 and finallyState 8, so
 				// cleanup in state 8 runs after an error too.

@@ -38,7 +38,7 @@ namespace ImageSequence.ResolveRefNumEnd
                     // and the log entry follows both.
                     InnerExceptionsRootScope();
                     getRequestedExecutionLevelUIAccessgetHashName(BluetoothAdapterCoreStates.SessionLock);
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("[unreadable text 1]", null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("[unreadable text 1]", null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
                     break;
             }
         }
@@ -57,7 +57,7 @@ namespace ImageSequence.ResolveRefNumEnd
                 IgnoreStrongNameSignatureSize.Start();
                 // Status is read after Start, so the log shows the state the watcher reached.
                 string message = string.Format("[unreadable text 2] {0}", IgnoreStrongNameSignatureSize.Status);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
             }
         }
 
@@ -69,12 +69,12 @@ namespace ImageSequence.ResolveRefNumEnd
         {
             if (TemplateTypeLibImporterFlags == null)
             {
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(string.Format("[unreadable text 3] {0}", state), null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(string.Format("[unreadable text 3] {0}", state), null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
                 return;
             }
 
             await TemplateTypeLibImporterFlags.SetStateAsync(state);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(string.Format("[unreadable text 4] {0}", state), null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(string.Format("[unreadable text 4] {0}", state), null, null, IsNetFxLegacySecurityPolicyGetSrcItfType);
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace ImageSequence.ResolveRefNumEnd
 				k = default(int?);
 				// The log call receives no numeric code (k is null) and tags the entry with the
 				// source name held on the owner.
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, k, j);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, k, j);
 				// With no tracked device id (null or empty) the flow goes to step 12 and skips the
 				// reconnect. Otherwise it goes to step 10 to compare ids.
 				b = (string.IsNullOrEmpty(g.getBestFitMappingIClientFormatterSink) ? 1 : 0) * 2 + 10;
@@ -159,7 +159,7 @@ namespace ImageSequence.ResolveRefNumEnd
 				string message = string.Format(new string(format), l.HResult, l.Message);
 				j = g.IsNetFxLegacySecurityPolicyGetSrcItfType;
 				k = default(int?);
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, k, j);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, k, j);
 				c = 30;
 				d = 17;
 			}

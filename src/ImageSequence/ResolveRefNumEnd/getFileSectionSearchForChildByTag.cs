@@ -117,7 +117,7 @@ namespace ImageSequence.ResolveRefNumEnd
             level = null;
             // Level is passed as null on purpose, which leaves the log call to use its own default
             // level.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, tag);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, tag);
             flow = 0;
         }
 
@@ -271,7 +271,7 @@ namespace ImageSequence.ResolveRefNumEnd
             string logTag = owner._logTag;
             tag = logTag;
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, tag);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, tag);
             // The delegate is copied to a local first. A handler removed between the null check
             // and Invoke therefore cannot cause a null reference.
             EventHandler <MagicPods.Bluetooth.BluetoothAdapterCoreStates> handler = owner._stateChanged;
@@ -423,7 +423,7 @@ namespace ImageSequence.ResolveRefNumEnd
             string logTag = owner._logTag;
             tag = logTag;
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, tag);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, tag);
             flow = 0;
         }
 
@@ -487,7 +487,7 @@ namespace ImageSequence.ResolveRefNumEnd
             string logTag = owner._logTag;
             tag = logTag;
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, tag);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, tag);
             flow = 0;
         }
 
@@ -546,7 +546,7 @@ namespace ImageSequence.ResolveRefNumEnd
             string logTag = owner._logTag;
             tag = logTag;
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, tag);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, tag);
             flow = 0;
         }
 

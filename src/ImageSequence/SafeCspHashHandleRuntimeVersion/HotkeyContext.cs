@@ -206,7 +206,7 @@ namespace ImageSequence.SafeCspHashHandleRuntimeVersion
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(modifiers, key);
             string text = string.Concat(parts);
             logContext = null;
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, logContext, null);
             // Leaves the update loop through exit 4 and resumes at 19, so the enumerator is
             // disposed before returning. An update never falls through to the add path.
             exit = 4;
@@ -372,7 +372,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameter
             buffer = obj;
             string text = new string((char[])buffer);
             logContext = null;
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, logContext, null);
             exit = 0;
         }
 
@@ -451,7 +451,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameter
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(created.Modifiers, created.Key);
             string text = string.Concat(parts);
             logContext = null;
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, logContext, null);
             exit = 0;
         }
 
@@ -636,7 +636,7 @@ global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameter
             parts[5] = ResolveRefNumEnd.ChunkNumberGetPathRoot.TTTControlCDelegateData(modifiers, key);
             string text = string.Concat(parts);
             logContext = null;
-global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, logContext, null);
+global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, logContext, null);
             // The same exit as an update, so the enumerator is disposed and no new entry is added.
             exit = 4;
             resume = 19;

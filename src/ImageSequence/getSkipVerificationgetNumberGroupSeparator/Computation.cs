@@ -632,7 +632,7 @@ private static bool GetDaysInYearSUPPORTED(ref int b, ref int c, ref int d, Syst
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )495933629u) ^ unchecked(( uint )495933646u)))));
             // The log call passes null and an empty Nullable<int> for its two middle arguments.
             // Only the message text and the tag vary.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new string(r));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new string(r));
             // After logging, the method reports the two objects as not equal.
             bool s = false;
             c = 0;
@@ -881,7 +881,7 @@ private static bool DaylightBiasIsInterface(ref int b, ref int c, ref int d, Sys
             ((char[])g)[((8))] = unchecked((char) (((unchecked(( uint )1445365576u) ^ unchecked(( uint )1445365545u)))));
             ((char[])g)[((9))] = unchecked((char) (((unchecked(( uint )1238930524u) ^ unchecked(( uint )1238930480u)))));
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )180906198u) ^ unchecked(( uint )180906149u)))));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(r, null, s, new string(t));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(r, null, s, new string(t));
             bool o = false;
             // A differing battery value sets the result to false.
             k = o;
@@ -1266,7 +1266,7 @@ private static bool ReadWriteTaskDigestAlgorithm(ref int b, ref int c, ref int d
             ((char[])g)[((8))] = unchecked((char) (((unchecked(( uint )1157903445u) ^ unchecked(( uint )1157903412u)))));
             ((char[])g)[((9))] = unchecked((char) (((unchecked(( uint )2138820378u) ^ unchecked(( uint )2138820470u)))));
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )1678412230u) ^ unchecked(( uint )1678412213u)))));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new string(r));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new string(r));
             // After logging, the method reports the two objects as not equal.
             bool s = false;
             c = 0;
@@ -1455,7 +1455,7 @@ private static bool UIntPtrArrayTypeInfoIsGenericMethod(ref int b, ref int c, re
             ((char[])g)[((8))] = unchecked((char) (((unchecked(( uint )1746005899u) ^ unchecked(( uint )1746005994u)))));
             ((char[])g)[((9))] = unchecked((char) (((unchecked(( uint )1793815198u) ^ unchecked(( uint )1793815282u)))));
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )1525237086u) ^ unchecked(( uint )1525237037u)))));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new string(r));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new string(r));
             // After logging, the method reports the two objects as not equal.
             bool s = false;
             c = 0;
@@ -1544,7 +1544,7 @@ private static bool BeginCriticalRegionDateTimeFormat(ref int b, ref int c, ref 
             ((char[])g)[((8))] = unchecked((char) (((unchecked(( uint )503498296u) ^ unchecked(( uint )503498329u)))));
             ((char[])g)[((9))] = unchecked((char) (((unchecked(( uint )956589524u) ^ unchecked(( uint )956589496u)))));
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )200250651u) ^ unchecked(( uint )200250728u)))));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new string(r));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new string(r));
             // After logging, the method reports the two objects as not equal.
             bool s = false;
             c = 0;
@@ -1886,7 +1886,7 @@ private static bool DescriptionMetadataErrorReportUrlTokenVirtualizationAllowed(
             ((char[])g)[((8))] = unchecked((char) (((unchecked(( uint )1593591751u) ^ unchecked(( uint )1593591718u)))));
             ((char[])g)[((9))] = unchecked((char) (((unchecked(( uint )1222305813u) ^ unchecked(( uint )1222305913u)))));
             ((char[])g)[((10))] = unchecked((char) (((unchecked(( uint )621677628u) ^ unchecked(( uint )621677647u)))));
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(r, null, s, new string(t));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(r, null, s, new string(t));
             bool o = false;
             // A missing key also makes the result false and exits by way of state 126.
             k = o;

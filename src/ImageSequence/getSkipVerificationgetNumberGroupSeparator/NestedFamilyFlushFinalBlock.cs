@@ -34,12 +34,12 @@ namespace ImageSequence.getSkipVerificationgetNumberGroupSeparator
                 MagicPods.Pages.BeginChildrenCallbackParallelFor.TEraTokenCMSASSEMBLYREFERENCEFLAG.RelativeSearchPathgetDomainPolicy(targetDeviceId, 1u);
 
                 string message = string.Format(SwitchedLogFormat, headphone?.Name, state);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, null, LogCategory);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, null, LogCategory);
             }
             else
             {
                 string message = string.Format(UnchangedLogFormat, headphone?.Name, state);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, null, LogCategory);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, null, LogCategory);
             }
         }
 
@@ -104,7 +104,7 @@ namespace ImageSequence.getSkipVerificationgetNumberGroupSeparator
                 // The other state only logs that hands-free is still the default; no switch is
                 // attempted.
                 string message = string.Concat(headphone?.Name, HandsfreeLogPrefix, headphone?.Handsfree?.DeviceId, HandsfreeLogSuffix);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, null, LogCategory);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, null, LogCategory);
             }
         }
 

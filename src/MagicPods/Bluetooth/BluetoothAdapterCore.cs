@@ -30,7 +30,7 @@ namespace MagicPods.Bluetooth
                 if (ex.HResult != ElementNotFound)
                 {
                     string message = string.Format("Magic pods try discover a software.CSC unique serial nummer:SERIAL_PLACEHOLDER Exception:{0} {1}", ex.HResult, ex.Message);
-                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, null, null);
+                    NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, null, null);
                 }
             }
             return radio;

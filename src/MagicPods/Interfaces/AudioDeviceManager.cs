@@ -183,7 +183,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             string message = string.Concat(new string(prefix), hardwareId);
             // A null level is passed so the logger picks its own default level.
             logLevel = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logLevel, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logLevel, null);
             // MoveNext is called after logging, so every ID including the last is written before
             // the loop ends (136).
             state = hardwareIdEnumerator.MoveNext() ? 134 : 136;

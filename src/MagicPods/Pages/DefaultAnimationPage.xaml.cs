@@ -28,13 +28,13 @@ namespace MagicPods.Pages
 			this.window.AirpodsInfo.PropertyChanged += new PropertyChangedEventHandler(this.OnAirpodsInfoPropertyChanged);
 			this.ApplyResources();
 			this.UpdateDeviceName();
-			ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage video load started", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("DefaultAnimationPage video load started", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
 			this.PlayAnimation();
-			ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage video load ended", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("DefaultAnimationPage video load ended", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
 			this.UpdateBatteryFromDevice();
 			this.UpdateConnectButton();
 			this.connectButton.Visibility = (this.window.ShowConnectButton ? Visibility.Visible : Visibility.Collapsed);
-			ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("DefaultAnimationPage Page loaded.", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("DefaultAnimationPage Page loaded.", null, null, string.Format("Timer {0}", this.window.RenderTimeStopWatch.ElapsedMilliseconds));
 		}
 
 		private void UpdateDeviceName()

@@ -68,7 +68,7 @@ namespace MagicPodsUI.Services
 				(char)(1880098408u ^ 1880098317u),
 				(char)(310741732u ^ 310741632u)
 			});
-			Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, null, _logTag);
+			Logger.LogDebug(message, null, null, _logTag);
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace MagicPodsUI.Services
 					(char)(1638538449u ^ 1638538420u),
 					(char)(1173629670u ^ 1173629576u)
 				});
-				Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, null, null);
+				Logger.LogInfo(message, null, null, null);
 			}
 			else if (reason == SessionSwitchReason.SessionUnlock)
 			{
@@ -209,7 +209,7 @@ namespace MagicPodsUI.Services
 					(char)(2005429771u ^ 2005429870u),
 					(char)(764256089u ^ 764256055u)
 				});
-				Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, null, null);
+				Logger.LogInfo(message, null, null, null);
 			}
 		}
 	}

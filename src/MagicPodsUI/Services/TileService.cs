@@ -50,7 +50,7 @@ namespace MagicPodsUI.Services
 				(char)(1930579271u ^ 1930579234u),
 				(char)(1517760517u ^ 1517760609u)
 			});
-			Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, null, _logTag);
+			Logger.LogDebug(message, null, null, _logTag);
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace MagicPodsUI.Services
 					(char)(1947041149u ^ 1947041048u),
 					(char)(2106718382u ^ 2106718410u)
 				});
-				Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, null, _logTag);
+				Logger.LogInfo(message, null, null, _logTag);
 			}
 			else
 			{
@@ -154,7 +154,7 @@ namespace MagicPodsUI.Services
 					(char)(2030495215u ^ 2030495114u),
 					(char)(2128705919u ^ 2128705804u)
 				});
-				Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, null, _logTag);
+				Logger.LogDebug(message, null, null, _logTag);
 			}
 		}
 	}

@@ -72,7 +72,7 @@ namespace NAudio.CoreAudioApi
                 ((char[])buffer)[17] = (char)(1872789864U^1872789777U);
                 // The second argument is always null and the code is always null in these log
                 // calls.
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, logCode, new string((char[])chars));
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, logCode, new string((char[])chars));
 
                 // Outcome 20 together with flags 16 marks a logged failure. Every log step and
                 // EndWithError set both values together.
@@ -138,7 +138,7 @@ namespace NAudio.CoreAudioApi
                 ((char[])buffer)[19] = (char)(289261575U^289261678U);
                 ((char[])buffer)[20] = (char)(1457744847U^1457744825U);
                 ((char[])buffer)[21] = (char)(1143650732U^1143650761U);
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, logCode, new string((char[])chars));
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, logCode, new string((char[])chars));
 
                 outcome = 20;
                 flags = 16;
@@ -374,7 +374,7 @@ namespace NAudio.CoreAudioApi
                 ((char[])buffer)[15] = (char)(1790980873U^1790980987U);
                 ((char[])buffer)[16] = (char)(2034699088U^2034699044U);
                 ((char[])buffer)[17] = (char)(1872789864U^1872789777U);
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, logCode, new string((char[])chars));
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, logCode, new string((char[])chars));
 
                 outcome = 20;
                 flags = 16;
@@ -418,7 +418,7 @@ namespace NAudio.CoreAudioApi
                 ((char[])buffer)[19] = (char)(289261575U^289261678U);
                 ((char[])buffer)[20] = (char)(1457744847U^1457744825U);
                 ((char[])buffer)[21] = (char)(1143650732U^1143650761U);
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, logCode, new string((char[])chars));
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, logCode, new string((char[])chars));
 
                 outcome = 20;
                 flags = 16;

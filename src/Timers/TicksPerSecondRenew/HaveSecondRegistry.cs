@@ -278,7 +278,7 @@ namespace Timers.TicksPerSecondRenew
 
             var synхronizeionesetDefaultRequestSetConvertimLDIY =
                 global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
-                    .PolicyRightsIsDynamic
+                    .LogFolder
                     .Path;
 
             var randomValuesSetToken = Path.Combine(synхronizeionesetDefaultRequestSetConvertimLDIY,
@@ -305,7 +305,7 @@ namespace Timers.TicksPerSecondRenew
                 (char)(539679144u ^ 539679224u), (char)(573062975u ^ 573062989u), (char)(1494850569u ^ 1494850662u), (char)(1307881762u ^ 1307881797u),
                 (char)(137158991u ^ 137158973u), (char)(1337425428u ^ 1337425525u), (char)(776352710u ^ 776352683u), (char)(1451603044u ^ 1451602967u)
             };
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DeniedPermissionsgetContext(ldlocListBitmapg, null, l, new string(g as char[]));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogTrace(ldlocListBitmapg, null, l, new string(g as char[]));
             b = 31;
             return default(List<GetFieldSigHelperITypeLibConverter>);
         }
@@ -480,7 +480,7 @@ namespace Timers.TicksPerSecondRenew
 
             j = default(int?);
             global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
-                .KeyContainerPermissionAttributegetSecurityZone(peSigGetRedirectedFurthestPointerObjAssemblyRefergetFullName, null, j, null);
+                .LogError(peSigGetRedirectedFurthestPointerObjAssemblyRefergetFullName, null, j, null);
             var newSmithWriteFileInternaldecoderInErrorModequering =
                 (string.Empty);
 
@@ -810,7 +810,7 @@ namespace Timers.TicksPerSecondRenew
                 (char)(1986103915u ^ 1986103867u), (char)(1296966559u ^ 1296966637u), (char)(993716301u ^ 993716258u), (char)(1877434928u ^ 1877434967u),
                 (char)(489974916u ^ 489975030u), (char)(1356787603u ^ 1356787698u), (char)(893884472u ^ 893884501u), (char)(1871288056u ^ 1871287947u)
             };
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.DeniedPermissionsgetContext(logMessage, null, l, new string(g as char[]));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogTrace(logMessage, null, l, new string(g as char[]));
             var app = new GetFieldSigHelperITypeLibConverter();
             m = app;
             m.AppUserModelID = k;

@@ -41,7 +41,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive
             var logLevel = level;
             // The buffer is reused for the second string passed to the logger.
             buffer = new char[] { (char)(789366195 ^ 789366270), (char)(1622883454 ^ 1622883345), (char)(911720581 ^ 911720688), (char)(947147137 ^ 947147250), (char)(804442091 ^ 804441998), (char)(390473892 ^ 390473965), (char)(570646480 ^ 570646462), (char)(962242499 ^ 962242469), (char)(2052374637 ^ 2052374530) };
-            GetFilterAsTuplegetStackBehaviourPush(message, null, logLevel, new string((char[])buffer));
+            LogInfo(message, null, logLevel, new string((char[])buffer));
             var result = point;
             // exitState 4 marks the run as finished, and the point returned here becomes the
             // method's result.
@@ -59,7 +59,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive
             level = null;
             var logLevel = level;
             buffer = new char[] { (char)(789366195 ^ 789366270), (char)(1622883454 ^ 1622883345), (char)(911720581 ^ 911720688), (char)(947147137 ^ 947147250), (char)(804442091 ^ 804441998), (char)(390473892 ^ 390473965), (char)(570646480 ^ 570646462), (char)(962242499 ^ 962242469), (char)(2052374637 ^ 2052374530) };
-            GetFilterAsTuplegetStackBehaviourPush(message, null, logLevel, new string((char[])buffer));
+            LogInfo(message, null, logLevel, new string((char[])buffer));
             // The result is a copy of point made after logging, so it matches the values that were
             // written out.
             var result = point;

@@ -37,7 +37,7 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
 
             // firstKey is reset to null here, so no value is left over from an earlier call.
             int? firstVK = firstKey = null;
-            LogWriter.KeyContainerPermissionAttributegetSecurityZone(msg, null, firstVK, new string((char[])(buffer = new char[]
+            LogWriter.LogError(msg, null, firstVK, new string((char[])(buffer = new char[]
             {
                 (char)(1829765492u ^ 1829765415u), (char)(814694132u ^ 814694019u), (char)(1869356602u ^ 1869356627u), (char)(110078753u ^ 110078805u),
                 (char)(1179011383u ^ 1179011412u), (char)(801492152u ^ 801492176u), (char)(958980269u ^ 958980332u), (char)(447451861u ^ 447451808u),
@@ -71,7 +71,7 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
             })), (object)owner.BeginGetResponseXmlNsForClrTypeWithNs?.Name, mode);
 
             int? firstVK = firstKey = null;
-            LogWriter.IidParameterIndexAltDirectorySeparatorChar(msg, null, firstVK, new string((char[])(buffer = new char[]
+            LogWriter.LogDebug(msg, null, firstVK, new string((char[])(buffer = new char[]
             {
                 (char)(2132173453u ^ 2132173534u), (char)(523850376u ^ 523850495u), (char)(234177786u ^ 234177683u), (char)(1447013898u ^ 1447014014u),
                 (char)(1385811644u ^ 1385811679u), (char)(1454023938u ^ 1454024042u), (char)(1266653927u ^ 1266653862u), (char)(1252939904u ^ 1252940021u),
@@ -315,7 +315,7 @@ namespace MagicPods.Interfaces.GetCertHashDynamicBase
                 var text = string.Concat(name, nameSuffix, handsfreeId, idSuffix);
 
                 int? firstVK = firstKey = null;
-                LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, firstVK, new string((char[])(buffer = new char[]
+                LogWriter.LogDebug(text, null, firstVK, new string((char[])(buffer = new char[]
                 {
                     (char)(399894424u ^ 399894475u), (char)(1233400088u ^ 1233400175u), (char)(1846714583u ^ 1846714558u), (char)(171287207u ^ 171287251u),
                     (char)(1161439372u ^ 1161439471u), (char)(247816873u ^ 247816897u), (char)(1770082534u ^ 1770082471u), (char)(1743280013u ^ 1743280120u),

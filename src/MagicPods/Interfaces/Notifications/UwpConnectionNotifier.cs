@@ -379,7 +379,7 @@ internal partial class UwpConnectionNotifier
 
         ((char[]) g)[26] = unchecked ((char)(669384997u ^ 669385047u));
 
-        Logger.GetFilterAsTuplegetStackBehaviourPush(n, null, o, new string(p));
+        Logger.LogInfo(n, null, o, new string(p));
 
         // c = 0 lets the caller continue after logging. The battery message has already been sent
         // by this point, so a logging failure cannot suppress it.

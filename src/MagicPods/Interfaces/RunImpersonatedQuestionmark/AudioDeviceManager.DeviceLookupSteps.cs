@@ -265,7 +265,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 				(char)(762399077 ^ 762398998)
 			};
 			j = caption;
-			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(value, null, level, new string(caption));
+			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(value, null, level, new string(caption));
 			c = 4;
 			d = 205;
 			return default(Dictionary<string, string>);
@@ -380,7 +380,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 			// All) that was searched.
 			string message = string.Format(new string(format), (object)k);
 			h = default(int?);
-			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, h, null);
+			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, h, null);
 			c = 0;
 			// Returning null, not an endpoint, is how callers learn the lookup failed after the
 			// message is logged.

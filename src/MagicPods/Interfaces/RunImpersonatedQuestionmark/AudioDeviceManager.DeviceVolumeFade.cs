@@ -141,7 +141,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 pending = default;
                 // The notice gets the built text and nulls for its other arguments. The nullable
                 // argument is deliberately left without a value.
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, pending, null);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, pending, null);
                 exit = 44; target = 38;
             }
             static void mdataRightToLeftArabic(ref int next, ref int exit, ref int target, Exception exception, ref int state, ref object boxed, ref MMDevice device, ref float delta, ref float volume, ref int? pending, ref TaskAwaiter awaiter, ref int step, ref Exception error, ref getServicePackMajorCollectionCount machine)

@@ -389,7 +389,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 unchecked((char)(1385954160u ^ 1385954069u))
             };
             buffer = sourceChars;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, num, new string((char[])sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, num, new string((char[])sourceChars));
             // exitKind 0 ends the logging step with nothing more to do.
             exitKind = 0;
         }
@@ -437,7 +437,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             // depends on the machine's settings.
             string entry = processName + separator + peakLevel.ToString();
             level = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(entry, null, level, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(entry, null, level, null);
             // The name is read again from the process rather than reusing the earlier value, and
             // is checked for null on its own.
             string currentProcessName = session2.Process?.ProcessName;

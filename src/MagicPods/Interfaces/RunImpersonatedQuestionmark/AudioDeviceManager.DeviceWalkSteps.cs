@@ -33,7 +33,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             // a specific device.
             string message = string.Concat("Try to get AudioHardwareID from ", deviceId);
             logArgument = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logArgument, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logArgument, null);
             // A new enumerator is created for each hardware-id lookup, so the lookup does not
             // depend on any enumerator owned by the caller.
             deviceEnumerator = new MMDeviceEnumerator();
@@ -45,7 +45,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
         {
             string message = string.Format("Attempt {0} to SearchAudioEndpoint", attempt);
             logArgument = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logArgument, "AudioControl");
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logArgument, "AudioControl");
             // Each failed search attempt is logged with its number and followed by a 250 ms pause
             // before the flow goes back to block 101 to search again. For example, four failed
             // attempts add about one second of waiting.
@@ -73,7 +73,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             logArgument = null;
             // With no device available, this logs the fact, returns null and leaves through exit
             // kind 12 to target 8. The caller therefore gets null rather than an exception.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone("No available audio devices", null, logArgument, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError("No available audio devices", null, logArgument, null);
             exitKind = 12;
             leaveTarget = 8;
             return null;
@@ -170,7 +170,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             logArgument = null;
             // This is the same "no devices" path taken when looking up by id, but it leaves
             // through exit kind 4 to target 18.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone("No available audio devices", null, logArgument, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError("No available audio devices", null, logArgument, null);
             exitKind = 4;
             leaveTarget = 18;
             return null;

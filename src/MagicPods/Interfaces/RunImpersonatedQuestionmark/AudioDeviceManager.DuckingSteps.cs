@@ -477,7 +477,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             ((char[])vaLUE)[10] = unchecked((char)(601987386u ^ 601987413u));
             ((char[])vaLUE)[11] = unchecked((char)(1065401275u ^ 1065401303u));
             string filter = new string(array1);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(log, null, pid, filter);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(log, null, pid, filter);
 
             // Starts a new thread for every call, and nothing joins or waits on it. This method
             // returns and moves on to its next state while the thread may still be running.

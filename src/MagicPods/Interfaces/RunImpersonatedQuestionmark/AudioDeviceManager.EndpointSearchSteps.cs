@@ -183,7 +183,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             ((char[]) buffer)[20] = (char) (2119294449u ^ 2119294354u);
             ((char[]) buffer)[21] = (char) (595773844u ^ 595773937u);
             // The timing entry is logged with no exception attached.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(
                 message,
                 null, logCode, new string((char[]) buffer));
             // A leaveState of 0 ends the flow after logging.
@@ -522,7 +522,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             ((char[]) buffer)[17] = (char) (144986170u ^ 144986185u);
             // The error is logged with no exception object attached. Only its message and HResult
             // reach the log.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(
                 message, null,
                 logCode, new string((char[]) buffer));
             // After logging, the flow continues through leave state 6 with handler 141, and the

@@ -128,7 +128,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 
             // Logs the formatted session line together with a second string that is built from its
             // own char buffer.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, pid, new string(source));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, pid, new string(source));
 
             // Starts the closure's work on a new thread so this step does not wait for it.
             // Whatever that work touches must tolerate running alongside the rest of the state
@@ -183,7 +183,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
 
             pid = null;
 
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pid, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pid, null);
 
             action = 0;
 
@@ -411,7 +411,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             // The process ID is cleared so that this log entry carries no process ID.
             pid = null;
 
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, pid, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, pid, null);
 
             action = 4;
 

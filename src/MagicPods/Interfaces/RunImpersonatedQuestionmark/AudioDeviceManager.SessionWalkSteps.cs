@@ -158,7 +158,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 '7',
                 '\u0012'
             };
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text3, null, value, new string(chars2));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text3, null, value, new string(chars2));
             // The next state is set to 160, with num2 set to 4.
             num2 = 4;
             num3 = 160;
@@ -250,7 +250,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             string text2 = string.Format("{0} {1}", obj3.HResult, obj3.Message);
             num5 = null;
             // Logged with both the nullable value and the last argument as null.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text2, null, num5, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text2, null, num5, null);
             // The next state is set to 84, with num2 set to 4.
             num2 = 4;
             num3 = 84;

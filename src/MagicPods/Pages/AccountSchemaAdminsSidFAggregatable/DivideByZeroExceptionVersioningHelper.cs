@@ -474,7 +474,7 @@ namespace MagicPods.Pages.AccountSchemaAdminsSidFAggregatable
 				h = default(int?);
 				// Logged with no extra data and no numeric code. Only the text and the source name
 				// are sent.
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, h, l);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, h, l);
 				// A failed connection yields false. The connection field is not set here.
 				bool flag = false;
 				m = flag;
@@ -930,7 +930,7 @@ namespace MagicPods.Pages.AccountSchemaAdminsSidFAggregatable
 				string vmTpInitializedEvidenceCollection = DivideByZeroExceptionVersioningHelper.vmTpInitializedEvidenceCollection;
 				l = vmTpInitializedEvidenceCollection;
 				m = default(int?);
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, m, l);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, m, l);
 				c = 22;
 				d = 14;
 			}

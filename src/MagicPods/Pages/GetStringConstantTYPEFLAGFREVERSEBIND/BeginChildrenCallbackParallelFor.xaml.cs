@@ -56,7 +56,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             await CreateFallbackBufferSecurityInfrastructure.WaitAsync();
             try
             {
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush("Device " + args.Id + " was removed", null, null, UseNewMaxArraySizeAnnotation);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo("Device " + args.Id + " was removed", null, null, UseNewMaxArraySizeAnnotation);
                 // Entries with a null value or a different Id are skipped, so a removal for an
                 // unknown Id leaves the list unchanged.
                 foreach (MagicPods.Pages.BeginChildrenCallbackParallelFor.FailedAccessTaskWaitContinuationStarted device in EventSinkHelperWritergetIsMailNewsSave)
@@ -65,7 +65,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                     {
                         continue;
                     }
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(" was removed", null, null, UseNewMaxArraySizeAnnotation);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(" was removed", null, null, UseNewMaxArraySizeAnnotation);
                     // Only the first entry that matches the Id is removed. If the same Id appears
                     // twice, the second entry stays in the list.
                     EventSinkHelperWritergetIsMailNewsSave.Remove(device);
@@ -78,7 +78,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             {
                 // Log the HResult next to the message, so that failures from the Windows Runtime
                 // can still be told apart.
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(string.Format("{0} {1}", ex.HResult, ex.Message), null, null, UseNewMaxArraySizeAnnotation);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(string.Format("{0} {1}", ex.HResult, ex.Message), null, null, UseNewMaxArraySizeAnnotation);
             }
             finally
             {

@@ -96,7 +96,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
    // No numeric code goes with this log entry. The second argument is null and the source tag
    // comes from the owner.
    code = default;
-   global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+   global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
    leave = 0;
   }
 
@@ -250,7 +250,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
     string tag = owner.UseNewMaxArraySizeAnnotation;
     source = tag;
     code = default;
-    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(
      message, null, code, source);
     // Resolution starts while the lock is held, so other device handlers queue behind it until it
     // finishes.
@@ -691,7 +691,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
     var tag = owner.UseNewMaxArraySizeAnnotation;
     source = tag;
     code = default;
-    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(
      message, null, code, source);
     leave = 30;
     target = 16;

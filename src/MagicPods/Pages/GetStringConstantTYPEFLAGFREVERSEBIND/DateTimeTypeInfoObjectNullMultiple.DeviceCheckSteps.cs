@@ -85,7 +85,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 // A null level is passed on purpose, so the logger gets no explicit level for this
                 // line.
                 level = null;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, tag);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, tag);
                 // The enumerator is created here and only advanced from step 20 onward. Current is
                 // not valid until MoveNext has returned true.
                 serviceIdEnumerator = serviceIds.GetEnumerator();
@@ -164,7 +164,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string useNewMaxArraySizeAnnotation = owner.UseNewMaxArraySizeAnnotation;
                 tag = useNewMaxArraySizeAnnotation;
                 level = null;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, tag);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, tag);
                 // True continues the loop at step 21, and false ends it at step 23. An empty
                 // collection therefore never reaches the log call above.
                 int num = (serviceIdEnumerator.MoveNext() ? 1 : 0);

@@ -59,7 +59,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string set = this.UseNewMaxArraySizeAnnotation;
                 string m = set;
                 int? nullable = default;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(s1, null, nullable, m);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(s1, null, nullable, m);
             }
             catch (Exception ex)
             {
@@ -78,7 +78,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string set1 = this.UseNewMaxArraySizeAnnotation;
                 string m1 = set1;
                 int? nullable4 = default;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(str, null, nullable4, m1);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(str, null, nullable4, m1);
             }
             finally
             {
@@ -123,7 +123,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                         string set1 = this.UseNewMaxArraySizeAnnotation;
                         string m1 = set1;
                         int? nullable4 = default;
-                        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(str, null, nullable4, m1);
+                        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(str, null, nullable4, m1);
                         // The break is required: removing from the collection inside its own
                         // foreach would make the next MoveNext throw, so only the first device
                         // with a matching Id is removed.

@@ -244,7 +244,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 text = source;
                 // The log call is given a null code.
                 code = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, text);
                 exitAction = 19;
                 exitTarget = 13;
             }
@@ -342,7 +342,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string source = owner.UseNewMaxArraySizeAnnotation;
                 text = source;
                 code = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, text);
                 AudioEndpointInfo endpoint = machine.DecoderAssembly;
                 result = endpoint;
                 exitAction = 19;

@@ -60,7 +60,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
         caller = callerName;
         // The line number is passed as null. Only the caller name comes from the owner.
         line = null;
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, line, caller);
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, line, caller);
         // Starts a fresh endpoint lookup for the capture (recording) data flow. The awaiter
         // replaces the one that was just consumed, so the earlier lookup must be finished before
         // this point.
@@ -299,7 +299,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
         line = null;
         // This uses a different logging call from the endpoint message in the other block, with
         // the same null line number and caller name.
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, line, caller);
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, line, caller);
         // The enumerator is kept in the shared locals so that the loop blocks, starting at block
         // 20, can advance it across dispatcher steps.
         IEnumerator<Guid> enumerator = serviceIds.GetEnumerator();

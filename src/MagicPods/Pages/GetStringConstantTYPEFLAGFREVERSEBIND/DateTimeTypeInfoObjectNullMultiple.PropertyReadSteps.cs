@@ -203,7 +203,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 // The owner's current text is passed as the log message; no code is attached.
                 message = owner.UseNewMaxArraySizeAnnotation;
                 code = null;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, code, message);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, code, message);
                 // The awaiter is kept in a ref slot so that the resume step can read its result
                 // after suspension.
                 awaiter = owner.MscorlibDictionaryDebugViewgetIsFixedDateRule(machine.getIsBrowserSaveExSel.BluetoothAddress).GetAwaiter();

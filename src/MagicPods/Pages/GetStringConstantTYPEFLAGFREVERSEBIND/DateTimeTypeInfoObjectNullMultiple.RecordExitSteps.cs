@@ -28,7 +28,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 // No numeric value goes with this entry; the nullable is reset to no value before
                 // each call.
                 optionalValue = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, optionalValue, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, optionalValue, text);
                 char[] prefix = new char[31]
                 {
                     (char) (940223804U ^ 940223871U), (char) (490294797U ^ 490294892U),
@@ -62,7 +62,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
                 string entry = string.Concat(new string(prefix), deviceName, new string(separator), machine.SymbolTypeObjectType.Id);
                 text = owner.UseNewMaxArraySizeAnnotation;
                 optionalValue = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(entry, null, optionalValue, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(entry, null, optionalValue, text);
                 // A null result tells the caller that this device produced nothing. It leaves
                 // through the same exit (72, resuming at 61) as the normal path that sets
                 // pendingResult.

@@ -68,7 +68,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
 				// An empty int? is passed as the optional numeric argument, so the log entry
 				// carries no number.
 				m = default(int?);
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(str, null, m, null);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(str, null, m, null);
 				// Clearing n here means the next step does not see an entry left over from an
 				// earlier pass.
 				n = null;
@@ -129,7 +129,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
 				m = default(int?);
 				// The log call gets the fixed text, no object, an empty int? and the stored value
 				// l as its last argument.
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(str, null, m, l);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(str, null, m, l);
 				// The lookup asks only for DataFlow.Capture, so render endpoints are never
 				// returned here. The awaiter is kept in v so the machine can suspend on it if it
 				// has not finished.

@@ -129,7 +129,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             // g is cleared on purpose and passed as the third argument alongside the shared name
             // in f.
             g = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(i, null, g, f);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(i, null, g, f);
             c = 0;
         }
 
@@ -310,7 +310,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             string k = i.UseNewMaxArraySizeAnnotation;
             f = k;
             g = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, g, f);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, g, f);
             c = 0;
         }
 
@@ -444,7 +444,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             g = null;
             // Same call shape as the per-device message: no second argument, g null, and the
             // shared name passed through f.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(j, null, g, f);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(j, null, g, f);
             c = 0;
         }
 

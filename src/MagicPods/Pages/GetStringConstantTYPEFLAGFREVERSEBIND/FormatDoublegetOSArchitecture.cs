@@ -128,7 +128,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             // The level is cleared before the call, so the helper always receives null for it from
             // this path, never a value left over from an earlier pass.
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(name, null, level, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(name, null, level, null);
             // resume 0 sends control to a different continuation from the icon handlers, which use
             // 21.
             resume = 0;
@@ -305,7 +305,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND
             ((Char[])buffer)[43] = unchecked((char)(586334382U ^ 586334402U));
             String name = new string((Char[])buffer);
             level = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(name, null, level, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(name, null, level, null);
             resume = 0;
             return;
         }

@@ -38,7 +38,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND {
                 ((char[])(h))[23] = ((char)(312355499 ^ 312355520));
                 l = g.UseNewMaxArraySizeAnnotation;
                 m = default(System.Nullable<int>);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string(((char[])(h))), null, m, l);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string(((char[])(h))), null, m, l);
                 v = g.AsymmetricKeyExchangeDeformatterISTOREENUMASSEMBLIESFLAGMATCHSERVICING(z.getItemPublicationOnly, MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE.CallerResolvedReferencesListDirectory.DeformatterAlgorithmFreeBuffer, CSCore.CoreAudioAPI.DataFlow.Render).GetAwaiter();
                 b = ((v.IsCompleted ? 1 : 0) * 2 + 42);
             }
@@ -88,7 +88,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND {
                 string address = MagicPods.Pages.GetFuncIndexOfMemIdgetAssemblyQualifiedName.MethodSemanticsAttributescreationOptionsForReplicas.getNoneITracingStatusChangedEventArgs(z.getIsBrowserSaveExSel.BluetoothAddress);
                 l = g.UseNewMaxArraySizeAnnotation;
                 m = default(System.Nullable<int>);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, address, m, l);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, address, m, l);
                 n = w;
                 c = 72;
                 d = 61;

@@ -174,7 +174,7 @@ namespace MagicPods.Pages.GetStringConstantTYPEFLAGFREVERSEBIND {
 			}));
 			// The second argument is passed as null. The last argument is built from the second
 			// character buffer.
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, (string)null, notificationDuration, new global::System.String((global::System.Char[])buffer));
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, (string)null, notificationDuration, new global::System.String((global::System.Char[])buffer));
 			status = 0;
 		}
 	}

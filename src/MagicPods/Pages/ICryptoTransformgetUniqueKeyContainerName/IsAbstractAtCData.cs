@@ -56,7 +56,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
             result = 0;
         }
 
@@ -78,7 +78,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             result = 0;
         }
 
@@ -138,7 +138,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             result = 0;
         }
 
@@ -218,7 +218,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 string message = new string((char[]) chars);
                 source = self.CreateLinkedTokenSourcegetStartOffset;
                 code = null;
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
                 result = 0;
             }
         }
@@ -253,7 +253,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             result = 0;
         }
 
@@ -305,7 +305,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             result = 0;
         }
 
@@ -339,7 +339,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string message = new string((char[]) chars);
             source = self.CreateLinkedTokenSourcegetStartOffset;
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
             result = 0;
         }
 

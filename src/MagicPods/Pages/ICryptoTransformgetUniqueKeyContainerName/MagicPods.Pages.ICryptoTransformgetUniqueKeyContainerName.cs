@@ -86,7 +86,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = name + new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             next = 27;
         }
         private static void StatusCastMonitor(ref int next, ref int control, ref int resume, ref object buffer, ref string logSource, ref int? logCode, ref TrayIconState iconState, ref string iconText, ref Headphones device, ref AdvancedBluetoothDeviceConnectionStatus status, ref DeviceMonitor monitor, FixedBufferAttributeAM self, object sender)
@@ -193,7 +193,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void MessageRemoveDevice(ref int next, ref int control, ref int resume, ref bool refreshed, ref Headphones device, ref object buffer, ref string logSource, ref int? logCode, object message, FixedBufferAttributeAM self)
@@ -222,7 +222,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void DeviceRemoveAndRefresh(ref int next, ref int control, ref int resume, ref Headphones device, ref object buffer, object message, FixedBufferAttributeAM self)
@@ -290,7 +290,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             next = 27;
         }
         private static void AdapterShowState3(ref int next, ref int control, ref int resume, ref object buffer, BluetoothAdapterCoreStates adapterState, FixedBufferAttributeAM self)
@@ -310,7 +310,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer) + BatteryText.CurrentThreadZeros(levels);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void StatusApplyIcon(ref int next, ref int control, ref int resume, ref object buffer, ref string logSource, ref int? logCode, ref TrayIconState iconState, ref string iconText, ref Headphones device, ref AdvancedBluetoothDeviceConnectionStatus status, ref DeviceMonitor monitor, FixedBufferAttributeAM self, object sender)
@@ -320,7 +320,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void AddDoubleClick(ref int next, ref int control, ref int resume, FixedBufferAttributeAM self, EventHandler handler)
@@ -400,7 +400,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void DeviceCheckReset(ref int next, ref int control, ref int resume, ref Headphones device, ref object buffer, object message, FixedBufferAttributeAM self)
@@ -414,7 +414,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             // Logging happens on both paths; only the step that follows depends on the refresh
             // result.
             next = refreshed ? 29 : 28;
@@ -429,7 +429,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer) + BatteryText.CurrentThreadZeros(levels);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void StatusPrepare(ref int next, ref int control, ref int resume, ref object buffer, ref string logSource, ref int? logCode, ref TrayIconState iconState, ref string iconText, ref Headphones device, ref AdvancedBluetoothDeviceConnectionStatus status, ref DeviceMonitor monitor, FixedBufferAttributeAM self, object sender)
@@ -563,7 +563,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = name + new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             next = refreshed ? 29 : 28;
         }
         private static void AdapterShowState6Again(ref int next, ref int control, ref int resume, ref object buffer, BluetoothAdapterCoreStates adapterState, FixedBufferAttributeAM self)
@@ -598,7 +598,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void StatusLogUnknown(ref int next, ref int control, ref int resume, ref object buffer, ref string logSource, ref int? logCode, ref TrayIconState iconState, ref string iconText, ref Headphones device, ref AdvancedBluetoothDeviceConnectionStatus status, ref DeviceMonitor monitor, FixedBufferAttributeAM self, object sender)
@@ -607,7 +607,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void ResetAndLog(ref int next, ref int control, ref int resume, ref object buffer, ref string logSource, ref int? logCode, FixedBufferAttributeAM self)
@@ -622,7 +622,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             string text = new string((char[])buffer);
             logSource = self.logSource;
             logCode = null;
-            AppLog.IidParameterIndexAltDirectorySeparatorChar(text, null, logCode, logSource);
+            AppLog.LogDebug(text, null, logCode, logSource);
             control = 0;
         }
         private static void DeviceClearIcon(ref int next, ref int control, ref int resume, ref Headphones device, ref object buffer, object message, FixedBufferAttributeAM self)
@@ -728,7 +728,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 string text = new string((char[])buffer);
                 logSource = self.logSource;
                 logCode = null;
-                AppLog.GetFilterAsTuplegetStackBehaviourPush(text, null, logCode, logSource);
+                AppLog.LogInfo(text, null, logCode, logSource);
                 // The refresh runs 2000 ms after the log entry. If the delay has already
                 // completed, execution continues at step 5 without suspending.
                 waiter = Task.Delay(2000).GetAwaiter();

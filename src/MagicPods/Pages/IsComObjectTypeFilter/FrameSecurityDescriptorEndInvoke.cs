@@ -225,7 +225,7 @@ namespace MagicPods.Pages.IsComObjectTypeFilter
                     device.batteryTracker.getRoleCodeGroupStackFrame()));
             name = device.Name;
             level = default(int?);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, name);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, name);
             EventHandler<BatteryChangedArgs> handler = device.batteryChanged;
             // With no subscriber, the step ends with state 28 and returns early. The notifier call
             // and the lastUpdateTime refresh below are then skipped, so the next interval check

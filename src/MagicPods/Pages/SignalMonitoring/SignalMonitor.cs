@@ -57,7 +57,7 @@ namespace MagicPods.Pages.SignalMonitoring
             int? rssi = new int?(bestRssi);
             char[] tag = new char[] { (char)(289713948u ^ 289714001u), (char)(1024245183u ^ 1024245190u), (char)(709110627u ^ 709110562u), (char)(944548718u ^ 944548615u), (char)(879000634u ^ 879000648u), (char)(1765653345u ^ 1765653297u), (char)(1623380161u ^ 1623380142u), (char)(161626535u ^ 161626563u), (char)(562487995u ^ 562488008u) };
             buffer = tag;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, mac, rssi, new string(tag));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, mac, rssi, new string(tag));
             // Unlike SelectBestAndLog, this path applies the RSSI straight after logging, with no
             // range check in between.
             monitor.EpsilonCharSetAnsi(monitor.selectedRssi);
@@ -141,7 +141,7 @@ namespace MagicPods.Pages.SignalMonitoring
             int? rssi = new int?(bestRssi);
             char[] tag = new char[] { (char)(783653865u ^ 783653796u), (char)(224375333u ^ 224375388u), (char)(513894584u ^ 513894649u), (char)(48056887u ^ 48056926u), (char)(681910566u ^ 681910612u), (char)(973250537u ^ 973250489u), (char)(1486230973u ^ 1486230994u), (char)(548344641u ^ 548344613u), (char)(1271330729u ^ 1271330778u) };
             buffer = tag;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, mac, rssi, new string(tag));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, mac, rssi, new string(tag));
             state = 35;
         }
         /// <summary>
@@ -487,7 +487,7 @@ namespace MagicPods.Pages.SignalMonitoring
             average = mean;
             string message = string.Concat(prefix, average.ToString());
             logValue = new int?();
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logValue, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logValue, null);
             int zero = 0;
             int clearedTotal = zero;
             rssiTotal = clearedTotal;

@@ -134,7 +134,7 @@ namespace MagicPods.Pages.TimeoutExceptionStreamWrapper
             // The buffer is reused for the category text, overwriting the format array stored
             // above.
             buffer = categoryChars;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, new string(((char[])buffer)));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, new string(((char[])buffer)));
             // Rect(Size) puts the rectangle at (0,0). Only the width and height carry information.
             var result = new Rect(new System.Windows.Size(SystemParameters.FullPrimaryScreenWidth, SystemParameters.FullPrimaryScreenHeight));
             // An exitCode of 0 reports that the step completed normally.
@@ -199,7 +199,7 @@ namespace MagicPods.Pages.TimeoutExceptionStreamWrapper
             buffer = categoryChars;
             // This step logs through ReadOnlyArrayListAuditFailure, while the primary screen steps
             // use UnwrapPromiseL.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, new string(((char[])buffer)));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, new string(((char[])buffer)));
             // The raw work rectangle is also handed back through the ref area parameter.
             area = monitorInfo.WorkRect;
             // Both dimensions are divided by the same Dpi value. For example, a 2880 by 1620 work
@@ -265,7 +265,7 @@ namespace MagicPods.Pages.TimeoutExceptionStreamWrapper
                                 unchecked((char)(1208443362u ^ 1208443291u))
             };
             buffer = categoryChars;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, new string(((char[])buffer)));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, new string(((char[])buffer)));
             // The raw monitor rectangle is also handed back through the ref area parameter.
             area = monitorInfo.MonitorRect;
             // The same division applies here. For example, a 3840 by 2160 monitor at Dpi 2 gives
@@ -396,7 +396,7 @@ namespace MagicPods.Pages.TimeoutExceptionStreamWrapper
                                 unchecked((char)(298004097u ^ 298004216u))
             };
             buffer = categoryChars;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, level, new string(((char[])buffer)));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, level, new string(((char[])buffer)));
             // The returned Rect sits at (0,0) and has the primary screen's width and height.
             var result = new Rect(new System.Windows.Size(SystemParameters.PrimaryScreenWidth, SystemParameters.PrimaryScreenHeight));
             exitCode = 0;
@@ -492,7 +492,7 @@ namespace MagicPods.Pages.TimeoutExceptionStreamWrapper
                                 unchecked((char)(824099183u ^ 824099094u))
             };
             buffer = categoryChars;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, level, new string(((char[])buffer)));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, level, new string(((char[])buffer)));
             var result = scaleX;
             exitCode = 0;
             return result;

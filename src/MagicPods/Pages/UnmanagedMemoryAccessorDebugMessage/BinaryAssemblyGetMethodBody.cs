@@ -140,7 +140,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			action = 0;
 		}
 
@@ -268,7 +268,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			// This runs the device action for the advertised model after the log line is written,
 			// so the log shows the attempt even if the action fails.
 			self.setTextDTDAttribute(advertisement.Model);
@@ -318,7 +318,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			// With no models left, scanning is torn down, and the handler then exits to step 32.
 			self.OnSerializingAttributeCLRIPropertyValueImpl();
 			action = 4;
@@ -453,7 +453,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			action = 0;
 		}
 
@@ -492,7 +492,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			action = 0;
 		}
 
@@ -518,7 +518,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			action = 0;
 		}
 
@@ -579,7 +579,7 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 			string currentSource = self.logSource;
 			source = currentSource;
 			logCode = default(int?);
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, source);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, source);
 			// After the lists change, the watcher state is refreshed, which may start scanning now
 			// that a model exists.
 			self.MonthGenitiveNamesSetProfileRoot();

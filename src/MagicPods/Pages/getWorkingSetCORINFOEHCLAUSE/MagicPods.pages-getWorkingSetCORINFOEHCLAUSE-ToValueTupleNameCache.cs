@@ -132,7 +132,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE {
 			var message = string.Concat(new string(prefix), line);
 			// The logging call receives a null code, so these lines carry no numeric code.
 			code = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, null);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, null);
 			// Each remaining line loops back to step 134. After the last line, step 136 follows.
 			// The step entered here reads Current, so MoveNext must already have returned true
 			// before this one runs.
@@ -421,7 +421,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE {
 				(char)(1216716814u ^ 1216716924u), (char)(1235474376u ^ 1235474366u), (char)(1080524691u ^ 1080524794u),
 				(char)(2084290580u ^ 2084290679u), (char)(230393136u ^ 230393173u), (char)(1399757808u ^ 1399757699u)};
 			scratch = source;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, noCode, new string(source));
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, noCode, new string(source));
 			// This leaves through flow 5 with target 205, so the step at 205 runs after the error
 			// is logged rather than the normal next step.
 			flow = 5;

@@ -222,7 +222,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 				string text = new string(chars);
 				logPath = owner._logFilePath;
 				level = null;
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, level, logPath);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, level, logPath);
 				// The device is passed to MarkLabelDXDSN after a failed open, the same call used
 				// when toggling.
 				owner.MarkLabelDXDSN(machine._context.DeviceId);
@@ -304,7 +304,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 				string text = new string(chars);
 				logPath = owner._logFilePath;
 				level = null;
-				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, level, logPath);
+				global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, level, logPath);
 				// The feature is switched off (argument false) before the Id is passed on.
 				owner.PartialTrustVisibilityLevelListToBindableVectorAdapter(false);
 				owner.ReservedMaskIObservable(machine._context.DeviceId);

@@ -129,7 +129,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			string text = new string(chars);
 			// The level argument is always passed as null here.
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, level, null);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, level, null);
 			self.PartialTrustVisibilityLevelListToBindableVectorAdapter(false);
 			exitCode = 0;
 		}
@@ -166,7 +166,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			buffer = chars;
 			string text = new string(chars);
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, level, null);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, level, null);
 			// Unlike the other mode branches, this one passes true.
 			self.PartialTrustVisibilityLevelListToBindableVectorAdapter(true);
 			exitCode = 0;
@@ -225,7 +225,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			// null instead.
 			logPath = self._logFilePath;
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, level, logPath);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, level, logPath);
 			exitCode = 0;
 		}
 
@@ -556,7 +556,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			string text = new string(chars);
 			logPath = self._logFilePath;
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, level, logPath);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, level, logPath);
 			exitCode = 0;
 		}
 
@@ -596,7 +596,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			string text = new string(chars);
 			logPath = self._logFilePath;
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, level, logPath);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, level, logPath);
 			exitCode = 0;
 		}
 
@@ -611,7 +611,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			string text = new string(chars);
 			logPath = self._logFilePath;
 			level = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, level, logPath);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, level, logPath);
 			exitCode = 0;
 		}
 

@@ -93,7 +93,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE {
             };
             // The value is reset to null on purpose, so the call below gets no number.
             num4 = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, num4, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, num4, null);
             // num2 and num3 are set together and point to the follow-up step; changing one without
             // the other breaks the pairing.
             num2 = 4;
@@ -336,7 +336,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE {
                 (char)(905249040U ^ 905249139U),
                 (char)(1832773365U ^ 1832773264U)
             };
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, num5, new string(new char[]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, num5, new string(new char[]
             {
                 (char)(661677266U ^ 661677189U),
                 (char)(1530108287U ^ 1530108190U),
@@ -502,7 +502,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE {
                 (char)(707410253U ^ 707410216U),
                 (char)(2002089832U ^ 2002089755U)
             };
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(text, null, num5, new string(new char[]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(text, null, num5, new string(new char[]
             {
                 (char)(1324601053U ^ 1324600986U),
                 (char)(2063060058U ^ 2063060031U),

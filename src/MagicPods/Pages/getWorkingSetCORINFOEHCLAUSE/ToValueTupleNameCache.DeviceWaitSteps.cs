@@ -92,7 +92,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 				(char)(667186701u ^ 667186811u), (char)(1755781346u ^ 1755781259u),
 				(char)(45680366u ^ 45680269u), (char)(1826523783u ^ 1826523874u)
 			});
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(df, null, fe, new string((char[])f));
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(df, null, fe, new string((char[])f));
 			c = 0;
 		}
 
@@ -170,7 +170,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			});
 			// The log call gets a null value and an int? that was just reset, so only the message
 			// text and the tag carry data.
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(df, null, num, new string((char[])o));
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(df, null, num, new string((char[])o));
 			// Starts a separate thread for this session's work, so the enumeration goes on without
 			// waiting. The thread is not joined or tracked here.
 			new Thread(k.CheckAccessOnOverrideSynchronizationContextNoFlow).Start();

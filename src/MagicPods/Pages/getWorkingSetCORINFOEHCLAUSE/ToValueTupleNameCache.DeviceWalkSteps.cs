@@ -211,7 +211,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			string namespaceName = new string(h as char[]);
 			// i is cleared before the call so the nullable argument is passed with no value.
 			i = null;
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(namespaceName, null, i, null);
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(namespaceName, null, i, null);
 			c = 14;
 			d = 8;
 			MMDevice result = default(MMDevice);

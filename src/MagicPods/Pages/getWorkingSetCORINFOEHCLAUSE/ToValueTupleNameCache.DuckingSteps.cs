@@ -73,7 +73,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             };
             // The log entry is written before the thread starts. The entry records the session
             // even if starting the worker fails.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, optionalValue, new string((char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, optionalValue, new string((char[])buffer));
             // Each worker is bound to the sessionState built for this session. A later session
             // therefore never overwrites the control this thread watches.
             new Thread(new ThreadStart(sessionState.ThreadInterruptedgetFile)).Start();
@@ -342,7 +342,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
                 unchecked((char)(1098079938u ^ 1098079917u)),
                 unchecked((char)(2136450266u ^ 2136450230u))
             };
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text2, null, optionalValue, new string((char[])buffer));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text2, null, optionalValue, new string((char[])buffer));
             // The meter thread is bound to meterState for this session, so the loop can advance
             // right away.
             new Thread(meterState.CheckAccessOnOverrideSynchronizationContextNoFlow).Start();

@@ -48,7 +48,7 @@ internal static partial class ToValueTupleNameCache
         string message = string.Format(new string((char[])(buffer = new char[] { unchecked((char)(129910710u ^ 129910733u)), unchecked((char)(754755103u ^ 754755119u)), unchecked((char)(1634710037u ^ 1634710120u)), unchecked((char)(1065815789u ^ 1065815757u)), unchecked((char)(908530120u ^ 908530162u)), unchecked((char)(1258982158u ^ 1258982190u)), unchecked((char)(310876521u ^ 310876434u)), unchecked((char)(1451816019u ^ 1451816034u)), unchecked((char)(257758889u ^ 257758932u)) })), device.FriendlyName, device.DeviceID);
         // A null log code is passed so the logger receives no numeric code for this entry.
         logCode = default(int?);
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, null);
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, null);
         // The exit code and the next state are both set here. The caller's dispatcher decides what
         // code 5 means and resumes at state 205.
         exitCode = 5;
@@ -75,7 +75,7 @@ internal static partial class ToValueTupleNameCache
         // The device ID is appended after the fixed text, so a null ID logs only that text.
         string message = new string((char[])(buffer = new char[] { unchecked((char)(668554355u ^ 668554279u)), unchecked((char)(998167710u ^ 998167788u)), unchecked((char)(515735219u ^ 515735242u)), unchecked((char)(1820551954u ^ 1820551986u)), unchecked((char)(444914811u ^ 444914703u)), unchecked((char)(906732732u ^ 906732755u)), unchecked((char)(421638548u ^ 421638580u)), unchecked((char)(1169672274u ^ 1169672245u)), unchecked((char)(1009587261u ^ 1009587288u)), unchecked((char)(1084280931u ^ 1084280855u)), unchecked((char)(742687654u ^ 742687622u)), unchecked((char)(131353931u ^ 131353866u)), unchecked((char)(1550572734u ^ 1550572747u)), unchecked((char)(2044668351u ^ 2044668379u)), unchecked((char)(1189768848u ^ 1189768953u)), unchecked((char)(1570950907u ^ 1570950804u)), unchecked((char)(1179507935u ^ 1179507863u)), unchecked((char)(414114932u ^ 414114837u)), unchecked((char)(1720474198u ^ 1720474148u)), unchecked((char)(2118528686u ^ 2118528714u)), unchecked((char)(1269738922u ^ 1269738973u)), unchecked((char)(1125693382u ^ 1125693351u)), unchecked((char)(1897239964u ^ 1897240046u)), unchecked((char)(1950816819u ^ 1950816854u)), unchecked((char)(1480784214u ^ 1480784159u)), unchecked((char)(1666164803u ^ 1666164743u)), unchecked((char)(500411658u ^ 500411690u)), unchecked((char)(163109782u ^ 163109872u)), unchecked((char)(1583405900u ^ 1583405886u)), unchecked((char)(645674934u ^ 645674969u)), unchecked((char)(246703848u ^ 246703749u)), unchecked((char)(164586771u ^ 164586803u)) })) + deviceId;
         logCode = default(int?);
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logCode, null);
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logCode, null);
         // The enumerator is created only after the log call, so the attempt is logged even if
         // construction throws.
         deviceEnumerator = new MMDeviceEnumerator();

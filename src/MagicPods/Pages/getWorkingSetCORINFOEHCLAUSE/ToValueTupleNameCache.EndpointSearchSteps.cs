@@ -77,7 +77,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             );
             // The second array is a further text argument to the log call. The null argument goes
             // in the slot before the code.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, codeCopy, new string((chars as char[])));
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, codeCopy, new string((chars as char[])));
             // After logging, control 4 with target 160 sends the caller to the exit path. The
             // method returns null instead of a result string, so a failed lookup yields null
             // rather than throwing.
@@ -434,7 +434,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             );
             // The log entry is written with no numeric code.
             code = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, null);
             // List<string>.Enumerator is a struct. Keeping it in the ref parameter lets MoveNext
             // progress carry over from one step to the next. A local copy would restart the walk
             // each time.

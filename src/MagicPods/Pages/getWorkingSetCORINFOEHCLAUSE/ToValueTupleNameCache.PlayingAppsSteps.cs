@@ -80,7 +80,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			// on the machine's locale.
 			String logLine = sessionProcessName + separator + peak.ToString();
 			logOption = new Nullable<Int32>();
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(
 				logLine, (Nullable<Int32>)null, logOption, (TimeSpan?)null);
 			// The process name is read a second time instead of reusing the one logged above, so
 			// the branch follows the current value.
@@ -147,7 +147,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			String logLine = String.Format(new String(formatChars), dataFlow);
 
 			logOption = new Nullable<Int32>();
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(
 				logLine, (Nullable<Int32>)null, logOption, (Nullable<TimeSpan>)null);
 			// Flow 0 here returns the default AudioEndpointInfo as the final result, meaning "not
 			// found".
@@ -333,7 +333,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			String logLine = String.Format(new String(formatChars), caught.HResult, caught.Message);
 
 			logOption = new Nullable<Int32>();
-			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(
+			global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(
 				logLine, (Nullable<Int32>)null, logOption, (Nullable<TimeSpan>)null);
 			
 			// Flow 3 with resumeState 84 continues the scan after logging instead of rethrowing,

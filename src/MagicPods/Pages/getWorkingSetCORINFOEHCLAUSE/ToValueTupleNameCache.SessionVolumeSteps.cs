@@ -65,7 +65,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             string key = string.Format(new string(result as char[]), k);
             h = default(System.Nullable<int>);
             // The h argument is an empty Nullable<int>, not a value.
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError
 (key, null, h, null);
             c = 0;
             return null;

@@ -93,7 +93,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             // The nullable int handed to the logger is always null on this path.
             h = default(System.Nullable<int>);
             System.Nullable<int> p = h;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(o, null, p, new string(new char[]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(o, null, p, new string(new char[]
             {
                 (char)(915947061U ^ 915947124U),
                 (char)(929616928U ^ 929616981U),
@@ -461,7 +461,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
             // The nullable int given to the logger is always null here as well.
             n = default(System.Nullable<int>);
             System.Nullable<int> t = n;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(s, null, t, new string(new char[]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(s, null, t, new string(new char[]
             {
                 (char)(1093655374U ^ 1093655311U),
                 (char)(1894386435U ^ 1894386550U),

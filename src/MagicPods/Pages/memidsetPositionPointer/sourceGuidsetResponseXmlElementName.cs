@@ -68,7 +68,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
             // The timer is stopped first, so it cannot fire during the teardown that follows.
             g.VTSTORAGEUIntArrayTypeInfo.Stop();
             g.FromFileTimeUtcBitField(null, null);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[20]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[20]
             {
                 (char)(624109939u ^ 624109859u),
                 (char)(1447620182u ^ 1447620153u),
@@ -116,7 +116,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
         {
             // The connect button is disabled before the log call and the handler call that follow.
             g.GetLibAttrAlwaysIncludeTypes.IsConnectButtonEnabled = false;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string(new char[11]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string(new char[11]
             {
                 (char)(452026122u ^ 452026201u),
                 (char)(811153839u ^ 811153863u),
@@ -161,7 +161,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
             // lose the reference needed to unsubscribe.
             g.SignDataIsDefaultAttribute.HeadphonesChanged -= g.ConcurrentDictionaryAcquiringAllLocksindex;
             g.SignDataIsDefaultAttribute = null;
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[12]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[12]
             {
                 (char)(624109939u ^ 624109861u),
                 (char)(1447620182u ^ 1447620151u),
@@ -199,7 +199,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
 
         private static void ResourceFallbackManagerThreadPoolGlobals(ref int b, ref int c, ref int d, ref object e, ref int? f, sourceGuidsetResponseXmlElementName g)
         {
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[14]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[14]
             {
                 (char)(624109939u ^ 624109860u),
                 (char)(1447620182u ^ 1447620159u),
@@ -282,7 +282,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
         {
             g.FileAssociationEntryASSEMBLYFLAGSFRAMEWORK = ValueTypeGetEnumName.LoadWithPartialNameQuery;
             g.AmountTooLargeFullTrustListAssembliesInGac();
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[28]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[28]
             {
                 (char)(204953902u ^ 204953964u),
                 (char)(1241510832u ^ 1241510876u),
@@ -367,7 +367,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
 
         private static void PropertyAttributesGlobalResourceContextBestFitCultureInfo(ref int b, ref int c, ref int d, ref object e, getControlDomainPolicyCheckSubKeyCreatePermission f, sourceGuidsetResponseXmlElementName g, string h, int i, FailedAccessTaskWaitContinuationStarted j)
         {
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string(new char[11]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string(new char[11]
             {
                 (char)(452026122u ^ 452026201u),
                 (char)(811153839u ^ 811153863u),
@@ -415,7 +415,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
 
         private static void PfxTrademark(ref int b, ref int c, ref int d, ref object e, getControlDomainPolicyCheckSubKeyCreatePermission f, sourceGuidsetResponseXmlElementName g, string h, int i, FailedAccessTaskWaitContinuationStarted j)
         {
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string(new char[11]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string(new char[11]
             {
                 (char)(335056540u ^ 335056596u),
                 (char)(1855548874u ^ 1855548835u),
@@ -506,7 +506,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
         private static void DescriptionDataDecoratedNameAttribute(ref int b, ref int c, ref int d, ref object e, ref int? f, sourceGuidsetResponseXmlElementName g)
         {
             g.FromFileTimeUtcBitField(null, null);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[20]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[20]
             {
                 (char)(624109939u ^ 624109859u),
                 (char)(1447620182u ^ 1447620153u),
@@ -589,7 +589,7 @@ namespace MagicPods.Pages.memidsetPositionPointer
 
         private static void EnumerableToIterableAdapterCUSTOM(ref int b, ref int c, ref int d, ref object e, ref int? f, sourceGuidsetResponseXmlElementName g)
         {
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string(new char[12]
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string(new char[12]
             {
                 (char)(624109939u ^ 624109861u),
                 (char)(1447620182u ^ 1447620151u),

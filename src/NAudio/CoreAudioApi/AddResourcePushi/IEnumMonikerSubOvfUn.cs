@@ -187,7 +187,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
                 (char)(116603646u ^ 116603532u),
                 (char)(1911445176u ^ 1911445213u)
             };
-            IidParameterIndexAltDirectorySeparatorChar(message, null, noValue, new string((char[])buffer));
+            LogDebug(message, null, noValue, new string((char[])buffer));
             // Set only after logging, so the following passes are rejected at the triggered check
             // until a reset.
             instance.autoConnectTriggered = true;

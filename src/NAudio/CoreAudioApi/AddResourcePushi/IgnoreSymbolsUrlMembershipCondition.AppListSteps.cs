@@ -238,7 +238,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         /// </summary>
         static string PtrToStringAutogetMinorVersion(ref int state, ref int exitCode, ref int finallyState, Exception exception, ref object buffer, ref string folder, ref string filePath, ref Exception error, ref int? number, ref string fileName, ref FileStream stream, string name, BitmapSource image)
         {
-            string basePath = ApplicationEvidenceVTDISPATCH.LogWriter.PolicyRightsIsDynamic.Path;
+            string basePath = ApplicationEvidenceVTDISPATCH.LogWriter.LogFolder.Path;
             buffer = new char[] { unchecked((char)(1543855709u ^ 1543855646u)), unchecked((char)(1680257541u ^ 1680257636u)), unchecked((char)(1756423627u ^ 1756423592u)), unchecked((char)(1220035937u ^ 1220035849u)), unchecked((char)(1731010898u ^ 1731010871u)), unchecked((char)(154737959u ^ 154738030u)), unchecked((char)(1037115056u ^ 1037115091u)), unchecked((char)(646737909u ^ 646737818u)), unchecked((char)(1694817254u ^ 1694817160u)), unchecked((char)(1544102007u ^ 1544101892u)) };
             // Path.Combine inserts a separator only when basePath does not already end with one.
             folder = Path.Combine(basePath, new string((char[])buffer));

@@ -40,7 +40,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
             // No numeric code is passed to the logger here. The HResult is carried only inside the
             // formatted message.
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, null);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, null);
             string empty = string.Empty;
             // An empty string, not null, signals the failed save, so callers testing for null will
             // see it as a value.

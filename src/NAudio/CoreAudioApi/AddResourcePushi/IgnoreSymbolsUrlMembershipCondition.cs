@@ -1234,7 +1234,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi {
 #line 1315
 		// The exception argument is null, so the report holds only the message, the null code and
 		// the fixed detail text.
-		ApplicationEvidenceVTDISPATCH.LogWriter.DeniedPermissionsgetContext(message, null, codeValue, new string(detailChars));
+		ApplicationEvidenceVTDISPATCH.LogWriter.LogTrace(message, null, codeValue, new string(detailChars));
 
 #line 1322
 		state = 31;

@@ -192,7 +192,7 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                         (char)(1811936133 ^ 1811936228),
                         (char)(841308535 ^ 841308430),};
                 buffer = category;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logContext, new string(category));
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logContext, new string(category));
                 // The primary screen size as a rect at the origin. It covers the whole screen,
                 // taskbar included.
                 System.Windows.Rect result = new System.Windows.Rect(new System.Windows.Size(System.Windows.SystemParameters.PrimaryScreenWidth, System.Windows.SystemParameters.PrimaryScreenHeight));
@@ -277,8 +277,8 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                         (char)(386722850 ^ 386722907),};
                 buffer = category;
                 // The scaled-area and DPI steps log through a different logger method than the
-                // primary-screen steps, which use IidParameterIndexAltDirectorySeparatorChar.
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logContext, new string(category));
+                // primary-screen steps, which use LogDebug.
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logContext, new string(category));
                 System.Windows.Rect rect = monitorInfo.WorkRect;
                 area = rect;
                 // Converts the work area to scaled units by dividing by Dpi. For example, a 2880 x
@@ -421,7 +421,7 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                         (char)(1361687962 ^ 1361688059),
                         (char)(1911554537 ^ 1911554448),};
                 buffer = category;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logContext, new string(category));
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logContext, new string(category));
                 System.Windows.Rect rect = monitorInfo.MonitorRect;
                 area = rect;
                 // Same scaling as the work area: with a scale of 1.25, 2560 x 1440 bounds become
@@ -540,7 +540,7 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                         (char)(1067544092 ^ 1067544189),
                         (char)(698922608 ^ 698922505),};
                 buffer = category;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logContext, new string(category));
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logContext, new string(category));
                 // Returned at (0,0), like the other screen rects here.
                 System.Windows.Rect result = new System.Windows.Rect(new System.Windows.Size(System.Windows.SystemParameters.FullPrimaryScreenWidth, System.Windows.SystemParameters.FullPrimaryScreenHeight));
                 status = 0;
@@ -619,7 +619,7 @@ NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadat
                         (char)(1818459470 ^ 1818459439),
                         (char)(225982911 ^ 225982918),};
                 buffer = category;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, logContext, new string(category));
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, logContext, new string(category));
                 double result = scaleX;
                 status = 0;
                 return result;

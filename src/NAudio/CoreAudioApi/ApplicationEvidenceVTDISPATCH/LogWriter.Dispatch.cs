@@ -109,11 +109,11 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         }
 
         // One write entry per level: message, MAC, RSSI, category.
-        public static void KeyContainerPermissionAttributegetSecurityZone(string message, string mac, int? rssi, string category) => RunEntry(8, message, mac, rssi, category);   // Error
+        public static void LogError(string message, string mac, int? rssi, string category) => RunEntry(8, message, mac, rssi, category);   // Error
         public static void LogWarning(string message, string mac, int? rssi, string category) => RunEntry(9, message, mac, rssi, category);                                       // Warn
-        public static void GetFilterAsTuplegetStackBehaviourPush(string message, string mac, int? rssi, string category) => RunEntry(10, message, mac, rssi, category);         // Info
-        public static void IidParameterIndexAltDirectorySeparatorChar(string message, string mac, int? rssi, string category) => RunEntry(11, message, mac, rssi, category);    // Debug
-        public static void DeniedPermissionsgetContext(string message, string mac, int? rssi, string category) => RunEntry(26, message, mac, rssi, category);                  // Trace
+        public static void LogInfo(string message, string mac, int? rssi, string category) => RunEntry(10, message, mac, rssi, category);         // Info
+        public static void LogDebug(string message, string mac, int? rssi, string category) => RunEntry(11, message, mac, rssi, category);    // Debug
+        public static void LogTrace(string message, string mac, int? rssi, string category) => RunEntry(26, message, mac, rssi, category);                  // Trace
 
         private static void RunEntry(int entry, string message, string mac, int? rssi, string category)
         { int next = entry, action, target = 0; do { action = -1; ((Entry)IEnvoyInfoXContentType[next])(ref next, ref action, ref target, message, mac, rssi, category); } while (action == -1); }
@@ -130,7 +130,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         { int next = 47, action, target = 0; string r; do { action = -1; r = ((PadStep)IEnvoyInfoXContentType[next])(ref next, ref action, ref target, character, count); } while (action == -1); return r; }
 
         /// <summary>Set-up: opens (or rolls over) the log file in the package's temporary folder and attaches the trace listener.</summary>
-        public static void KeyDataToLocalTime()
+        public static void OpenLog()
         {
             int next = 31, action, target = 0; int maxSize = 0; string path = null; DateTime now = default; object array = null;
             for (;;)
@@ -168,11 +168,11 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         { int next = 44, action, target = 0; object array = null; int? id = null; do { action = -1; ((OldLogStep)IEnvoyInfoXContentType[next])(ref next, ref action, ref target, ref array, ref id); } while (action == -1); }
 
         /// <summary>Close: flushes, detaches the listener and closes the file.</summary>
-        public static void RegisterObjectParamRequestingAssembly()
+        public static void CloseLog()
         { int next = 40, action, target = 0; do { action = -1; ((PlainStep)IEnvoyInfoXContentType[next])(ref next, ref action, ref target); } while (action == -1); }
 
         /// <summary>Writes the system information (OS and package version, architecture).</summary>
-        public static void DenyOnlyPrimarySidIsNotSerialized()
+        public static void LogSystemInfo()
         {
             int next = 48, action, target = 0; int? id = null; object array = null; PackageVersion version = default; ProcessorArchitecture architecture = default;
             do { action = -1; ((InfoStep)IEnvoyInfoXContentType[next])(ref next, ref action, ref target, ref id, ref array, ref version, ref architecture); } while (action == -1);

@@ -17,7 +17,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         private static string CreateTypeInfoCultureFallbackList;
         private static FileStream FailTerminategetCompatibleFrameworksData;
         private static TextWriterTraceListener EncodingProviderhead;
-        public static StorageFolder PolicyRightsIsDynamic;
+        public static StorageFolder LogFolder;
         private static string ContainedInAnotherAssemblyReturnMessage;
         private static string getConfiguredGuidStatic;
         private static string CreateLinkedTokenSourceMethodCall;
@@ -110,7 +110,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             ((char[])debugObject)[17] = unchecked((char)(1093461916u ^ 1093461948u));
             string getIsEnabledLinearHashDigital32String = new string(new char[] { ((char[])debugObject)[0], ((char[])debugObject)[1], ((char[])debugObject)[2], ((char[])debugObject)[3], ((char[])debugObject)[4], ((char[])debugObject)[5], ((char[])debugObject)[6], ((char[])debugObject)[7], ((char[])debugObject)[8], ((char[])debugObject)[9], ((char[])debugObject)[10], ((char[])debugObject)[11], ((char[])debugObject)[12], ((char[])debugObject)[13], ((char[])debugObject)[14], ((char[])debugObject)[15], ((char[])debugObject)[16], ((char[])debugObject)[17] }) + str;
             int? determineThread = id = default(int?);
-            KeyContainerPermissionAttributegetSecurityZone(getIsEnabledLinearHashDigital32String, null, determineThread, null);
+            LogError(getIsEnabledLinearHashDigital32String, null, determineThread, null);
             PageStartIndex = 3;
             getIsEnabledLinearHashDigital32Response = 43;
         }
@@ -160,7 +160,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             CreateTypeInfoCultureFallbackList = Path.Combine(bufferedStreams, new string(new char[] { ((char[])array)[0], ((char[])array)[1], ((char[])array)[2], ((char[])array)[3], ((char[])array)[4], ((char[])array)[5], ((char[])array)[6], ((char[])array)[7], ((char[])array)[8], ((char[])array)[9], ((char[])array)[10], ((char[])array)[11], ((char[])array)[12], ((char[])array)[13], ((char[])array)[14], ((char[])array)[15], ((char[])array)[16], ((char[])array)[17], ((char[])array)[18], ((char[])array)[19], ((char[])array)[20], ((char[])array)[21], ((char[])array)[22], ((char[])array)[23], ((char[])array)[24], ((char[])array)[25], ((char[])array)[26], ((char[])array)[27], ((char[])array)[28], ((char[])array)[29], ((char[])array)[30], ((char[])array)[31], ((char[])array)[32], ((char[])array)[33], ((char[])array)[34], ((char[])array)[35], ((char[])array)[36] }));
             // The package temporary folder is used both for the log files and as the folder that
             // gets opened for the user.
-            PolicyRightsIsDynamic = ApplicationData.Current.TemporaryFolder;
+            LogFolder = ApplicationData.Current.TemporaryFolder;
             array = new char[23];
             ((char[])array)[0] = unchecked((char)(1655176626u ^ 1655176703u));
             ((char[])array)[1] = unchecked((char)(2104370109u ^ 2104370140u));
@@ -340,7 +340,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             ((char[])array)[24] = unchecked((char)(2044032710u ^ 2044032742u));
             string message = new string(new char[] { ((char[])array)[0], ((char[])array)[1], ((char[])array)[2], ((char[])array)[3], ((char[])array)[4], ((char[])array)[5], ((char[])array)[6], ((char[])array)[7], ((char[])array)[8], ((char[])array)[9], ((char[])array)[10], ((char[])array)[11], ((char[])array)[12], ((char[])array)[13], ((char[])array)[14], ((char[])array)[15], ((char[])array)[16], ((char[])array)[17], ((char[])array)[18], ((char[])array)[19], ((char[])array)[20], ((char[])array)[21], ((char[])array)[22], ((char[])array)[23], ((char[])array)[24] }) + CreateTypeInfoCultureFallbackList;
             id = default(int?);
-            IidParameterIndexAltDirectorySeparatorChar(message, null, id, null);
+            LogDebug(message, null, id, null);
             PageStartIndex = 0;
         }
         private static MagicPods.LoggerLevel getSelfAffectingProcessMgmtCMSUSAGEPATTERNSCOPEMACHINE(ref int gProtocolsCount, ref int PageStartIndex, ref int getIsEnabledLinearHashDigital32Response)
@@ -358,7 +358,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         {
             // The size limit is 5242880 bytes, which is 5 × 1024 × 1024, that is 5 MB.
             hast = 5242880;
-            str = Path.Combine(PolicyRightsIsDynamic.Path, logFileName);
+            str = Path.Combine(LogFolder.Path, logFileName);
             // An existing file picks 32, where its size is checked. A missing file picks 34
             // straight away. isSetUp is raised before the stream is opened, so it is already true
             // on the path where opening then fails.
@@ -381,7 +381,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
         }
         static private void GetIssuerNamegetApartmentState(ref int gProtocolsCount, ref int PageStartIndex, ref int getIsEnabledLinearHashDigital32Response, Exception ex, ref int hast, ref string value, ref DateTime exp, ref object array)
         {
-            string policyIssuer = PolicyRightsIsDynamic.Path;
+            string policyIssuer = LogFolder.Path;
             exp = DateTime.Now;
             array = new char[20];
             ((char[])array)[0] = unchecked((char)(1803767498u ^ 1803767470u));
@@ -649,7 +649,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             ((char[])array)[11] = unchecked((char)(110500933u ^ 110500908u));
             ((char[])array)[12] = unchecked((char)(1331960532u ^ 1331960507u));
             ((char[])array)[13] = unchecked((char)(1766197259u ^ 1766197349u));
-            IidParameterIndexAltDirectorySeparatorChar(value, null, id, new string((char[])array));
+            LogDebug(value, null, id, new string((char[])array));
             // Version and architecture are read from Package.Current, which needs the process to
             // be running with package identity. Without it, the call throws.
             Windows.ApplicationModel.PackageVersion version = Windows.ApplicationModel.Package.Current.Id.Version;
@@ -695,7 +695,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             ((char[])array)[11] = unchecked((char)(1122155883u ^ 1122155778u));
             ((char[])array)[12] = unchecked((char)(550652813u ^ 550652898u));
             ((char[])array)[13] = unchecked((char)(435313809u ^ 435313919u));
-            IidParameterIndexAltDirectorySeparatorChar(functionAllGetApplicationIdentity, null, id, new string((char[])array));
+            LogDebug(functionAllGetApplicationIdentity, null, id, new string((char[])array));
             PageStartIndex = 0;
         }
         private static void DisableSearchDSDangerousAddRef(ref int gProtocolsCount, ref int PageStartIndex, ref int getIsEnabledLinearHashDigital32Response, Exception ex, ref int hast, ref string str, ref DateTime exp, ref object array)
@@ -780,7 +780,7 @@ namespace NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH
             }
             private static void MemberAccessExceptiongetActivityId(ref int gProtocolsCount, ref int PageStartIndex, ref int ARRAY, Exception ex, ref int stackTrace, ref TaskAwaiter<bool> getLogData, ref Exception index, ref XmlNsForClrTypeWithNsFromIntPtr stateMachine)
             {
-                getLogData = Launcher.LaunchFolderAsync(LogWriter.PolicyRightsIsDynamic).GetAwaiter();
+                getLogData = Launcher.LaunchFolderAsync(LogWriter.LogFolder).GetAwaiter();
                 // An already completed launch picks 5 and continues synchronously. Otherwise it
                 // picks 3 and suspends.
                 gProtocolsCount = (getLogData.IsCompleted ? 1 : 0) * 2 + 3;

@@ -40,7 +40,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 suffix[8] = unchecked((char)(893975602u ^ 893975639u));
                 suffix[9] = unchecked((char)(1847090379u ^ 1847090351u));
                 string message = string.Concat(new string(prefix), deviceId, new string(suffix));
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, default(int?), TypeInformationBindableVectorToCollectionAdapter);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, default(int?), TypeInformationBindableVectorToCollectionAdapter);
                 // The semaphore is held across this await, so a later AddDevice or
                 // CompleteDeviceEnumeration waits until the details lookup finishes.
                 var deviceEntry = await getPersistActualValue(device);
@@ -94,7 +94,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 format[23] = unchecked((char)(1363909959u ^ 1363909946u));
                 // The status is boxed as the single format argument.
                 string message = string.Format(new string(format), (object)DiscretionaryAclUntrustedInvalidOleVariantTypeException.Status);
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, default(int?), TypeInformationBindableVectorToCollectionAdapter);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, default(int?), TypeInformationBindableVectorToCollectionAdapter);
             }
             finally
             {

@@ -78,7 +78,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				// m is reset to null before each call, so no value from an earlier use is passed
 				// on.
 				m = null;
-				LogWriter.GetFilterAsTuplegetStackBehaviourPush(logLine, null, m, l);
+				LogWriter.LogInfo(logLine, null, m, l);
 				// A true from MoveNext gives 1 * -2 + 23 = 21, which returns to the loop for the
 				// next identifier. The end of the sequence gives 23, which leaves the loop.
 				// MoveNext runs after the log call, so every element, including the last, is

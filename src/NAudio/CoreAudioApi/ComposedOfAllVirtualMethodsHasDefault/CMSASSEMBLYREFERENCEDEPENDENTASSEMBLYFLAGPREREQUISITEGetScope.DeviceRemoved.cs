@@ -16,7 +16,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             {
                 // The error line is the HResult, then a space, then the message.
                 string error = string.Format("{0} {1}", ex.HResult, ex.Message);
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(error, null, null, TypeInformationBindableVectorToCollectionAdapter);
+                LogWriter.LogError(error, null, null, TypeInformationBindableVectorToCollectionAdapter);
             }
             finally
             {
@@ -41,7 +41,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                     if (device.DeviceId == args.Id)
                     {
                         string message = device?.Name + " was removed";
-                        LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, null, TypeInformationBindableVectorToCollectionAdapter);
+                        LogWriter.LogDebug(message, null, null, TypeInformationBindableVectorToCollectionAdapter);
                         ListEventOpcode.Remove(device);
                         // Leaving right after the removal is required, because changing a List
                         // while a foreach walks it makes the next step of the loop throw.
@@ -52,7 +52,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             catch (Exception ex)
             {
                 string error = string.Format("{0} {1}", ex.HResult, ex.Message);
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(error, null, null, TypeInformationBindableVectorToCollectionAdapter);
+                LogWriter.LogError(error, null, null, TypeInformationBindableVectorToCollectionAdapter);
             }
             finally
             {

@@ -352,7 +352,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
     string tag = owner.TypeInformationBindableVectorToCollectionAdapter;
     source = tag;
     code = default;
-    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(
      message, null, code, source);
     // Resolution starts while the lock is held, so other device handlers queue behind it until it
     // finishes.
@@ -565,7 +565,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
     var tag = owner.TypeInformationBindableVectorToCollectionAdapter;
     source = tag;
     code = default;
-    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(
+    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(
      message, null, code, source);
     leave = 30;
     target = 16;
@@ -1049,7 +1049,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 text = source;
                 // The log call is given a null code.
                 code = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, text);
                 exitAction = 19;
                 exitTarget = 13;
             }
@@ -1315,7 +1315,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 string source = owner.TypeInformationBindableVectorToCollectionAdapter;
                 text = source;
                 code = default(int?);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, text);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, text);
                 AudioEndpointInfo endpoint = machine.DecoderAssembly;
                 result = endpoint;
                 exitAction = 19;
@@ -1613,7 +1613,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 m = e;
                 k = g.TypeInformationBindableVectorToCollectionAdapter;
                 l = null;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(string.Format(new string(new char[]
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(string.Format(new string(new char[]
                 {
                     unchecked((char)(840201131u ^ 840201168u)),
                     unchecked((char)(1475901110u ^ 1475901062u)),
@@ -1978,7 +1978,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				// An empty int? is passed as the optional numeric argument, so the log entry
 				// carries no number.
 				m = default(int?);
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(str, null, m, null);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(str, null, m, null);
 				// Clearing n here means the next step does not see an entry left over from an
 				// earlier pass.
 				n = null;
@@ -2047,7 +2047,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         line = null;
         // This uses a different logging call from the endpoint message in the other block, with
         // the same null line number and caller name.
-        NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, line, caller);
+        NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, line, caller);
         // The enumerator is kept in the shared locals so that the loop blocks, starting at block
         // 20, can advance it across dispatcher steps.
         IEnumerator<Guid> enumerator = serviceIds.GetEnumerator();
@@ -2207,7 +2207,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 ((char[])(h))[23] = ((char)(312355499 ^ 312355520));
                 l = g.TypeInformationBindableVectorToCollectionAdapter;
                 m = default(System.Nullable<int>);
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string(((char[])(h))), null, m, l);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string(((char[])(h))), null, m, l);
                 v = g.AsymmetricKeyExchangeDeformatterISTOREENUMASSEMBLIESFLAGMATCHSERVICING(z.GetAttributeDayOfWeekToken, NAudio.CoreAudioApi.AddResourcePushi.CountedUtfXmlNonSerializedAttribute.getSettingsFindMethod, CSCore.CoreAudioAPI.DataFlow.Render).GetAwaiter();
                 b = ((v.IsCompleted ? 1 : 0) * 2 + 42);
             }
@@ -2269,7 +2269,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				m = default(int?);
 				// The log call gets the fixed text, no object, an empty int? and the stored value
 				// l as its last argument.
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(str, null, m, l);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(str, null, m, l);
 				// The lookup asks only for DataFlow.Capture, so render endpoints are never
 				// returned here. The awaiter is kept in v so the machine can suspend on it if it
 				// has not finished.
@@ -2320,7 +2320,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         caller = callerName;
         // The line number is passed as null. Only the caller name comes from the owner.
         line = null;
-        NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, line, caller);
+        NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, line, caller);
         // Starts a fresh endpoint lookup for the capture (recording) data flow. The awaiter
         // replaces the one that was just consumed, so the earlier lookup must be finished before
         // this point.
@@ -2557,7 +2557,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 lineNumber = default;
                 // The count is logged through a different logging entry point than the device
                 // lines, before the walk through the ids begins.
-                LogWriter.GetFilterAsTuplegetStackBehaviourPush(code, null, lineNumber, callerName);
+                LogWriter.LogInfo(code, null, lineNumber, callerName);
                 // If the collection is empty, this enumerator yields nothing. The walk then ends
                 // on its first MoveNext without visiting any id.
                 IEnumerator<Guid> enumerator = serviceIds.GetEnumerator();

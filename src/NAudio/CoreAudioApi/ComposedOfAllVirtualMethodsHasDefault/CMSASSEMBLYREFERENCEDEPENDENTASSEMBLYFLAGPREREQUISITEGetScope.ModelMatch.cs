@@ -120,7 +120,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
 				code = null;
 				// The message is built from the buffer just filled, with a null second argument, a
 				// null code and the owner's label as text.
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, code, text);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, code, text);
 				// The removal is keyed by the BluetoothAddress of the device stored on the
 				// machine, so that field must already be set when this step runs.
 				TaskAwaiter taskAwaiter = owner.AbortRequestedRemoveMember(machine.permissionSetIDGetTypeAndMethodNameFromSoapAction.BluetoothAddress).GetAwaiter();

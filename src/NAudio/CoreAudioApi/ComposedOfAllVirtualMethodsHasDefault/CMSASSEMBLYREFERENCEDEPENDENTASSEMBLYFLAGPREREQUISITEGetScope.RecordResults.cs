@@ -57,7 +57,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 lineNumber = default;
                 // The error is logged with no second argument. The device name and id are logged
                 // in a separate call below.
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(name, null, lineNumber, callerName);
+                LogWriter.LogError(name, null, lineNumber, callerName);
                 // The message prefix is assembled into a fresh 31-character array. The array is
                 // also kept in the shared buffer, which each step reuses as scratch and
                 // overwrites.
@@ -114,7 +114,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 methodName = owner.TypeInformationBindableVectorToCollectionAdapter;
                 callerName = methodName;
                 lineNumber = default;
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(text2, null, lineNumber, callerName);
+                LogWriter.LogError(text2, null, lineNumber, callerName);
                 // A failed lookup produces a null result. The logic after state 70 has to treat
                 // null as "no device found".
                 UTFEncodingSealedBinaryCompatibilityMap uTFEncodingSealedBinaryCompatibilityMap = null;
@@ -203,7 +203,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 lineNumber = default;
                 // This log call takes the formatted status line and the address as two separate
                 // arguments, unlike the single-message calls in the other steps.
-                LogWriter.IidParameterIndexAltDirectorySeparatorChar(name2, name3, lineNumber, callerName);
+                LogWriter.LogDebug(name2, name3, lineNumber, callerName);
                 // Unlike the other exits, this step passes on the entry matched earlier rather
                 // than null, so a found device carries its entry forward through state 70.
                 UTFEncodingSealedBinaryCompatibilityMap uTFEncodingSealedBinaryCompatibilityMap = matchedEntry;
@@ -350,7 +350,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
                 lineNumber = default;
                 // The count is logged through a different logging entry point than the device
                 // lines, before the walk through the ids begins.
-                LogWriter.GetFilterAsTuplegetStackBehaviourPush(code, null, lineNumber, callerName);
+                LogWriter.LogInfo(code, null, lineNumber, callerName);
                 // If the collection is empty, this enumerator yields nothing. The walk then ends
                 // on its first MoveNext without visiting any id.
                 IEnumerator<Guid> enumerator = serviceIds.GetEnumerator();

@@ -78,7 +78,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             string messageConstructor2_clone = h.TypeInformationBindableVectorToCollectionAdapter;
             f = messageConstructor2_clone;
             g = default(int?);
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(messageConstructor1_clone, null, g, f);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(messageConstructor1_clone, null, g, f);
             c = 0;
         }
         private static void RuntimeModuleSByteEnumEqualityComparer(ref int b, ref int c, ref int d, System.Exception e, ref object f, ref bool g, CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope h, NotifyCollectionChangedEventHandler i)
@@ -165,7 +165,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             string messageConstructor3_clone = i.TypeInformationBindableVectorToCollectionAdapter;
             f = messageConstructor3_clone;
             g = default(int?);
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(trackNumSet_clone, null, g, f);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(trackNumSet_clone, null, g, f);
             c = 0;
         }
         private static UTFEncodingSealedBinaryCompatibilityMap GetMethodBaseFromMethodMessageSharedLong(ref int b, ref int c, ref int d, System.Exception e, ref IEnumerator<UTFEncodingSealedBinaryCompatibilityMap> f, ref UTFEncodingSealedBinaryCompatibilityMap g, ref UTFEncodingSealedBinaryCompatibilityMap h, CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope i, string j)
@@ -254,7 +254,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             string messageConstructor2_clone = h.TypeInformationBindableVectorToCollectionAdapter;
             f = messageConstructor2_clone;
             g = default(int?);
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(messageConstructor1_clone, null, g, f);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(messageConstructor1_clone, null, g, f);
             c = 0;
         }
         private static Task getReflectionOnlyMovePrevious(ref int b, ref int c, ref int d, ref UpArrowCMSUSAGEPATTERN e, CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope f, ulong g)
@@ -363,7 +363,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             string preconditionedStr_clone = h.TypeInformationBindableVectorToCollectionAdapter;
             f = preconditionedStr_clone;
             g = default(int?);
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(invariantDayOfWeekFormat_clone, null, g, f);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(invariantDayOfWeekFormat_clone, null, g, f);
             c = 0;
         }
         private static void getIsModuleBinaryMethodReturnMessage(ref int b, ref int c, ref int d, ref object e, ref string f, ref int? g, CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope h)

@@ -80,7 +80,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
             object n = s;
         i = n;
             // The text of the current code is logged together with a fixed message built from s.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(q, null, r, new string(s));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(q, null, r, new string(s));
             // IntPtr.Zero lets the system pick the local radio.
             f = ReadOnlyDictionaryKeyEnumeratorIsContextful(IntPtr.Zero, ref e, ref l, (uint)(m ? 1 : 0));
             // Success gives 1*3+5 = 8, failure gives 5.
@@ -120,7 +120,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
             };
             object n = q;
         i = n;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(o, null, p, new string(q));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(o, null, p, new string(q));
             c = 10;
         }
         /// <summary>
@@ -246,7 +246,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
             };
             object n = s;
         i = n;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(q, null, r, new string(s));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(q, null, r, new string(s));
             f = ReadOnlyDictionaryKeyEnumeratorIsContextful(IntPtr.Zero, ref e, ref l, (uint)(m ? 1 : 0));
             b = (f == 0 ? 1 : 0) * 3 + 5;
         }
@@ -282,7 +282,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault {
             };
             object n = q;
         i = n;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(o, null, p, new string(q));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(o, null, p, new string(q));
             c = 10;
         }
         /// <summary>

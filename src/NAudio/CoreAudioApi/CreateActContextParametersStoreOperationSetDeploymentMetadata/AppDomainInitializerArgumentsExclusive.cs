@@ -184,7 +184,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             g = r;
             // The logging call gets the message text, a null argument, the null nullable and a
             // second text. The step then reports false with c = 0.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new System.String(r));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new System.String(r));
             System.Boolean s = false;
             c = 0;
             return s;
@@ -841,7 +841,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             g = r;
             // Same logging shape as the other message steps: text, a null argument, a null
             // nullable and a second text, then false with c = 0.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new System.String(r));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new System.String(r));
             System.Boolean s = false;
             c = 0;
             return s;
@@ -914,7 +914,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             g = s;
             // Passes the formatted text, a null argument and a null nullable to the logging call;
             // h is cleared and handed back to the caller as well.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(q, null, r, new System.String(s));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(q, null, r, new System.String(s));
             System.Boolean t = false;
             c = 0;
             return t;
@@ -1335,7 +1335,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
                 (System.Char)(20030177 ^ 20030098)
             };
             g = r;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new System.String(r));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new System.String(r));
             var s = false;
             // k is cleared the same way here, with the same c = 5 and d = 126 pair.
             k = s;
@@ -2585,7 +2585,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
                 (System.Char)(1696737192 ^ 1696737243)
             };
             g = r;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new System.String(r));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new System.String(r));
             // k is set false, so the step that returns k reports false after this entry is logged.
             // c = 5 with d = 126 is the pair handed back for this path.
             var s = false;
@@ -2935,7 +2935,7 @@ namespace NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploym
             };
             g = r;
             // Same logging shape; the result is always false.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(p, null, q, new System.String(r));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(p, null, q, new System.String(r));
             var s = false;
             c = 0;
             return s;

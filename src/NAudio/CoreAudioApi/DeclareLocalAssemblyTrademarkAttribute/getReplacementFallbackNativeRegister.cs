@@ -136,7 +136,7 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
                 (char)(392544363u ^ 392544281u),
                 (char)(508568760u ^ 508568797u)
             };
-            IidParameterIndexAltDirectorySeparatorChar(message, null, noValue, new string((char[])buffer));
+            LogDebug(message, null, noValue, new string((char[])buffer));
             // Unlike the connect path, which returns the setting, this returns true outright; true
             // is the only value that marks a performed pause.
             bool result = true;

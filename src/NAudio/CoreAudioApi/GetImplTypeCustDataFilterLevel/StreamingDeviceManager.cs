@@ -291,7 +291,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         {
             buffer = new char[] { (char)(961824583 ^ 961824518), (char)(597593229 ^ 597593336), (char)(791832946 ^ 791832854), (char)(1480325718 ^ 1480325695), (char)(821062448 ^ 821062495), (char)(992469987 ^ 992469955), (char)(550646648 ^ 550646551), (char)(566756416 ^ 566756405), (char)(1820230831 ^ 1820230875), (char)(428060333 ^ 428060301), (char)(450164369 ^ 450164466), (char)(660941582 ^ 660941670), (char)(1277138062 ^ 1277138159), (char)(967273975 ^ 967273881), (char)(1483825504 ^ 1483825415), (char)(1913961677 ^ 1913961640), (char)(1132927317 ^ 1132927281), (char)(437546404 ^ 437546372), (char)(2106000736 ^ 2106000660), (char)(1218781405 ^ 1218781362), (char)(1973558748 ^ 1973558780), (char)(1700010736 ^ 1700010642), (char)(1914407098 ^ 1914407118), (char)(1083337601 ^ 1083337633), (char)(1149871549 ^ 1149871573), (char)(1555537330 ^ 1555537367), (char)(1034865944 ^ 1034866041), (char)(338131123 ^ 338131159), (char)(266564756 ^ 266564836), (char)(1067604412 ^ 1067604436), (char)(420932886 ^ 420932985), (char)(1634957082 ^ 1634957172), (char)(92967853 ^ 92967880) };
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, lineNumber, null);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, lineNumber, null);
             manager.getRealErrorObjectOutputBlockSize(false);
             action = 0;
         }
@@ -395,7 +395,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             buffer = new char[] { (char)(201872203 ^ 201872158), (char)(1819441273 ^ 1819441175), (char)(96565685 ^ 96565726), (char)(1335698733 ^ 1335698755), (char)(10214209 ^ 10214190), (char)(792231582 ^ 792231657), (char)(1965292878 ^ 1965292832) };
             message = manager.logCategory;
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string((char[])buffer), null, lineNumber, message);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string((char[])buffer), null, lineNumber, message);
             action = 0;
         }
 
@@ -451,7 +451,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
         {
             buffer = new char[] { (char)(326197375 ^ 326197310), (char)(766675724 ^ 766675833), (char)(1014550993 ^ 1014550965), (char)(1333676286 ^ 1333676183), (char)(1665476626 ^ 1665476733), (char)(1325501166 ^ 1325501134), (char)(152106631 ^ 152106728), (char)(1175957500 ^ 1175957385), (char)(308581489 ^ 308581381), (char)(1856951119 ^ 1856951151), (char)(637418835 ^ 637418800), (char)(426072882 ^ 426072922), (char)(1029023091 ^ 1029022994), (char)(1172261722 ^ 1172261684), (char)(1422393774 ^ 1422393801), (char)(1180274697 ^ 1180274796), (char)(409762192 ^ 409762292), (char)(2074961233 ^ 2074961265), (char)(1336431512 ^ 1336431596), (char)(903452676 ^ 903452779), (char)(644911521 ^ 644911489), (char)(1323809473 ^ 1323809457), (char)(1358622041 ^ 1358622010), (char)(2127168696 ^ 2127168664), (char)(995545163 ^ 995545144), (char)(1398911870 ^ 1398911758), (char)(257896754 ^ 257896791), (char)(1878657392 ^ 1878657297), (char)(1688484065 ^ 1688483978), (char)(215613636 ^ 215613601), (char)(1377069404 ^ 1377069358) };
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, lineNumber, null);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, lineNumber, null);
             manager.getRealErrorObjectOutputBlockSize(true);
             action = 0;
         }
@@ -486,7 +486,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             buffer = new char[] { (char)(687541968 ^ 687541908), (char)(934762383 ^ 934762470), (char)(1861211229 ^ 1861211182), (char)(200424667 ^ 200424619), (char)(1093850508 ^ 1093850595), (char)(1761406637 ^ 1761406686), (char)(1144080318 ^ 1144080347), (char)(1242901137 ^ 1242901237) };
             message = manager.logCategory;
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, lineNumber, message);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, lineNumber, message);
             action = 0;
         }
 
@@ -537,7 +537,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             buffer = new char[] { (char)(1656117669 ^ 1656117734), (char)(1183418879 ^ 1183418768), (char)(835250294 ^ 835250200), (char)(1585374478 ^ 1585374560), (char)(813516945 ^ 813517044), (char)(356679948 ^ 356680047), (char)(2010789966 ^ 2010789946), (char)(1216384010 ^ 1216384111), (char)(1886128660 ^ 1886128752) };
             message = manager.logCategory;
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string((char[])buffer), null, lineNumber, message);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string((char[])buffer), null, lineNumber, message);
             action = 0;
         }
 
@@ -563,7 +563,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
             buffer = new char[] { (char)(1499411293 ^ 1499411225), (char)(2129710013 ^ 2129710036), (char)(1413741136 ^ 1413741091), (char)(92066550 ^ 92066453), (char)(1098726288 ^ 1098726399), (char)(92468657 ^ 92468703), (char)(1284853870 ^ 1284853760), (char)(1212749631 ^ 1212749658), (char)(688474921 ^ 688474954), (char)(1721053009 ^ 1721052965), (char)(1735553167 ^ 1735553258), (char)(348291867 ^ 348291967) };
             message = manager.logCategory;
             lineNumber = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(new string((char[])buffer), null, lineNumber, message);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(new string((char[])buffer), null, lineNumber, message);
             action = 0;
         }
 
@@ -691,7 +691,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
                 buffer = new char[] { (char)(996498852 ^ 996498912), (char)(130673411 ^ 130673514), (char)(1179707012 ^ 1179707127), (char)(840931872 ^ 840931907), (char)(977250378 ^ 977250341), (char)(400074282 ^ 400074308), (char)(951790033 ^ 951790015), (char)(1916792238 ^ 1916792267), (char)(957839526 ^ 957839557), (char)(1032860953 ^ 1032861037), (char)(2069491100 ^ 2069491193), (char)(790548201 ^ 790548109), (char)(334263646 ^ 334263678), (char)(1575639545 ^ 1575639505), (char)(1897257903 ^ 1897257934), (char)(1792118608 ^ 1792118564), (char)(996345107 ^ 996345191), (char)(401188975 ^ 401188874), (char)(339966039 ^ 339966010), (char)(1895722444 ^ 1895722428), (char)(862064289 ^ 862064341), (char)(668305518 ^ 668305486), (char)(556072624 ^ 556072662), (char)(2094240646 ^ 2094240743), (char)(1282924364 ^ 1282924325), (char)(767277105 ^ 767277149), (char)(1980515632 ^ 1980515669), (char)(1651953062 ^ 1651953090), (char)(1780796647 ^ 1780796622) };
                 message = owner.logCategory;
                 lineNumber = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, lineNumber, message);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, lineNumber, message);
                 // The failed device id is passed to the same per-device call used elsewhere, so
                 // the map does not keep an entry for a connection that never opened.
                 owner.IMethodCallMessageStoreAssemblyFileEnumeration(machine.context.DeviceId);
@@ -728,7 +728,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
                 buffer = new char[] { (char)(1731295576 ^ 1731295515), (char)(1230666099 ^ 1230666012), (char)(779956660 ^ 779956698), (char)(228722692 ^ 228722794), (char)(2042887956 ^ 2042888049), (char)(406847009 ^ 406847042), (char)(1536817210 ^ 1536817230), (char)(1552769016 ^ 1552768925), (char)(2040036358 ^ 2040036450) };
                 message = owner.logCategory;
                 lineNumber = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(new string((char[])buffer), null, lineNumber, message);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(new string((char[])buffer), null, lineNumber, message);
                 // This runs only after a successful open.
                 owner.getRealErrorObjectOutputBlockSize(false);
                 owner.MLangCodePageEncodingAssemblyReferenceFlags(machine.context.DeviceId);

@@ -426,7 +426,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
             // value is cleared to null before the call, so the logger always receives a null third
             // argument from here.
             value = default(Nullable<int>);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(new string(message), null, value, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(new string(message), null, value, null);
             // Leaves step at 0, like the level appliers.
             step = 0;
         }
@@ -520,7 +520,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
             buffer = message;
             // value is reset to null here as well before the logger call.
             value = default(Nullable<int>);
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(new string(message), null, value, null);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(new string(message), null, value, null);
             step = 0;
         }
         // Sets the icon and text for Bluetooth off.

@@ -68,7 +68,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(1241186197u ^ 1241186275u), (char)(38076742u ^ 38076707u), (char)(680931231u ^ 680931309u), (char)(652779266u ^ 652779298u), (char)(6882695u ^ 6882735u), (char)(1992244948u ^ 1992244911u),
 (char)(212113215u ^ 212113167u), (char)(981171244u ^ 981171281u), (char)(828310243u ^ 828310233u), (char)(513164073u ^ 513164041u), (char)(2087992319u ^ 2087992196u), (char)(81021939u ^ 81021890u),
 (char)(1237301896u ^ 1237302005u), (char)(214023175u ^ 214023214u)}), ex.HResult, ex.Message);
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, null, null);
+                LogWriter.LogError(message, null, null, null);
             }
         }
 
@@ -92,7 +92,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(538439286u ^ 538439193u), (char)(1399721391u ^ 1399721359u), (char)(242904176u ^ 242904065u),
 (char)(590123362u ^ 590123287u), (char)(623590801u ^ 623590900u), (char)(1259864455u ^ 1259864562u),
 (char)(1466484739u ^ 1466484838u)});
-                    LogWriter.GetFilterAsTuplegetStackBehaviourPush(queuedMessage, null, null, _logSource);
+                    LogWriter.LogInfo(queuedMessage, null, null, _logSource);
 
                     // A finished worker is never reused. A new thread is started only when none
                     // exists or the last one has run to Stopped. While a worker is alive, new
@@ -110,7 +110,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(1267150604u ^ 1267150712u), (char)(1333844213u ^ 1333844116u), (char)(756691228u ^ 756691304u),
 (char)(774972199u ^ 774972242u), (char)(270030086u ^ 270030197u), (char)(695376466u ^ 695376488u),
 (char)(548536732u ^ 548536764u)});
-                        LogWriter.GetFilterAsTuplegetStackBehaviourPush(startedMessage + _workerThread?.ThreadState.ToString(), null, null, _logSource);
+                        LogWriter.LogInfo(startedMessage + _workerThread?.ThreadState.ToString(), null, null, _logSource);
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(88279063u ^ 88279160u), (char)(1924721737u ^ 1924721696u), (char)(670283985u ^ 670283954u), (char)(1463385062u ^ 1463384963u), (char)(978554913u ^ 978554881u),
 (char)(1304298039u ^ 1304298060u), (char)(365168908u ^ 365168956u), (char)(1896589214u ^ 1896589283u), (char)(1021169088u ^ 1021169120u), (char)(1707899729u ^ 1707899703u), (char)(1569006164u ^ 1569006139u),
 (char)(1206269816u ^ 1206269709u), (char)(1674413212u ^ 1674413298u), (char)(1744269774u ^ 1744269738u)}), voice.DisplayName);
-                    LogWriter.GetFilterAsTuplegetStackBehaviourPush(selectedMessage, null, null, _logSource);
+                    LogWriter.LogInfo(selectedMessage, null, null, _logSource);
                     // The voice is logged before it is assigned. A throwing assignment still
                     // leaves the selection in the log.
                     _synthesizer.Voice = voice;
@@ -150,7 +150,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(1409132919u ^ 1409132802u), (char)(70250237u ^ 70250129u), (char)(545820771u ^ 545820695u), (char)(82895517u ^ 82895563u), (char)(424601380u ^ 424601419u), (char)(1430798449u ^ 1430798360u),
 (char)(977854079u ^ 977853980u), (char)(2002294238u ^ 2002294203u), (char)(1010226682u ^ 1010226650u), (char)(1835093214u ^ 1835093175u), (char)(375464209u ^ 375464319u), (char)(279201545u ^ 279201658u),
 (char)(235556586u ^ 235556510u), (char)(1801465768u ^ 1801465805u), (char)(498684518u ^ 498684423u), (char)(2087683914u ^ 2087683886u)}), voiceId);
-            LogWriter.KeyContainerPermissionAttributegetSecurityZone(notFoundMessage, null, null, _logSource);
+            LogWriter.LogError(notFoundMessage, null, null, _logSource);
             _synthesizer.Voice = SpeechSynthesizer.DefaultVoice;
         }
 
@@ -255,7 +255,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(841083649u ^ 841083764u), (char)(959386542u ^ 959386571u), (char)(397392364u ^ 397392281u), (char)(228135747u ^ 228135718u), (char)(379934866u ^ 379934898u), (char)(675443478u ^ 675443578u),
 (char)(1301269241u ^ 1301269148u), (char)(568773154u ^ 568773188u), (char)(1859233576u ^ 1859233628u), (char)(877588859u ^ 877588827u), (char)(1156564792u ^ 1156564803u), (char)(1993061499u ^ 1993061451u),
 (char)(1900217978u ^ 1900217863u)}), _speechQueue.Count);
-                    LogWriter.GetFilterAsTuplegetStackBehaviourPush(remainingMessage, null, null, _logSource);
+                    LogWriter.LogInfo(remainingMessage, null, null, _logSource);
                 }
                 catch (Exception ex)
                 {
@@ -265,7 +265,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
 (char)(39749702u ^ 39749667u), (char)(566526034u ^ 566525984u), (char)(1857697728u ^ 1857697681u), (char)(230456375u ^ 230456386u), (char)(231234887u ^ 231234850u), (char)(1632433179u ^ 1632433262u),
 (char)(646091614u ^ 646091579u), (char)(1231778753u ^ 1231778811u), (char)(532413156u ^ 532413124u), (char)(1186683041u ^ 1186683098u), (char)(639081889u ^ 639081873u), (char)(1792845004u ^ 1792844977u),
 (char)(308621934u ^ 308621908u), (char)(1715752277u ^ 1715752309u), (char)(2143474388u ^ 2143474351u), (char)(1419875890u ^ 1419875843u), (char)(1613343429u ^ 1613343416u)}), ex.HResult, ex.Message);
-                    LogWriter.KeyContainerPermissionAttributegetSecurityZone(errorMessage, null, null, _logSource);
+                    LogWriter.LogError(errorMessage, null, null, _logSource);
                 }
             }
         }

@@ -67,7 +67,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			// Each log call passes the same instance tag and a null code.
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			// This runs after both lists are updated, so it sees the new device.
 			self.GetMethodImplementationFlagsDateMarshaler();
 			// After an Add this is never Remove. The check matters only when this step is reached
@@ -123,7 +123,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			string message = new string(array);
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			control = 0;
 		}
 
@@ -261,7 +261,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			string message = new string(array);
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			control = 0;
 		}
 
@@ -499,7 +499,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			string message = new string(array);
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			control = 0;
 		}
 
@@ -643,7 +643,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			string message = new string(array);
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			// The async lookup is started without waiting, so this handler returns before the
 			// lookup finishes.
 			self.setDisallowPublisherPolicyCheckName(advertisement.Model);
@@ -685,7 +685,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			string message = string.Format(new string(array), args.Error);
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			control = 0;
 		}
 
@@ -763,7 +763,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			});
 			tag = self.InsertAceINVOKEPROPERTYGET;
 			code = null;
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, tag);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, tag);
 			// The refresh runs after both lists have dropped the item.
 			self.grfLocksSupportedUnpinned();
 			control = 5;

@@ -54,7 +54,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             ((char[])buffer)[6] = unchecked((char)(486160493u ^ 486160386u));
             ((char[])buffer)[7] = unchecked((char)(228896439u ^ 228896467u));
             ((char[])buffer)[8] = unchecked((char)(768561492u ^ 768561447u));
-            Computer.IidParameterIndexAltDirectorySeparatorChar(str, str2, nullable, new string((char[]) buffer));
+            Computer.LogDebug(str, str2, nullable, new string((char[]) buffer));
             // 0x23 is 35, the same state that the unchanged-choice branch of
             // InterfaceIsIUnknowngetContextProperties reaches.
             state = 0x23;
@@ -353,7 +353,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             average = num;
             // No number is sent with this report; the average is already part of the text.
             noValue = null;
-            Computer.GetFilterAsTuplegetStackBehaviourPush(str + average, null, noValue, null);
+            Computer.LogInfo(str + average, null, noValue, null);
 
             // Count and total are reset together so that the next window starts from zero and its
             // average is not skewed by the old sum.
@@ -611,7 +611,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             ((char[])buffer)[6] = unchecked((char)(611833401u ^ 611833430u));
             ((char[])buffer)[7] = unchecked((char)(2026026543u ^ 2026026571u));
             ((char[])buffer)[8] = unchecked((char)(1953700371u ^ 1953700448u));
-            Computer.IidParameterIndexAltDirectorySeparatorChar(str, str2, nullable, new string((char[]) buffer));
+            Computer.LogDebug(str, str2, nullable, new string((char[]) buffer));
             aggregator.getHashValueChangeNotify(aggregator.MuiResourceTypeIdStringStringIdsWindowClassSection);
             action = 0;
         }

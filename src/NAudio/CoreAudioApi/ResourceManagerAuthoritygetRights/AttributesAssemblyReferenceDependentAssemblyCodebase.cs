@@ -127,12 +127,12 @@ namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
             dOlections.Clear();
 
             // Logs an empty entry after everything is cleared.
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar("", null, null, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug("", null, null, null);
         }
 
         void WriteLog(string text, int modifiers, int key)
         {
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text + NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.HotkeyText.MultitargetingHelpersFDisplayBind(modifiers, key), null, null, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text + NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.HotkeyText.MultitargetingHelpersFDisplayBind(modifiers, key), null, null, null);
         }
 
 

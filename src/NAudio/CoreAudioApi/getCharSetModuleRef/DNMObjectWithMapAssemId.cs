@@ -97,7 +97,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
             ((char[])chars)[7] = (char)(1443313249U ^ 1443313156U);
             ((char[])chars)[8] = (char)(266120526U ^ 266120455U);
             ((char[])chars)[9] = (char)(1979646529U ^ 1979646501U);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pad, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pad, new string(sourceChars));
 
             // The list is returned as it stands, so the caller still gets partial results.
             var stateful = deviceIds;
@@ -143,7 +143,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
             ((char[])chars)[7] = (char)(1000628952U ^ 1000628925U);
             ((char[])chars)[8] = (char)(1447146281U ^ 1447146336U);
             ((char[])chars)[9] = (char)(464171600U ^ 464171572U);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pad, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pad, new string(sourceChars));
 
             var stateful = deviceIds;
 
@@ -230,7 +230,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
             ((char[])chars)[7] = (char)(1763446843U ^ 1763446878U);
             ((char[])chars)[8] = (char)(362081297U ^ 362081368U);
             ((char[])chars)[9] = (char)(1502441303U ^ 1502441267U);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pad, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pad, new string(sourceChars));
 
             // State 12 advances the index. Going there avoids reading a connector that is null.
             state = 12;
@@ -275,7 +275,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
             ((char[])chars)[7] = (char)(1755810751U ^ 1755810778U);
             ((char[])chars)[8] = (char)(653961416U ^ 653961345U);
             ((char[])chars)[9] = (char)(1617386776U ^ 1617386876U);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pad, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pad, new string(sourceChars));
 
             var stateful = deviceIds;
 
@@ -452,7 +452,7 @@ namespace NAudio.CoreAudioApi.getCharSetModuleRef {
             ((char[])chars)[7] = (char)(1446901487U ^ 1446901386U);
             ((char[])chars)[8] = (char)(448748867U ^ 448748810U);
             ((char[])chars)[9] = (char)(33890612U ^ 33890640U);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, pad, new string(sourceChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, pad, new string(sourceChars));
 
             // The increment comes before the bound check, matching AdvanceConnector.
             i++;

@@ -280,7 +280,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(1072547607u ^ 1072547682u));
 			((char[])buffer)[17] = unchecked ((char)(1150409121u ^ 1150409171u));
 			((char[])buffer)[18] = unchecked ((char)(1711115719u ^ 1711115682u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			// true gives 35 and false gives 36.
 			int target = ((state == MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID.setDefaultRequestSetgetOffsetLow).GetHashCode() + -1) * -1 * 1 + 35; 
 			next = target;
@@ -341,7 +341,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(1139582859u ^ 1139582974u));
 			((char[])buffer)[17] = unchecked ((char)(995286296u ^ 995286378u));
 			((char[])buffer)[18] = unchecked ((char)(1130158858u ^ 1130158959u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, value, new String(sourceChars));
 			// Stored only after the log call. If the log throws, the old state stays in place.
 			self.lastPlaybackState = state;
 			// Always goes on at 7.
@@ -599,7 +599,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(1538770101u ^ 1538770112u));
 			((char[])buffer)[17] = unchecked ((char)(983457086u ^ 983457100u));
 			((char[])buffer)[18] = unchecked ((char)(2026830164u ^ 2026830129u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			// true gives 37 and false gives 38.
 			int target = ((state == MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID.MethodImplAttributeCounterSetSection).GetHashCode() + -1) * -1 * 1 + 37; 
 			next = target;
@@ -870,7 +870,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(319265650u ^ 319265543u));
 			((char[])buffer)[17] = unchecked ((char)(1796208983u ^ 1796208933u));
 			((char[])buffer)[18] = unchecked ((char)(1736498797u ^ 1736498696u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			// true gives 42 and false gives 43.
 			int target = ((state == MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID.setDefaultRequestSetgetOffsetLow).GetHashCode() + -1) * -1 * 1 + 42; 
 			next = target;
@@ -1032,7 +1032,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(1805792473u ^ 1805792428u));
 			((char[])buffer)[17] = unchecked ((char)(83337733u ^ 83337847u));
 			((char[])buffer)[18] = unchecked ((char)(1528873156u ^ 1528873121u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			running = 0; 
 		}
 
@@ -1099,7 +1099,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(243705972u ^ 243705857u));
 			((char[])buffer)[17] = unchecked ((char)(827700865u ^ 827700979u));
 			((char[])buffer)[18] = unchecked ((char)(1759678607u ^ 1759678698u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			running = 0; 
 		}
 
@@ -1169,7 +1169,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[25] = unchecked ((char)(2056004693u ^ 2056004656u));
 			string message = name + new String(messageChars);
 			optionalValue = default(System.Nullable<int>);
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, optionalValue, null);
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, optionalValue, null);
 			running = 0; 
 		}
 
@@ -1226,7 +1226,7 @@ namespace NAudio.CoreAudioApi.getHostExecutionContextManagerEventLogClassic
 			((char[])buffer)[16] = unchecked ((char)(983457086u ^ 983457099u));
 			((char[])buffer)[17] = unchecked ((char)(2026830164u ^ 2026830118u));
 			((char[])buffer)[18] = unchecked ((char)(1111817443u ^ 1111817350u));
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, text, value, new String(sourceChars));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, text, value, new String(sourceChars));
 			// true gives 44 and false gives 45.
 			int target = ((state == MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.RelativeSearchPathgetContextID.ServerAsyncReplyTerminatorSinkgetHours).GetHashCode() + -1) * -1 * 1 + 44; 
 			next = target;

@@ -95,7 +95,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(324440092u ^ 324440185u)));
             ((char[])scratch)[14] = ((char)((uint)(635900364u ^ 635900322u)));
             ((char[])scratch)[15] = ((char)((uint)(1057658356u ^ 1057658240u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, deviceAddress, signal, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, deviceAddress, signal, new string(tagChars));
             self.setUseSaltWriteExtendedAttributes();
             // This jump is unconditional; the next step is always 14.
             next = 14;
@@ -145,7 +145,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1570862360u ^ 1570862461u)));
             ((char[])scratch)[14] = ((char)((uint)(203914740u ^ 203914650u)));
             ((char[])scratch)[15] = ((char)((uint)(1999429671u ^ 1999429715u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, deviceAddress, signal, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, deviceAddress, signal, new string(tagChars));
             self.getEventIdFUiDefault();
             // The branch arithmetic gives 15 when info.Animation matches and 18 when it does not.
             // For a match, (1 - 1) * -1 * 3 + 15 = 15. Otherwise, (0 - 1) * -1 * 3 + 15 = 18.
@@ -207,7 +207,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(394384594u ^ 394384567u)));
             ((char[])scratch)[14] = ((char)((uint)(166379260u ^ 166379154u)));
             ((char[])scratch)[15] = ((char)((uint)(2125164544u ^ 2125164660u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             proceed = 0;
         }
 
@@ -290,7 +290,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1570862360u ^ 1570862461u)));
             ((char[])scratch)[14] = ((char)((uint)(203914740u ^ 203914650u)));
             ((char[])scratch)[15] = ((char)((uint)(1999429671u ^ 1999429715u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, deviceAddress, signal, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, deviceAddress, signal, new string(tagChars));
             self.getEventIdFUiDefault();
             int target = ((info.Animation == NAudio.CoreAudioApi.Interfaces.ApplicationTrustRemoteShutdown.SerializeTopLevelAssemblyTypeResolver.TaskWaitContinuationCompleteIMapView ? 1 : 0) + -1) * -1 * 3 + 15;
             next = target;
@@ -405,7 +405,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(394384594u ^ 394384567u)));
             ((char[])scratch)[14] = ((char)((uint)(166379260u ^ 166379154u)));
             ((char[])scratch)[15] = ((char)((uint)(2125164544u ^ 2125164660u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             proceed = 0;
         }
 
@@ -529,7 +529,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1132021402u ^ 1132021503u)));
             ((char[])scratch)[14] = ((char)((uint)(1146312889u ^ 1146312919u)));
             ((char[])scratch)[15] = ((char)((uint)(306189939u ^ 306189831u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             proceed = 0;
         }
 
@@ -609,7 +609,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1184140841u ^ 1184140876u)));
             ((char[])scratch)[14] = ((char)((uint)(1081758569u ^ 1081758471u)));
             ((char[])scratch)[15] = ((char)((uint)(1523361601u ^ 1523361589u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             proceed = 0;
         }
 
@@ -704,7 +704,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1939895450u ^ 1939895551u)));
             ((char[])scratch)[14] = ((char)((uint)(536102228u ^ 536102202u)));
             ((char[])scratch)[15] = ((char)((uint)(110994355u ^ 110994375u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             // animationWindow must still be set here. ClearWindowAndAddressStep, which nulls it,
             // must not run before this step.
             self.animationWindow.Closing -= new System.ComponentModel.CancelEventHandler(self.headLowaddContractFailed);
@@ -868,7 +868,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
             ((char[])scratch)[13] = ((char)((uint)(1132021402u ^ 1132021503u)));
             ((char[])scratch)[14] = ((char)((uint)(1146312889u ^ 1146312919u)));
             ((char[])scratch)[15] = ((char)((uint)(306189939u ^ 306189831u)));
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, noLevel, new string(tagChars));
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, noLevel, new string(tagChars));
             proceed = 0;
         }
 

@@ -699,7 +699,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 string message = string.Format(new string((char[])i), l.HResult, l.Message);
                 string resourceId = (j = g.LogSource);
                 k = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, k, resourceId);
                 c = 16;
                 d = 12;
             }

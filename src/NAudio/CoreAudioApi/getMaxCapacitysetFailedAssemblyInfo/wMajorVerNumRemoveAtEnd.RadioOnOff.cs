@@ -149,7 +149,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 // No numeric code is attached to this log entry; null is passed on purpose, and
                 // the service's source name tags it.
                 source = sourceName; code = default(System.Nullable<int>);
-                ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
                 // The service status is derived from the radio's current State and applied right
                 // after logging. The status therefore always reflects the state that was just
                 // logged.

@@ -141,7 +141,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				};
 				k = g.LogSource;
 				l = null;
-				ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
+				ApplicationEvidenceVTDISPATCH.LogWriter.LogError(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.MultipleAdaptersFound);
 				c = 42;
 				d = 29;
@@ -226,7 +226,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				};
 				k = g.LogSource;
 				l = null;
-				ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
+				ApplicationEvidenceVTDISPATCH.LogWriter.LogError(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.ClassicBluetoothNotSupported);
 				c = 42;
 				d = 29;
@@ -305,7 +305,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				};
 				k = g.LogSource;
 				l = null;
-				ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(new string((char[])j), null, l, k);
+				ApplicationEvidenceVTDISPATCH.LogWriter.LogError(new string((char[])j), null, l, k);
 				g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.InitializeAdapterError);
 				c = 42;
 				d = 29;

@@ -74,7 +74,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			source = owner.LogSource;
 			// No numeric code accompanies these log entries; null is passed explicitly.
 			code = null;
-			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
 			flow = 0;
 		}
 
@@ -152,7 +152,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			string message = string.Format(new string(array), owner.AdapterWatcher.Status);
 			source = owner.LogSource;
 			code = null;
-			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
 			flow = 0;
 		}
 
@@ -220,7 +220,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 			string message = new string(array);
 			source = owner.LogSource;
 			code = null;
-			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+			NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
 			flow = 0;
 		}
 
@@ -319,7 +319,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				string message = string.Format(new string(array), machine.TargetState);
 				source = owner.LogSource;
 				code = null;
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
 				// Leaves the protected region and continues at the completion step (target 12), so
 				// logging is followed by normal completion.
 				flow = 18;
@@ -411,7 +411,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				string message = string.Format(new string(array), machine.TargetState);
 				source = owner.LogSource;
 				code = null;
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, source);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, source);
 				flow = 18;
 				// This error log also completes normally afterwards (target 12). Only the fault
 				// path reports an exception to the task.
@@ -462,7 +462,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
 				string message = string.Format(new string(array), machine.TargetState);
 				source = owner.LogSource;
 				code = null;
-				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+				NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
 				next = 10;
 			}
 

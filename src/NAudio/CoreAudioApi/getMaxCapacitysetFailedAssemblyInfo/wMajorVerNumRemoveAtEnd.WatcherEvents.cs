@@ -52,7 +52,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 // k is reset to null before each log call so no stale value from an earlier step
                 // is passed on.
                 k = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(a, null, k, resourceId);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(a, null, k, resourceId);
                 // Either value, 7 or 8, selects the next step; this line only chooses the branch.
                 int b2 = ((string.IsNullOrEmpty(g.AdapterId) ? 1 : 0) * 1) + 7;
                 b = b2;
@@ -131,7 +131,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 string message = new string((char[])i);
                 string resourceId = (j = g.LogSource);
                 k = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, k, resourceId);
                 // This report is made while the lock is still held, so it cannot interleave with
                 // another update.
                 g.getActivationTypeProcessorArchitectureINTEL(BluetoothAdapterCoreStates.NoAdaptersFound);
@@ -236,7 +236,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 string message = string.Format(new string((char[])i), l.HResult, l.Message);
                 string resourceId = (j = g.LogSource);
                 k = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, k, resourceId);
                 c = 23;
                 d = 11;
             }
@@ -374,7 +374,7 @@ namespace NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo
                 string message = string.Format(new string((char[])i), l.HResult, l.Message);
                 string resourceId = (j = g.LogSource);
                 k = null;
-                ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, k, resourceId);
+                ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, k, resourceId);
                 c = 30;
                 d = 17;
             }

@@ -65,7 +65,7 @@ namespace NAudio.CoreAudioApi.getQuotaCHARINFO
             owner.player.CleanupPlayback();
             var message = string.Concat(owner.device?.Name, " stopped LowAudioLatency");
             code = default(System.Nullable<int>);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, "LowAudioLatencyFeature");
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, "LowAudioLatencyFeature");
             next = 0;
         }
 
@@ -92,7 +92,7 @@ namespace NAudio.CoreAudioApi.getQuotaCHARINFO
         {
             var message = string.Concat(owner.device?.Name, " is trying to start");
             code = default(System.Nullable<int>);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, "LowAudioLatencyFeature");
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, "LowAudioLatencyFeature");
             // Logging always moves on to state 6 whatever the checks decided.
             state = 6;
         }
@@ -124,7 +124,7 @@ namespace NAudio.CoreAudioApi.getQuotaCHARINFO
             owner.player.Play();
             var message = string.Concat(owner.device?.Name, " started LowAudioLatency");
             code = default(System.Nullable<int>);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, "LowAudioLatencyFeature");
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, "LowAudioLatencyFeature");
             // A successful start and a failed start both set next to 11 and resume to 8, so both
             // continue on the same path.
             next = 11;
@@ -137,7 +137,7 @@ namespace NAudio.CoreAudioApi.getQuotaCHARINFO
             error = exception;
             var message = string.Format("Can't turn on Low latency: {0} {1}", (object)error.HResult, (object)error.Message);
             code = default(System.Nullable<int>);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(message, null, code, "LowAudioLatencyFeature");
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(message, null, code, "LowAudioLatencyFeature");
             next = 11;
             resume = 8;
         }

@@ -82,7 +82,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(k, default(string), g, f);
             c = 8;
         }
         
@@ -175,7 +175,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(m, default(string), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(m, default(string), h, g);
             c = 0;
         }
         
@@ -266,7 +266,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(n, default(string), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(n, default(string), h, g);
             c = 0;
         }
         
@@ -303,7 +303,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(k, default(string), g, f);
             c = 0;
         }
         
@@ -387,7 +387,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(l, default(string), g, f);
             c = 8;
         }
         
@@ -477,7 +477,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(l, default(string), g, f);
             c = 0;
         }
         
@@ -603,7 +603,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(l, default(string), g, f);
             // The reset and log steps for clearing end with c = 8. ResetControlAndLogState and
             // ClearPlayerAndLogState do the same.
             c = 8;
@@ -691,7 +691,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(l, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(l, default(string), g, f);
             c = 0;
         }
         
@@ -834,7 +834,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(m, default(string), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(m, default(string), h, g);
             c = 0;
         }
         
@@ -882,7 +882,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(k, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(k, default(string), g, f);
             c = 0;
         }
         
@@ -990,7 +990,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             h = k;
             i = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(m, default(string), i, h);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(m, default(string), i, h);
             c = 0;
         }
         
@@ -1145,7 +1145,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string k = logSource;
             g = k;
             h = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(n, default(string), h, g);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(n, default(string), h, g);
             c = 0;
         }
         
@@ -1200,7 +1200,7 @@ namespace NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem {
             string i = logSource;
             f = i;
             g = default(int?);
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(m, default(string), g, f);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(m, default(string), g, f);
             c = 0;
         }
         

@@ -75,7 +75,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             };
             temp = caption;
             NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
-                .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
+                .LogDebug(message, null, option, new string(caption));
             // A zero exit code ends the run after the notice, so no further step runs in this
             // pass.
             exitCode = 0;
@@ -260,7 +260,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             };
             temp = caption;
             NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
-                .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
+                .LogDebug(message, null, option, new string(caption));
             exitCode = 0;
         }
         private static void CheckPendingItems(ref int nextState, ref int exitCode, ref int reserved,
@@ -437,7 +437,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             };
             temp = caption;
             NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter
-                .IidParameterIndexAltDirectorySeparatorChar(message, null, option, new string(caption));
+                .LogDebug(message, null, option, new string(caption));
             // Ends the run right after the notice. isNotifying is not changed here.
             exitCode = 0;
         }

@@ -391,7 +391,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
                 // device e must not be disposed before this point.
                 string message = new string((char[]) h) + e.FriendlyName;
                 i = null;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, i, null);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, i, null);
 
                     h  = new[]
                     {
@@ -429,7 +429,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
                     };
                 string text = new string((char[]) h) + e.FriendlyName;
                 i = null;
-                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(text, null, i, null);
+                NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(text, null, i, null);
 
                     h  = new[]
                     {
@@ -1155,7 +1155,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVO
             };
             string message = new string((char[]) h) + e.FriendlyName;
             i = null;
-            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, i, null);
+            NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, i, null);
 
                     h  = new[]
                     {

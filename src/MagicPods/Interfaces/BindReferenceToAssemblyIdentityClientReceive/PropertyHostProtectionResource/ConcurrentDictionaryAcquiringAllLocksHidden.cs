@@ -106,7 +106,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             // this entry.
             logId = default;
             // This entry passes a null tag, unlike most steps here, which pass reader.logTag.
-            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
+            Logger.LogError(message, null, logId, null);
             action = 5;
             target = 68;
         }
@@ -237,7 +237,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             // errors that are logged without one.
             tag = reader.logTag;
             logId = default;
-            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
+            Logger.LogError(message, null, logId, tag);
             action = 4;
             target = 51;
         }
@@ -349,7 +349,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
+            Logger.LogInfo(message, null, logId, tag);
             // WPF objects may only be touched on the dispatcher thread. Invoke blocks this
             // callback until the status update has run there.
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusUpdate));
@@ -407,7 +407,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string created = string.Format(new string((char[])chars), notification.CreationTime);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(created, null, logId, tag);
+            Logger.LogInfo(created, null, logId, tag);
             chars = buffer = new char[6];
             ((char[])buffer)[0] = unchecked((char)(909245020u ^ 909244949u));
             ((char[])buffer)[1] = unchecked((char)(1916652592u ^ 1916652628u));
@@ -418,7 +418,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string id = string.Format(new string((char[])chars), notification.AppInfo.Id);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(id, null, logId, tag);
+            Logger.LogInfo(id, null, logId, tag);
             chars = buffer = new char[21];
             ((char[])buffer)[0] = unchecked((char)(1827296470u ^ 1827296390u));
             ((char[])buffer)[1] = unchecked((char)(732659890u ^ 732659923u));
@@ -444,7 +444,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string family = string.Format(new string((char[])chars), notification.AppInfo.PackageFamilyName);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(family, null, logId, tag);
+            Logger.LogInfo(family, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(353334959u ^ 353335019u));
             ((char[])buffer)[1] = unchecked((char)(325603189u ^ 325603100u));
@@ -476,7 +476,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string displayName = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.DisplayName);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(displayName, null, logId, tag);
+            Logger.LogInfo(displayName, null, logId, tag);
             chars = buffer = new char[27];
             ((char[])buffer)[0] = unchecked((char)(573713643u ^ 573713583u));
             ((char[])buffer)[1] = unchecked((char)(1979012691u ^ 1979012666u));
@@ -508,7 +508,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string description = string.Format(new string((char[])chars), notification.AppInfo.DisplayInfo.Description);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(description, null, logId, tag);
+            Logger.LogInfo(description, null, logId, tag);
             chars = buffer = new char[18];
             ((char[])buffer)[0] = unchecked((char)(1494553119u ^ 1494553182u));
             ((char[])buffer)[1] = unchecked((char)(2107603856u ^ 2107603936u));
@@ -531,7 +531,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string modelId = string.Format(new string((char[])chars), notification.AppInfo.AppUserModelId);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(modelId, null, logId, tag);
+            Logger.LogInfo(modelId, null, logId, tag);
             // The first text element is taken as the title and all the others form the body.
             textElements = binding.GetTextElements();
             // FirstOrDefault returns null when the binding has no text elements, and the empty
@@ -611,7 +611,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             ((char[])buffer)[17] = unchecked((char)(1628564955u ^ 1628564905u));
             var message = place + new string((char[])chars);
             logId = default;
-            Logger.IidParameterIndexAltDirectorySeparatorChar(message, null, logId, null);
+            Logger.LogDebug(message, null, logId, null);
             chars = buffer = new char[16];
             ((char[])buffer)[0] = unchecked((char)(1850740101u ^ 1850740211u));
             ((char[])buffer)[1] = unchecked((char)(276081382u ^ 276081289u));
@@ -692,7 +692,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string message = string.Format(new string((char[])chars), reader.currentDevice?.Name, reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
+            Logger.LogError(message, null, logId, tag);
             action = 0;
         }
         private static void StepExitNotification(ref int next, ref int action, ref int target, Exception error, ref UserNotification notification, ref NotificationBinding binding, ref object buffer, ref string tag, ref int? logId, ref IReadOnlyList<AdaptiveNotificationText> textElements, ref string title, ref string body, ref string text, ref Exception caught, UserNotificationChangedEventArgs args, ConcurrentDictionaryAcquiringAllLocksHidden reader)
@@ -820,7 +820,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             string message = string.Format(string.Format(new string((char[])chars), reader.currentDevice?.Name, 0), reader.accessStatus);
             tag = reader.logTag;
             logId = default;
-            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, tag);
+            Logger.LogError(message, null, logId, tag);
             action = 0;
         }
         /// <summary>
@@ -914,7 +914,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             });
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
+            Logger.LogInfo(message, null, logId, tag);
             // string.Equals is ordinal and handles nulls, so a null target id matches only a null
             // event id.
             int branch = ((string.Equals(reader.targetAudioDeviceId, args.DeviceId) ? 1 : 0) * 1) + 39;
@@ -1270,7 +1270,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             ((char[])buffer)[54] = unchecked((char)(476563982u ^ 476564007u));
             string message = string.Format(new string((char[])chars), caught.HResult, caught.Message);
             logId = default;
-            Logger.KeyContainerPermissionAttributegetSecurityZone(message, null, logId, null);
+            Logger.LogError(message, null, logId, null);
             action = 3;
             target = 71;
         }
@@ -1323,7 +1323,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
             var message = place + new string((char[])chars);
             tag = reader.logTag;
             logId = default;
-            Logger.GetFilterAsTuplegetStackBehaviourPush(message, null, logId, tag);
+            Logger.LogInfo(message, null, logId, tag);
             System.Windows.Application.Current.Dispatcher.Invoke(new Action(reader.InvokeStatusReset));
             action = 0;
         }

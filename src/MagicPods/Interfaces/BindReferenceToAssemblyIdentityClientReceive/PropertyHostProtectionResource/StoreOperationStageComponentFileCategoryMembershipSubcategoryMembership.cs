@@ -104,7 +104,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       source = self.logSource;
       // No numeric code goes with this entry, so an empty nullable is passed.
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       // Both state-change log steps go on to step 27, so the named and unnamed paths join there.
       next = 27;
     }
@@ -283,7 +283,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = string.Concat((string) null, new string(chars));
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       // Example: hasDevices true gives next 29, and false gives 28, which lets the icon fall back
       // when the last device leaves.
       next = (hasDevices ? 1 : 0) * 1 + 28;
@@ -354,7 +354,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       // The reset always ends the routine, whatever the stores held.
       flow = 0;
     }
@@ -550,7 +550,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -712,7 +712,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = string.Concat(name, new string(chars));
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       next = 27;
     }
 
@@ -965,7 +965,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1154,7 +1154,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = string.Concat(new string(chars), BatteryFormatter.CurrencyNativeNameFReadOnly(levels));
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1212,7 +1212,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1281,7 +1281,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = string.Concat(name, new string(chars));
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       // Example: devices remain gives 29, and none remain gives 28.
       next = (hasDevices ? 1 : 0) * 1 + 28;
     }
@@ -1425,7 +1425,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = string.Concat(new string(chars), BatteryFormatter.CurrencyNativeNameFReadOnly(levels));
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1815,7 +1815,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1861,7 +1861,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -1935,7 +1935,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
       string message = new string(chars);
       source = self.logSource;
       code = new int?();
-      ServiceLog.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+      ServiceLog.LogDebug(message, null, code, source);
       flow = 0;
     }
 
@@ -2313,7 +2313,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
         code = new int?();
         // This log call differs from the one the tray steps use, so this message can go to a
         // different level than the others.
-        ServiceLog.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+        ServiceLog.LogInfo(message, null, code, source);
         // The refresh is held back by 2000 ms. Display changes can arrive in bursts, and a single
         // delayed redraw after them reads the settled state.
         awaiter = Task.Delay(2000).GetAwaiter();

@@ -50,7 +50,7 @@ internal partial class MultitargetingHelpersDaylightDate
             unchecked((char)(1334058415u ^ 1334058461u)), unchecked((char)(1159498496u ^ 1159498597u))
         };
         buffer = source;
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(str,
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(str,
             null, nums, new string(source));
         var queue = true;
         exitCode = 0;

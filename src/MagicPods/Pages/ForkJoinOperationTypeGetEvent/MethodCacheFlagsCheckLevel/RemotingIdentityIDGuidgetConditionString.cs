@@ -67,7 +67,7 @@ internal partial class RemotingIdentityIDGuidgetConditionString
             (char)(208221459 ^ 208221542), (char)(592836289 ^ 592836275), (char)(437288934 ^ 437288835)
         };
         var s2 = new string((char[])buffer);
-        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(s1, null,
+        global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(s1, null,
             logLevel, s2);
         // The flag is set before returning, so a later check of it goes to state 9 instead of
         // state 5.

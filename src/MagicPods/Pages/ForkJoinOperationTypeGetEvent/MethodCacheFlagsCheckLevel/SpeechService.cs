@@ -126,7 +126,7 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
                     return;
 
                 _queue.Enqueue(text);
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(EnqueuedMessage, null, null, _logSource);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(EnqueuedMessage, null, null, _logSource);
 
                 // A worker only exits once the queue is empty, so a new thread is needed only when
                 // none exists or the last one has finished.
@@ -136,7 +136,7 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
                     _thread.Start();
                     // The thread state is appended to the message so the log shows whether the new
                     // worker is actually running.
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(ThreadStartedMessage + _thread?.ThreadState.ToString(), null, null, _logSource);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(ThreadStartedMessage + _thread?.ThreadState.ToString(), null, null, _logSource);
                 }
             }
         }
@@ -156,13 +156,13 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
             {
                 if (voice.Id == voiceId)
                 {
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(string.Format(VoiceSelectedFormat, voice.DisplayName), null, null, _logSource);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(string.Format(VoiceSelectedFormat, voice.DisplayName), null, null, _logSource);
                     _synthesizer.Voice = voice;
                     return;
                 }
             }
 
-            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(string.Format(VoiceNotFoundFormat, voiceId), null, null, _logSource);
+            global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(string.Format(VoiceNotFoundFormat, voiceId), null, null, _logSource);
             _synthesizer.Voice = SpeechSynthesizer.DefaultVoice;
         }
 
@@ -224,7 +224,7 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
             {
                 // HResult is logged with the message so that Windows Runtime failures, which often
                 // carry only a code, can still be identified.
-                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(string.Format(SynthesizerErrorFormat, ex.HResult, ex.Message), null, null, null);
+                global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(string.Format(SynthesizerErrorFormat, ex.HResult, ex.Message), null, null, null);
             }
         }
 
@@ -277,11 +277,11 @@ namespace MagicPods.Pages.ForkJoinOperationTypeGetEvent.MethodCacheFlagsCheckLev
                         Thread.Sleep(100);
 
                     // Logs how many items are still waiting after this one finished.
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(string.Format(PlaybackFinishedFormat, _queue.Count), null, null, _logSource);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(string.Format(PlaybackFinishedFormat, _queue.Count), null, null, _logSource);
                 }
                 catch (Exception ex)
                 {
-                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.KeyContainerPermissionAttributegetSecurityZone(string.Format(PlaybackErrorFormat, ex.HResult, ex.Message), null, null, _logSource);
+                    global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogError(string.Format(PlaybackErrorFormat, ex.HResult, ex.Message), null, null, _logSource);
                 }
             }
         }

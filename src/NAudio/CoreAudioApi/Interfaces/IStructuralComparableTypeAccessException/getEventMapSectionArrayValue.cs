@@ -152,7 +152,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
             var category = self.ImplementedClsidPermissionSetAttribute;
             logCategory = category;
             logCode = (int?)null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, logCategory);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, logCategory);
             self.FlowActivityIfNeededDateTimeTypeInfo();
             var handled = true;
             result = 0;
@@ -227,7 +227,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
             var category = self.ImplementedClsidPermissionSetAttribute;
             logCategory = category;
             logCode = (int?)null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, logCategory);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, logCategory);
             // Advances directly, using the same 18/21 rule as MoveNextListedKey.
             int next = (keys.MoveNext() ? 1 : 0) * -3 + 21;
             state = next;
@@ -325,7 +325,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
             buffer = boxed;
             string message = new string(chars);
             logCode = (int?)null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, null);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, null);
             // Walks the same kind of snapshot as the scan, so a concurrent change to the
             // dictionary cannot break enumeration.
             var enumerator = macs.GetEnumerator();
@@ -424,7 +424,7 @@ namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessExceptio
             var category = self.ImplementedClsidPermissionSetAttribute;
             logCategory = category;
             logCode = (int?)null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, logCode, logCategory);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, logCode, logCategory);
             self.FlowActivityIfNeededDateTimeTypeInfo();
             // Advances the enumerator directly, using the same 9/13 rule as MoveNextScanKey,
             // instead of going back through that state.

@@ -80,7 +80,7 @@ namespace NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
 				(char)(1454023938u ^ 1454024012u), (char)(1266653927u ^ 1266653832u), (char)(1252939904u ^ 1252940020u), (char)(1690275999u ^ 1690276086u), (char)(839841559u ^ 839841649u), (char)(1829992350u ^ 1829992439u), (char)(665073744u ^ 665073715u), (char)(668786417u ^ 668786320u), (char)(551434054u ^ 551434034u), (char)(1010717583u ^ 1010717670u),
 				(char)(1598999500u ^ 1598999459u), (char)(1227530324u ^ 1227530298u), (char)(1636857138u ^ 1636857204u), (char)(383148924u ^ 383148825u), (char)(1497727444u ^ 1497727413u), (char)(664080370u ^ 664080262u), (char)(1147002926u ^ 1147002971u), (char)(935265651u ^ 935265537u), (char)(1573347718u ^ 1573347811u)
 			});
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, num, new string((char[])obj));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, num, new string((char[])obj));
 			control = 0;
 		}
 
@@ -163,7 +163,7 @@ namespace NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
 				(char)(972519541u ^ 972519483u), (char)(244404993u ^ 244405102u), (char)(1273170498u ^ 1273170486u), (char)(1935428769u ^ 1935428808u), (char)(1768623545u ^ 1768623583u), (char)(753700554u ^ 753700515u), (char)(1101484772u ^ 1101484679u), (char)(1863389420u ^ 1863389325u), (char)(1975440197u ^ 1975440177u), (char)(280812405u ^ 280812316u),
 				(char)(690061687u ^ 690061592u), (char)(1207610026u ^ 1207610052u), (char)(4412872u ^ 4412814u), (char)(2017029253u ^ 2017029344u), (char)(257628135u ^ 257628038u), (char)(879212841u ^ 879212893u), (char)(1032468440u ^ 1032468397u), (char)(2041429863u ^ 2041429781u), (char)(872702226u ^ 872702327u)
 			});
-			ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(text, null, num, new string((char[])obj));
+			ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(text, null, num, new string((char[])obj));
 			control = 0;
 		}
 

@@ -918,7 +918,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
                 category = logCategory;
                 // No code value is passed. A null int? is given on purpose, not zero.
                 nullable = default(int?);
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(result2, null, nullable, category);
+                LogWriter.LogError(result2, null, nullable, category);
                 // A failed status yields false and does not throw. A caller learns of it only from
                 // the result.
                 bool flag = false;
@@ -2105,7 +2105,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
                 string logCategory = LogCategory;
                 category = logCategory;
                 nullable = default(int?);
-                LogWriter.KeyContainerPermissionAttributegetSecurityZone(result2, null, nullable, category);
+                LogWriter.LogError(result2, null, nullable, category);
                 num0 = 23;
                 num1 = 14;
             }

@@ -143,7 +143,7 @@ string deviceName = self.Name;
 name = deviceName;
 // No slot value is passed with this message.
 slot = null;
-NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, slot, name);
+NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, slot, name);
 System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler = self.usageReported;
 // With no subscriber, control goes to state 28, and then lastReportTime is not updated here.
 if(handler == null){next  = 28;return;}

@@ -63,7 +63,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             source = owner.logSource;
             // No code is attached to these entries; the log call receives a null code.
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             exit = 0;
         }
 
@@ -108,7 +108,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             string message = new string(chars);
             source = owner.logSource;
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             exit = 0;
         }
 
@@ -145,7 +145,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             string message = new string(chars);
             source = owner.logSource;
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             exit = 0;
         }
 
@@ -258,7 +258,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             code = null;
             // Lock and unlock are logged through a different log call than the timer and
             // state-change messages.
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
             exit = 0;
         }
 
@@ -313,7 +313,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             string message = new string(chars);
             source = owner.logSource;
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             exit = 0;
         }
 
@@ -370,7 +370,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             string message = new string(chars);
             source = owner.logSource;
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.IidParameterIndexAltDirectorySeparatorChar(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, null, code, source);
             exit = 0;
         }
 
@@ -404,7 +404,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             string message = new string(chars);
             source = owner.logSource;
             code = null;
-            ApplicationEvidenceVTDISPATCH.LogWriter.GetFilterAsTuplegetStackBehaviourPush(message, null, code, source);
+            ApplicationEvidenceVTDISPATCH.LogWriter.LogInfo(message, null, code, source);
             exit = 0;
         }
 
