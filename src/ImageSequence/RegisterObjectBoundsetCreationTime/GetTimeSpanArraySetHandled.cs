@@ -1741,7 +1741,7 @@ namespace ImageSequence.RegisterObjectBoundsetCreationTime
       GetTimeSpanArraySetHandled self)
     {
       int connected = self.IsConnected ? 1 : 0;
-      // The next state is 22 when connected and 23 when not.
+      // The next state is 23 when connected and 22 when not.
       int nextState = connected * 1 + 22;
       state = nextState;
       return default(AdvancedBluetoothDeviceConnectionStatus);
