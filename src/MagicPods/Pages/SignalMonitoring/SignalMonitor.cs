@@ -58,8 +58,8 @@ namespace MagicPods.Pages.SignalMonitoring
             char[] tag = new char[] { (char)(289713948u ^ 289714001u), (char)(1024245183u ^ 1024245190u), (char)(709110627u ^ 709110562u), (char)(944548718u ^ 944548615u), (char)(879000634u ^ 879000648u), (char)(1765653345u ^ 1765653297u), (char)(1623380161u ^ 1623380142u), (char)(161626535u ^ 161626563u), (char)(562487995u ^ 562488008u) };
             buffer = tag;
             global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter.LogDebug(message, mac, rssi, new string(tag));
-            // Unlike SelectBestAndLog, this path applies the RSSI straight after logging, with no
-            // range check in between.
+            // Unlike SelectBestAndLog, which leaves it to state 35, this step applies the RSSI
+            // itself; no range check runs on this path.
             monitor.EpsilonCharSetAnsi(monitor.selectedRssi);
             exitState = 0;
         }
@@ -105,7 +105,7 @@ namespace MagicPods.Pages.SignalMonitoring
             resumeState = 30;
         }
         /// <summary>
-        /// Runs when the selected device won again or is still in the samples. It refreshes its
+        /// Runs when the selected device is still in the samples. It refreshes its
         /// RSSI from this pass's averages. It throws KeyNotFoundException if selectedMac has no
         /// average, so the caller must first make sure the address is present.
         /// </summary>
@@ -115,8 +115,8 @@ namespace MagicPods.Pages.SignalMonitoring
             // The range check uses bestRssi, this pass's maximum, not the selected device's own
             // average. The two differ when another device averaged higher.
             int outOfRange = monitor.SetConstantPublicKey(bestRssi) == false ? 1 : 0;
-            // In range goes to state 32 (apply); out of range goes to 35 (finish without
-            // applying).
+            // In range goes to state 32 (did another device win?); out of range goes to 35
+            // (apply the refreshed RSSI).
             state = 32 + outOfRange * 3;
         }
         private static void MoveToNextSampleKey(ref int state, ref int exitState, ref int resumeState, System.Exception exception, ref System.Collections.Generic.Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>> samples, SignalMonitor monitor)
@@ -127,8 +127,8 @@ namespace MagicPods.Pages.SignalMonitoring
             state = 21 + step;
         }
         /// <summary>
-        /// Logs the new strongest device without applying its RSSI; execution continues at state
-        /// 35, which only finishes.
+        /// Logs the new strongest device without applying its RSSI here; execution continues at
+        /// state 35, which applies it.
         /// </summary>
         private static void SelectBestAndLog(ref int state, ref int exitState, ref int resumeState, System.Exception exception, ref System.Collections.Generic.Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>> samples, SignalMonitor monitor)
         {
@@ -185,7 +185,7 @@ namespace MagicPods.Pages.SignalMonitoring
         }
         /// <summary>
         /// State 33 means a different device won; state 35 means the winner is already selected, so
-        /// there is nothing to log.
+        /// its refreshed RSSI is applied with nothing to log.
         /// </summary>
         private static void CheckBestUnchanged(ref int state, ref int exitState, ref int resumeState, System.Exception exception, ref System.Collections.Generic.Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>> samples, SignalMonitor monitor)
         {
@@ -438,8 +438,8 @@ namespace MagicPods.Pages.SignalMonitoring
             state = 38 + notFull;
         }
         /// <summary>
-        /// If the selected device sent nothing in this window, state 34 checks whether another
-        /// device won; otherwise state 31 refreshes its RSSI.
+        /// If the selected device sent nothing in this window, state 34 switches to the best
+        /// device; otherwise state 31 refreshes its RSSI.
         /// </summary>
         private static void CheckSelectedStillPresent(ref int state, ref int exitState, ref int resumeState, System.Exception exception, ref System.Collections.Generic.Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<int>> samples, SignalMonitor monitor)
         {
