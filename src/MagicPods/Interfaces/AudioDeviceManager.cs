@@ -191,8 +191,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
         }
 
         /// <summary>
-        /// Compares only the property ID, not the format GUID, so two keys that share an ID in
-        /// different property sets both match.
+        /// Compares the property ID; step 119 compared the format GUID.
         /// </summary>
         private static AudioEndpointInfo FindEndpointMatchProperty(ref int state, ref int exitKind, ref int exitTarget, Exception caught, ref MMDeviceEnumerator enumerator, ref IEnumerator<MMDevice> devices, ref MMDevice device, ref bool found, ref bool matched, ref IEnumerator<KeyValuePair<PropertyKey, PropertyVariant>> properties, ref KeyValuePair<PropertyKey, PropertyVariant> property, ref object scratch, ref PropertyVariant value, ref string name, ref string description, ref List<string> hardwareIds, ref AudioEndpointInfo info, ref int? logLevel, ref List<string>.Enumerator hardwareIdEnumerator, ref string hardwareId, ref AudioEndpointInfo result, ref Exception error, Guid containerId, DataFlow flow, Guid deviceId)
         {

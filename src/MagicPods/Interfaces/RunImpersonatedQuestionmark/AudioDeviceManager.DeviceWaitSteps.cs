@@ -154,7 +154,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
             // The character array is parked in the shared buffer slot before the string is built
             // from it.
             buffer = array;
-            // A matching property key goes to state 120 (0 * 5 + 0x78), any other key to 125.
+            // A matching GUID goes to state 120 (0 * 5 + 0x78), which compares the PropertyID; any
+            // other key to 125.
             state = (deviceGuid == dictionary[new string(array)].ID ? 0b0 : 0b1) * 5 + 0x78;
             return default;
         }

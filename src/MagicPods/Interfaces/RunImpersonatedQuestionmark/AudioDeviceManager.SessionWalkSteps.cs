@@ -87,8 +87,8 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark
                 'G',
                 'V'
             };
-            // Only the GUID part of the key is compared, not the property id. The next state is
-            // 114 (read the value) on a match and 119 (the next check) otherwise.
+            // This step compares the GUID part of the key; step 114 compares the property id. The
+            // next state is 114 on a match and 119 (the next check) otherwise.
             num = ((id == objectParamRegisteredActivatedSvcTypes[new string(chars)].ID) ? 0 : 1) * 5 + 114;
             return default(AudioEndpointInfo);
         }

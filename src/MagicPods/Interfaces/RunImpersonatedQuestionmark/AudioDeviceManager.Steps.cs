@@ -237,7 +237,7 @@ namespace MagicPods.Interfaces.RunImpersonatedQuestionmark {
             ((char[])(m))[25] = unchecked((char)(1349790384u ^ 1349790420u));
             // Only the property whose ID matches the map entry keyed by the name built in af is
             // acted on. A match goes to step 115, and any other property goes to 119 and is
-            // skipped. Comparison is by PropertyID alone, not by the format GUID.
+            // skipped. This step compares the PropertyID; step 113 compared the format GUID.
             int ab = ((((ad == ae[new String(af)].PropertyID) ? 1 : 0)
                                 - 1) 
                             * -1 

@@ -392,8 +392,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
 			{
 				num = 1;
 			}
-			// Comparing only the key's format ID (Guid) ignores the property ID, so any key
-			// sharing that format ID counts as a match.
+			// This step compares the key's format ID (Guid); step 120 compares the property ID.
 			int num2 = ((num != 0) ? 125 : 120);
 			b = num2;
 			AudioEndpointInfo result = default(AudioEndpointInfo);

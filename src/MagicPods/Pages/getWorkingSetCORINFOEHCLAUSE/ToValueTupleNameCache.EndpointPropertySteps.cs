@@ -13,9 +13,8 @@ internal static partial class ToValueTupleNameCache
     {
         var propertyId = property.Key.ID;
         var knownKeys = CompressedStackDynamicPartitionerForIndexRangeAbstract.HResultsHashtable.GetVersiongetPartialTrustVisibilityLevel;
-        // The property is matched on its numeric ID only, not on its format GUID, so two keys that
-        // share an ID but differ in GUID both count as a match. A match selects state 156 and no
-        // match selects 158, because (0 or 1) * 2 + 156 gives 156 or 158.
+        // This step compares the format GUID; step 156 compares the numeric PropertyID. A match
+        // selects state 156 and no match selects 158, because (0 or 1) * 2 + 156 gives 156 or 158.
         var next = (propertyId == knownKeys[new string((char[])(buffer = new char[] { unchecked((char)(929289539u ^ 929289479u)), unchecked((char)(1184324027u ^ 1184324094u)), unchecked((char)(535392806u ^ 535392880u)), unchecked((char)(1088044448u ^ 1088044528u)), unchecked((char)(1304802466u ^ 1304802537u)), unchecked((char)(2093633138u ^ 2093633079u)), unchecked((char)(888314934u ^ 888314991u)), unchecked((char)(1334387913u ^ 1334387862u)), unchecked((char)(1354638606u ^ 1354638671u)), unchecked((char)(111634395u ^ 111634350u)), unchecked((char)(1669592907u ^ 1669592879u)), unchecked((char)(601282661u ^ 601282572u)), unchecked((char)(949556421u ^ 949556394u)), unchecked((char)(1901376783u ^ 1901376842u)), unchecked((char)(2074242506u ^ 2074242468u)), unchecked((char)(1607678505u ^ 1607678541u)), unchecked((char)(1046202158u ^ 1046202206u)), unchecked((char)(735732364u ^ 735732451u)), unchecked((char)(1077289804u ^ 1077289765u)), unchecked((char)(364338379u ^ 364338341u)), unchecked((char)(1716731027u ^ 1716731111u)), unchecked((char)(1684523807u ^ 1684523840u)), unchecked((char)(1495275083u ^ 1495275011u)), unchecked((char)(1690344620u ^ 1690344667u)), unchecked((char)(1248411393u ^ 1248411496u)), unchecked((char)(712402047u ^ 712401947u)) }))].ID ? 0 : 1) * 2 + 156;
         state = next;
         return default(string);

@@ -355,8 +355,9 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
                 (char) (1207198000 ^ 1207198068), (char) (1241580317 ^ 1241580376), (char) (1544244036 ^ 1544243986), (char) (427804472 ^ 427804520), (char) (2128783149 ^ 2128783206), (char) (554483306 ^ 554483247), (char) (532400575 ^ 532400614), (char) (887528529 ^ 887528462), (char) (1761415633 ^ 1761415573), (char) (1594124440 ^ 1594124541), (char) (1891631822 ^ 1891631800), (char) (355279086 ^ 355278983), (char) (216593281 ^ 216593378), (char) (799318957 ^ 799318984), (char) (2053474903 ^ 2053474824), (char) (40589827 ^ 40589888), (char) (1634758432 ^ 1634758479), (char) (1788617187 ^ 1788617101), (char) (1481050956 ^ 1481050936), (char) (1684778172 ^ 1684778205), (char) (488265368 ^ 488265457), (char) (833072087 ^ 833072057), (char) (1505558687 ^ 1505558778), (char) (1416139380 ^ 1416139270), (char) (96847717 ^ 96847660), (char) (1304797387 ^ 1304797359),
             }
             );
-            // A matching property ID gives 114, which reads its value. Any other ID gives 114 + 5
-            // = 119, which moves to the next property. The indexer throws if the key is absent.
+            // A matching GUID gives 114, which compares the PropertyID. Any other GUID gives
+            // 114 + 5 = 119, which moves to the next property. The indexer throws if the key is
+            // absent.
             state = (((propertyId ==
                  (MagicPods.Pages.CompressedStackDynamicPartitionerForIndexRangeAbstract.HResultsHashtable.GetVersiongetPartialTrustVisibilityLevel
                  )[new string((chars as char[]))].ID

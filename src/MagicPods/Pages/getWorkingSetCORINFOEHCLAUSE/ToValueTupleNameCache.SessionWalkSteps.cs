@@ -15,8 +15,7 @@ namespace MagicPods.Pages.getWorkingSetCORINFOEHCLAUSE
         /// </summary>
         private static AudioEndpointInfo getUseStdAsciiRulesRequestMinimum(ref int b, ref int c, ref int d, Exception e, ref MMDeviceEnumerator f, ref IEnumerator<MMDevice> g, ref MMDevice h, ref bool i, ref bool j, ref IEnumerator<KeyValuePair<PropertyKey, PropertyVariant>> k, ref KeyValuePair<PropertyKey, PropertyVariant> l, ref object m, ref PropertyVariant n, ref string o, ref string p, ref List<string> q, ref AudioEndpointInfo r, ref int? s, ref List<string>.Enumerator t, ref string u, ref AudioEndpointInfo v, ref Exception w, Guid x, DataFlow y, Guid z)
         {
-            // Only the numeric PropertID is compared, not the full key. Two keys that share an id
-            // but differ in format id would count as a match here.
+            // This step compares the numeric PropertyID; step 113 compared the format id.
             int ad = l.Key.PropertyID;
             Dictionary<string, PropertyKey> ae = MagicPods.Pages.CompressedStackDynamicPartitionerForIndexRangeAbstract.HResultsHashtable.GetVersiongetPartialTrustVisibilityLevel;
             // The key name is built one character at a time and used only as a lookup into the
