@@ -684,7 +684,8 @@ namespace MagicPods.Pages.UnmanagedMemoryAccessorDebugMessage
 
 		private static void CheckAdapterOnForStart(ref int next, ref int action, ref int target, ref object buffer, ref string source, ref int? logCode, BinaryAssemblyGetMethodBody self)
 		{
-			// An adapter that is on goes to 8 and an adapter that is off goes to 12.
+			// Stop path: an adapter that is on goes to 8 (the watcher-status checks) and an
+			// adapter that is off goes to 12.
 			next = ((self.adapterState == BluetoothAdapterCoreStates.On) ? 0 : 1) * 4 + 8;
 		}
 

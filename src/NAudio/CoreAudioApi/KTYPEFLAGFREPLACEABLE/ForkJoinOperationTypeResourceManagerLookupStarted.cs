@@ -211,8 +211,8 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 
 		private static void RuntimeClassUnsafeDeserialize(ref int next, ref int control, ref int target, ref object buffer, ref string tag, ref int? code, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
-			// The watcher's status is checked in order: Started, then Aborted, Stopped and
-			// Stopping. Any of the last three sends the flow to state 12.
+			// The watcher's status is checked in order: Stopping (here), then Stopped (9) and
+			// Aborted (10). Any of the three sends the flow to state 12.
 			next = ((self.getExecutionContextAreAuditRulesCanonical.Status == BluetoothLEAdvertisementWatcherStatus.Stopping) ? 12 : 9);
 		}
 
@@ -415,7 +415,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 
 		private static void getIsGuestNegate(ref int next, ref int control, ref int target, ref object buffer, ref string tag, ref int? code, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
-			// With the adapter On, control goes to state 8, the Stopped check. With the
+			// With the adapter On, control goes to state 8, the watcher-status checks. With the
 			// adapter not On it goes straight to state 12.
 			next = ((self.DecoderExceptionFallbackBufferProcessingExclusiveTask == BluetoothAdapterCoreStates.On) ? 8 : 12);
 		}
