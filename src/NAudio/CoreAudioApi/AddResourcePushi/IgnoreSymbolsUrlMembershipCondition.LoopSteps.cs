@@ -112,8 +112,8 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         private static string GetValueListDenyOnlySid(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref object value, ref string text, ref string filePath, ref Exception error, ref int? result, ref string fileName, ref FileStream stream, string name, BitmapSource image)
         { state = 62; return default(string); }
         /// <summary>
-        /// This path uses a separate exit kind, 4, which is distinct from the disposal exits that
-        /// use 3.
+        /// This path ends with exit kind 4 (the disposal exits use 3); the runner ends on any
+        /// code.
         /// </summary>
         private static List<CreateActContextParametersSourceDefinitionAppidArgumentCount> ChangeTypeOpCode(ref int state, ref int exitKind, ref int resumeState, Exception exception, ref IEnumerator<ShellObject> shellEnumerator, ref ShellObject shellObject, ref List<CreateActContextParametersSourceDefinitionAppidArgumentCount>.Enumerator entryEnumerator, ref CreateActContextParametersSourceDefinitionAppidArgumentCount entry, List<CreateActContextParametersSourceDefinitionAppidArgumentCount> entries)
           { exitKind = 4; return default(List<CreateActContextParametersSourceDefinitionAppidArgumentCount>); }

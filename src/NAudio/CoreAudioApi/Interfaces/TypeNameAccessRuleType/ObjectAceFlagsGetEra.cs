@@ -58,8 +58,7 @@ return devices;
 }
 private static void DataHandlerRemoveLeave(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
 {
-// exit 4 here, unlike the 0 used by the other finishing steps, gives the caller a separate exit
-// code for this path.
+// exit 4 is this accessor's own end code (others use 0); the runner ends on any code.
 exit = 4;
 }
 private static void DataHandlerRemoveFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
