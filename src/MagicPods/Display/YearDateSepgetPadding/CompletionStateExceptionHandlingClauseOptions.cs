@@ -41,11 +41,12 @@ namespace MagicPods.Display.YearDateSepgetPadding
 
         private static int NetworkFUNCFLAGFIMMEDIATEBIND(ref  int flavor, ref int target, ref int text, ref int none, ref int height, ref object x, ref string[] qt, ref int index, ref  string result, Dictionary<string, int> resultDictionary)
         {
-            // This is integer division, so the remainder is dropped (for example 170 / 2 gives
-            // 85). A zero height throws DivideByZeroException, which is why the step that tests
-            // for zero runs before this one.
+            // The parameters sit one place off from the other steps: here none holds the sum and
+            // height the count, so this is sum / count. This is integer division, so the remainder
+            // is dropped (for example 170 / 2 gives 85). A zero count throws DivideByZeroException,
+            // which is why the step that tests for zero runs before this one.
             int ck = none / height;
-            // target is set here so the caller knows a value has been produced.
+            // target holds the end code here (the runner's action), as width does in steps 6 and 10.
             target = 11;
             return ck;
         }
