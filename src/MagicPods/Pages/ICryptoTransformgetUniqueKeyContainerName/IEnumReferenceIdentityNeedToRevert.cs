@@ -5,7 +5,7 @@ using AudioSwitcher = ImageSequence.getSkipVerificationgetNumberGroupSeparator.N
 using StepArgs = ImageSequence.getSkipVerificationgetNumberGroupSeparator.getControlDomainPolicyCheckSubKeyCreatePermission;
 using HeadphoneView = ImageSequence.DarkRedLevelFinal.ShadowCopyDirectoriesValueBle;
 using HeadphoneController = MagicPods.Pages.BrowserStopIsVolatile.MessageDictionaryEnumeratorSetAuditRule;
-using SettingsStore = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
+using Log = global::NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using MediaControl = ImageSequence.DecoderExceptionFallbackBufferObjectArray.GetUIntConstructorBuilder;
 
 namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
@@ -123,7 +123,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             buffer = valueName;
             // number is boxed into a non-null int?, so a stored 0 is written as 0 and not as "no
             // value".
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             // Step 37 for the compatibility-switch event and 38 for any other.
             next = eventKind == EventKind.pFqbnIsCompatibilitySwitchSet ? 37 : 38;
         }
@@ -192,7 +192,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(2120613801u ^ 2120613836u)
             };
             buffer = valueName;
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             // Step 42 for the isolate event and 43 for any other.
             next = eventKind == EventKind.RightToLeftIsolateMaskGenerationMethod ? 42 : 43;
         }
@@ -318,7 +318,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(1174256589u ^ 1174256552u)
             };
             buffer = valueName;
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             // Same routing as CheckPermissionEvent: step 44 for the permissions event and 45 for
             // any other.
             next = eventKind == EventKind.DESChangePermissions ? 44 : 45;
@@ -367,7 +367,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(459731234u ^ 459731271u)
             };
             buffer = valueName;
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             // Ends the run after saving. No further branch on the event kind.
             exit = 0;
         }
@@ -434,7 +434,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(1171925148u ^ 1171925241u)
             };
             buffer = valueName;
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             // Step 35 for the isolate event and 36 for any other, the same targets as
             // CheckIsolateEvent.
             next = eventKind == EventKind.RightToLeftIsolateMaskGenerationMethod ? 35 : 36;
@@ -539,7 +539,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(17256945u ^ 17256852u)
             };
             buffer = valueName;
-            SettingsStore.LogInfo(key, null, level, new string(valueName));
+            Log.LogInfo(key, null, level, new string(valueName));
             // Recorded only after the write. If the store throws, the same event is tried again
             // next time.
             owner._lastEvent = eventKind;
@@ -742,7 +742,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
             buffer = keySuffix;
             var key = string.Concat(owner._headphone?.Name, new string(keySuffix));
             level = null;
-            SettingsStore.LogDebug(key, null, level, null);
+            Log.LogDebug(key, null, level, null);
             exit = 0;
         }
 
@@ -919,7 +919,7 @@ namespace MagicPods.Pages.ICryptoTransformgetUniqueKeyContainerName
                 (char)(1354301329u ^ 1354301428u)
             };
             buffer = valueName;
-            SettingsStore.LogDebug(key, text, new int?(number), new string(valueName));
+            Log.LogDebug(key, text, new int?(number), new string(valueName));
             exit = 0;
         }
 

@@ -2,7 +2,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
 {
     using System;
     using System.Collections.Generic;
-    using Computer = ApplicationEvidenceVTDISPATCH.LogWriter;
+    using Log = ApplicationEvidenceVTDISPATCH.LogWriter;
 
     internal partial class AssemblyBuilderDatasetKeyAlgorithm
     {
@@ -16,7 +16,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
 
         /// <summary>
         /// Publishes the chosen device: stores bestMac and bestRssi on the instance, then reports
-        /// both through Computer with two fixed labels. It always moves on to state 0x23 (35).
+        /// both through Log with two fixed labels. It always moves on to state 0x23 (35).
         /// </summary>
         private static void LookForMeDefineEnum(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
         {
@@ -54,7 +54,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             ((char[])buffer)[6] = unchecked((char)(486160493u ^ 486160386u));
             ((char[])buffer)[7] = unchecked((char)(228896439u ^ 228896467u));
             ((char[])buffer)[8] = unchecked((char)(768561492u ^ 768561447u));
-            Computer.LogDebug(str, str2, nullable, new string((char[]) buffer));
+            Log.LogDebug(str, str2, nullable, new string((char[]) buffer));
             // 0x23 is 35, the same state that the unchanged-choice branch of
             // InterfaceIsIUnknowngetContextProperties reaches.
             state = 0x23;
@@ -353,7 +353,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             average = num;
             // No number is sent with this report; the average is already part of the text.
             noValue = null;
-            Computer.LogInfo(str + average, null, noValue, null);
+            Log.LogInfo(str + average, null, noValue, null);
 
             // Count and total are reset together so that the next window starts from zero and its
             // average is not skewed by the old sum.
@@ -611,7 +611,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             ((char[])buffer)[6] = unchecked((char)(611833401u ^ 611833430u));
             ((char[])buffer)[7] = unchecked((char)(2026026543u ^ 2026026571u));
             ((char[])buffer)[8] = unchecked((char)(1953700371u ^ 1953700448u));
-            Computer.LogDebug(str, str2, nullable, new string((char[]) buffer));
+            Log.LogDebug(str, str2, nullable, new string((char[]) buffer));
             aggregator.getHashValueChangeNotify(aggregator.MuiResourceTypeIdStringStringIdsWindowClassSection);
             action = 0;
         }
