@@ -273,7 +273,7 @@ public partial class App : System.Windows.Application
             app.getSignatureAlgorithmReleaseFuncDesc = new NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope();
             app.getOperandTypesetPerMilleSymbol = new NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted();
             app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier();
-            app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase();
+            app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.HotkeyContext();
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter = new MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences();
             // The build check picks the next block; both targets continue to event wiring.
             nextBlock = (NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.COMExceptionAlloc.Is10Build19041OrGreater ? 8 : 9);
@@ -391,7 +391,7 @@ public partial class App : System.Windows.Application
             app.getSignatureAlgorithmReleaseFuncDesc = new NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetScope();
             app.getOperandTypesetPerMilleSymbol = new NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted();
             app.MinSupportedDateTimeFindMethod = new MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier();
-            app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase();
+            app.StringTypeInfoVTRECORD = new NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.HotkeyContext();
             app.SetGlobalResourceContextDefaultCultureSetUnderlyingWriter = new MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences();
             // The build check picks the next block; both targets continue to event wiring.
             nextBlock = (NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.COMExceptionAlloc.Is10Build19041OrGreater ? 8 : 9);

@@ -51,7 +51,7 @@ namespace MagicPods
         {
             itemText = MagicPods.Properties.Resources.Text_ContextMenu_Headphones_Disconnecting;
             isEnabled = false;
-            icon = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.StreamWriterBufferedDataLostGetXmlTypeForInteropType.FreeBSTRopBitwiseOr(headphones.Model);
+            icon = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.DeviceIconResolver.FreeBSTRopBitwiseOr(headphones.Model);
             // The item text is a format string, and the headset name fills its placeholder.
             menu.AddContextMenuItem(-1, string.Format(itemText, headphones.Name), hotkeyText, icon, isActive, isEnabled, headphones).Click += app.SpacebarXmlNsForClrTypeWithNsAndAssembly;
             nextBlock = headphonesEnumerator.MoveNext() ? 35 : 45;
@@ -65,7 +65,7 @@ namespace MagicPods
         private static void dwLowDateTimeTotalMilliseconds(ref int nextBlock, ref int leave, ref int spare, Exception error, ref object buffer, ref int? code, ref string path, ExitEventArgs args, App app)
         {
             app.StringTypeInfoVTRECORD.HotkeyPressed -= app.IsThreadPoolThreadAllocCoTaskMem;
-            NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase hotkeys = app.StringTypeInfoVTRECORD;
+            NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.HotkeyContext hotkeys = app.StringTypeInfoVTRECORD;
             if (hotkeys == null)
             {
                 nextBlock = 64;

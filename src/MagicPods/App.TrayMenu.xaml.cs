@@ -223,7 +223,7 @@ namespace MagicPods
         /// </summary>
         private static void AddDeviceMenuItem(ref int nextState, ref int flowState, ref int handlerState, Exception exception, ref CustomContextMenu.ContextMenu menu, ref string text, ref IEnumerator<DeviceEntry> devices, ref DeviceEntry device, ref object scratch, ref string format, ref bool isChecked, ref bool isEnabled, ref string subtitle, ref DeviceMenuEntry menuEntry, ref AdvancedBluetoothDeviceConnectionStatus status, ref CustomContextMenu.Icons icon, App app)
         {
-            icon = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.StreamWriterBufferedDataLostGetXmlTypeForInteropType.FreeBSTRopBitwiseOr(device.Model);
+            icon = NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.DeviceIconResolver.FreeBSTRopBitwiseOr(device.Model);
             // The cast to object makes string.Format take its single-argument overload, so
             // device.Name fills placeholder {0}.
             menu.AddContextMenuItem(-1, string.Format(format, (object)device.Name), subtitle, icon, isChecked, isEnabled, device).Click += new EventHandler(app.SpacebarXmlNsForClrTypeWithNsAndAssembly);

@@ -28,7 +28,7 @@ namespace MagicPods
         private NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE.ForkJoinOperationTypeResourceManagerLookupStarted getOperandTypesetPerMilleSymbol;
         private MagicPods.Interfaces.getResourceSetTypeSpecialName.UwpConnectionNotifier MinSupportedDateTimeFindMethod;
         private NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.SetDiscretionaryAclProtectiongetHandlerLength IsPrivateRecordDelayedFixup;
-        private NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase StringTypeInfoVTRECORD;
+        private NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.HotkeyContext StringTypeInfoVTRECORD;
         private MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.INVOKEKINDAnonymousSid.InTypeVariableCountFlagEnumInstallationReferences SetGlobalResourceContextDefaultCultureSetUnderlyingWriter;
         private NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel.StreamingDeviceManager TimeZoneInformationNullableTypeInfo;
         private bool SetLastAccessTimeTaskSchedulerException = false;

@@ -17,9 +17,9 @@ namespace MagicPods.Tests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        private static ObjectAceFlagsGetEra Headphone(params HeadphoneFeaturesName[] features)
+        private static BleHeadphonesDevice Headphone(params HeadphoneFeaturesName[] features)
         {
-            var headphone = (ObjectAceFlagsGetEra)RuntimeHelpers.GetUninitializedObject(typeof(ObjectAceFlagsGetEra));
+            var headphone = (BleHeadphonesDevice)RuntimeHelpers.GetUninitializedObject(typeof(BleHeadphonesDevice));
             typeof(setFeatureCodePageHeader).GetField("setAsRIMoniker", Private).SetValue(headphone, new List<HeadphoneFeaturesName>(features));
             return headphone;
         }

@@ -12,7 +12,7 @@ namespace MagicPods.Tests
         // A missing key fails with a plain message (the runtime's own message would show the key).
         private static CustomContextMenu.Icons Icon(string model)
         {
-            try { return StreamWriterBufferedDataLostGetXmlTypeForInteropType.FreeBSTRopBitwiseOr(model); }
+            try { return DeviceIconResolver.FreeBSTRopBitwiseOr(model); }
             catch (KeyNotFoundException) { Assert.Fail("a model key of the icon look-up is not in the model map"); throw; }
         }
 

@@ -22,7 +22,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
             (IntPtr)(RuleStep)(&FinishWithoutAction),                                                                        // 9
         };
 
-        public IEnumMonikerSubOvfUn(Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra headphone)
+        public IEnumMonikerSubOvfUn(Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice headphone)
         {
             this.headphone = headphone;
         }

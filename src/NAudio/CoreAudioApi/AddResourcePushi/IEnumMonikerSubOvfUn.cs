@@ -3,7 +3,7 @@ using static NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.getRepla
 using System.Runtime.CompilerServices;
 using System.Configuration.Assemblies;
 using System.Runtime.ExceptionServices;
-using static NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+using static NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
 using static NAudio.CoreAudioApi.setAppDomainManagerAssemblyQueueUserWorkItem.getNumberFormatMethodCall;
 using static NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH.LogWriter;
 using System.Linq;
@@ -15,7 +15,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
 {
     partial class IEnumMonikerSubOvfUn
     {
-        private readonly Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra headphone;
+        private readonly Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice headphone;
 
         private bool autoConnectTriggered;
 

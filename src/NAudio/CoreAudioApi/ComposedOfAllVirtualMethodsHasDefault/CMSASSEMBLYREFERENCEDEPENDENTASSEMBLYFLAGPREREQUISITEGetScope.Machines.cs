@@ -1768,7 +1768,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
         // (.DeviceProperties.cs, .RecordResults.cs, .RecordSetup.cs, .ModelMatch.cs,
         // zh2kgay1.ctt.cs); the other version's manager holds the same machine, numbered alike, in its five *Steps.cs pieces and .g.cs
         // (RepeatSecurityLogonType), whose steps stand here for 27 of the others, names turned to this copy's (its
-        // BLE headphone InTypeChainFlagProcessMessageStart is this copy's ObjectAceFlagsGetEra, its keyword table
+        // BLE headphone InTypeChainFlagProcessMessageStart is this copy's BleHeadphonesDevice, its keyword table
         // this copy's model table). Where both copies hold a step, this copy's is used; zh2kgay1.ctt.cs's variant of
         // step 37 (ToLowergetFallbackBuffer) disposes a null enumerator, so the other version's ParseGenericRead serves
         // there. Written: 19 and 47 (the no-wait twins of 18 and 46), 33 (keep the record found), 58/59 (return null;
@@ -2355,7 +2355,7 @@ namespace NAudio.CoreAudioApi.ComposedOfAllVirtualMethodsHasDefault
             {
                 // The two ints are narrowed to ushort without a check; values above 65535 keep
                 // only their low 16 bits, e.g. 65537 becomes 1.
-                created = new NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra(
+                created = new NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice(
                     machine.permissionSetIDGetTypeAndMethodNameFromSoapAction, machine.GetAttributeDayOfWeekToken,
                     (ushort)machine.KeysOrderedAcrossPartitionsBody, (ushort)machine.WriteToUnderlyingStreamAsyncdFormIdnaDisallowUnassigned,
                     machine.LeftToRightIdnMapping);

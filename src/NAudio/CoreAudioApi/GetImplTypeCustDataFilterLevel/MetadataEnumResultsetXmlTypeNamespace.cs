@@ -6,7 +6,7 @@ namespace NAudio.CoreAudioApi.GetImplTypeCustDataFilterLevel
 {
     /// <summary>
     /// A headphone's last battery values, declared nowhere in the sources and written from its callers
-    /// (ObjectAceFlagsGetEra, the tray service, the low-battery notice): the advertisement's battery table
+    /// (BleHeadphonesDevice, the tray service, the low-battery notice): the advertisement's battery table
     /// with each level nibble turned into percent (0..10 -> 0..100, the nibble 15 "no value" -> -1, which the
     /// low-battery check skips) and the charging flags as they come.
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using LdindROemPeriod = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.AttributesAssemblyReferenceDependentAssemblyCodebase;
+using LdindROemPeriod = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.HotkeyContext;
 using Windows.Foundation.Collections;
 using Windows.Storage;
 

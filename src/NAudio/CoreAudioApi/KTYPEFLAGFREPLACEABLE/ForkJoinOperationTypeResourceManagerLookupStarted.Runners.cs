@@ -7,15 +7,15 @@ using MagicPods.Bluetooth;
 using MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection;
 using Windows.Devices.Bluetooth.Advertisement;
 using Advertisement = NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive;
-using Headphone = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
-using TypedHeadphone = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+using Headphone = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
+using TypedHeadphone = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
 
 namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 {
     using unsafe WatchStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, ForkJoinOperationTypeResourceManagerLookupStarted, void>;
     using unsafe StateStep = delegate*<ref int, ref int, ref int, ForkJoinOperationTypeResourceManagerLookupStarted, BluetoothAdapterCoreStates, void>;
-    using unsafe ListStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref bool, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra, ref object, ref string, ref int?, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra, ForkJoinOperationTypeResourceManagerLookupStarted, NotifyCollectionChangedEventArgs, void>;
-    using unsafe AdvStep = delegate*<ref int, ref int, ref int, ref object, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra, ref string, ref int?, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, ForkJoinOperationTypeResourceManagerLookupStarted, void>;
+    using unsafe ListStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref bool, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice, ref object, ref string, ref int?, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice, ForkJoinOperationTypeResourceManagerLookupStarted, NotifyCollectionChangedEventArgs, void>;
+    using unsafe AdvStep = delegate*<ref int, ref int, ref int, ref object, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice, ref string, ref int?, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, ForkJoinOperationTypeResourceManagerLookupStarted, void>;
     using unsafe FindStep = delegate*<ref int, ref int, ref int, Exception, ref object, ref bool, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref List<MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap>.Enumerator, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ForkJoinOperationTypeResourceManagerLookupStarted, string, MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap>;
     using unsafe StoppedStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, BluetoothLEAdvertisementWatcherStoppedEventArgs, ForkJoinOperationTypeResourceManagerLookupStarted, void>;
 

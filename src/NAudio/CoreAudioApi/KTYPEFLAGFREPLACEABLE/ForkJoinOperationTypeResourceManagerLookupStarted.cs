@@ -21,7 +21,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Remove action goes on to removal handling (state 22). Every other action jumps to state
 		/// 28.
 		/// </summary>
-		private static void SingleArrayGetFileName(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void SingleArrayGetFileName(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// The device and its model are both appended, so the two lists grow together. A second
 			// add of the same item puts a duplicate in each list, because nothing here checks for
@@ -79,7 +79,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Ends the collection-change flow through control 4. In the shown steps, control 4 also
 		/// follows releasing the lock.
 		/// </summary>
-		private static void EvidenceObjectTimeoutHelper(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void EvidenceObjectTimeoutHelper(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			control = 4;
 		}
@@ -136,11 +136,11 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Returns to this device after an update. A device that is not the special subtype skips
 		/// the extra check (state 40).
 		/// </summary>
-		private static void ProcessorArchitectureAMDgetRawDefaultValue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void ProcessorArchitectureAMDgetRawDefaultValue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The `as` cast gives null for any other device type, and also when the device is
 			// null.
-			typedDevice = device as Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+			typedDevice = device as Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
 			next = ((typedDevice == null) ? 40 : 38);
 		}
 
@@ -161,23 +161,23 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void WindowWidthArgumentWithParameter(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void WindowWidthArgumentWithParameter(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// NewItems is null for Remove and Reset, so `added` becomes null. Only the first new
 			// item is handled. Any further items in a multi-item add are ignored, and so are items
 			// of another type.
-			added = args.NewItems?[0] as TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+			added = args.NewItems?[0] as TypeNameAccessRuleType.BleHeadphonesDevice;
 			next = ((added == null) ? 21 : 19);
 		}
 
-		private static void PreserveEventListnerObjectIdentityVTCF(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void PreserveEventListnerObjectIdentityVTCF(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// A removed item whose model fails this check is not taken out of the lists (state
 			// 28).
 			next = ((!FromMillisecondsgetOutArgs.ArithmeticExceptionDeserializeMethodResponse.getAsCyGetDynamicILInfo(removed.Model)) ? 28 : 24);
 		}
 
-		private static void FromOACurrencysetMonthGenitiveNames(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void FromOACurrencysetMonthGenitiveNames(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// List.Remove takes out only the first equal model and returns false when none is
 			// present. A duplicate model stays in the list, and a missing one skips the rest of
@@ -199,7 +199,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void UIntegerSingleDomain(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void UIntegerSingleDomain(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The device is looked up by the advertised model before the signal test.
 			device = self.CheckSubKeyCreatePermissionProviderDefined(advertisement.Model);
@@ -216,7 +216,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((self.getExecutionContextAreAuditRulesCanonical.Status == BluetoothLEAdvertisementWatcherStatus.Stopping) ? 12 : 9);
 		}
 
-		private static void SignatureHelperReadArray(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void SignatureHelperReadArray(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// Same routing as at the end of the add step: only a Remove action goes on to removal
 			// handling.
@@ -265,7 +265,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void getMutexRightsDefineNestedType(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void getMutexRightsDefineNestedType(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			control = 0;
 		}
@@ -317,7 +317,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// The lock is released only if Monitor.Enter actually acquired it. This stops Monitor.Exit
 		/// from throwing SynchronizationLockException.
 		/// </summary>
-		private static void HashtableEnumeratorIsNumericScalar(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void HashtableEnumeratorIsNumericScalar(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			next = ((!lockTaken) ? 31 : 30);
 		}
@@ -340,7 +340,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((self.DecoderExceptionFallbackBufferProcessingExclusiveTask != BluetoothAdapterCoreStates.On) ? 6 : 3);
 		}
 
-		private static void UIContextHeaders(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void UIContextHeaders(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// The device list removes by equality and only the first occurrence. If the device is
 			// not found, the model removal is skipped (state 28).
@@ -359,7 +359,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void EnumFilesTrue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void EnumFilesTrue(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// A false result from the device-specific check skips the follow-up at state 39.
 			next = ((!typedDevice.GetSessionIdForMethodMessageChangePermissions(advertisement, advertisement.Rssi)) ? 40 : 39);
@@ -382,7 +382,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void coreNewLineMethodBuilderInstantiation(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void coreNewLineMethodBuilderInstantiation(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// Enter sets `lockTaken` only once the lock is held. An Add goes to state 18; all
 			// other actions go to the removal check at state 21.
@@ -407,7 +407,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void getTransformMetadataCharCapacity(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void getTransformMetadataCharCapacity(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// Once the last model has been removed, state 27 handles the empty list.
 			next = ((self.ActivatedServiceTypeEntryGeneric.Count == 0) ? 27 : 28);
@@ -425,12 +425,12 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((self.getExecutionContextAreAuditRulesCanonical.Status == BluetoothLEAdvertisementWatcherStatus.Stopped) ? 12 : 10);
 		}
 
-		private static void USEnglishExtension(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void USEnglishExtension(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// The device, address and signal are passed to the current-device holder before the
 			// type check. The update therefore happens for every device type.
 			self.GrantedSetGetDllEntry.GetCertHashgetMemberType(device, advertisement.Mac, advertisement.Rssi, advertisement);
-			typedDevice = device as Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+			typedDevice = device as Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
 			next = ((typedDevice == null) ? 40 : 38);
 		}
 
@@ -455,7 +455,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void StateMachineAttributeInterlocked(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void StateMachineAttributeInterlocked(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			control = 0;
 		}
@@ -503,11 +503,11 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void RoleClaimTypeAssemblyCompanyAttribute(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void RoleClaimTypeAssemblyCompanyAttribute(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// OldItems is null for Add and Reset. Only the first removed item is handled, and a
 			// null or wrong-type item skips removal (state 28).
-			removed = args.OldItems?[0] as TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+			removed = args.OldItems?[0] as TypeNameAccessRuleType.BleHeadphonesDevice;
 			next = ((removed == null) ? 28 : 23);
 		}
 
@@ -520,7 +520,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void StrongNameGetPublicKeyStaticIndexRangePartitionerForArray(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void StrongNameGetPublicKeyStaticIndexRangePartitionerForArray(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			char[] array = new char[]
 			{
@@ -552,7 +552,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((advertisement.Rssi < minimumRssi) ? 35 : 34);
 		}
 
-		private static void getDefaultIconTYPEFLAGFLICENSED(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void getDefaultIconTYPEFLAGFLICENSED(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			control = 5;
 			target = 32;
@@ -573,7 +573,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			return default(UTFEncodingSealedBinaryCompatibilityMap);
 		}
 
-		private static void ContractVerificationAttributeVARFLAGFREQUESTEDIT(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void ContractVerificationAttributeVARFLAGFREQUESTEDIT(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			// Same test as the earlier signal branch: the minimum signal, or the current device's
 			// address.
@@ -587,7 +587,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			next = ((self.ActivatedServiceTypeEntryGeneric.Count > 0) ? 5 : 6);
 		}
 
-		private static void JULIANSetUnderlyingWriter(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void JULIANSetUnderlyingWriter(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// An added item whose model fails this check is still in both lists. State 21 only
 			// skips the further handling.
@@ -598,7 +598,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Handles an advertisement that passed the signal test but matched no usable device. It
 		/// logs the event and hands the model to the async lookup.
 		/// </summary>
-		private static void IsUnrestrictedDateTimeKind(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
+		private static void IsUnrestrictedDateTimeKind(ref int next, ref int control, ref int target, ref object buffer, ref int minimumRssi, ref UTFEncodingSealedBinaryCompatibilityMap device, ref Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice typedDevice, ref string tag, ref int? code, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive advertisement, ForkJoinOperationTypeResourceManagerLookupStarted self)
 		{
 			char[] array = new char[]
 			{
@@ -699,7 +699,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// <summary>
 		/// Releases the lock on the collection-change path and ends through control 4.
 		/// </summary>
-		private static void IHashCodeProviderGetStringBuilder(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void IHashCodeProviderGetStringBuilder(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			Monitor.Exit(syncRoot);
 			control = 4;
@@ -719,7 +719,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 		/// Logs the removed item's name and refreshes. It then leaves through control 5 and target
 		/// 32, so the lock is still released.
 		/// </summary>
-		private static void StringToIntIsolatedStorageFileStream(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void StringToIntIsolatedStorageFileStream(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			char[] prefixChars = new char[]
 			{
@@ -779,7 +779,7 @@ namespace NAudio.CoreAudioApi.KTYPEFLAGFREPLACEABLE
 			control = 0;
 		}
 
-		private static void PUBLICKEYTOKENK(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.ObjectAceFlagsGetEra removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
+		private static void PUBLICKEYTOKENK(ref int next, ref int control, ref int target, Exception exception, ref object syncRoot, ref bool lockTaken, ref TypeNameAccessRuleType.BleHeadphonesDevice added, ref object buffer, ref string tag, ref int? code, ref TypeNameAccessRuleType.BleHeadphonesDevice removed, ForkJoinOperationTypeResourceManagerLookupStarted self, NotifyCollectionChangedEventArgs args)
 		{
 			// The same lock object as the lookup path. The flag starts false, as
 			// Monitor.Enter(object, ref bool) requires.

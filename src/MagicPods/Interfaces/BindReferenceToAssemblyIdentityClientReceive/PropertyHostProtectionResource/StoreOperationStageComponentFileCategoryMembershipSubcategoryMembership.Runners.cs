@@ -12,7 +12,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
     using TrayService = StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership;
     using HeadphoneDevice = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
     using TrayIconState = NAudio.CoreAudioApi.FieldTypessetNegativeSign.IAppDomainSetupgetDependentAssembly;
-    using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+    using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
     using BatteryReport = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
     using AudioWatcher = MagicPodsUI.Services.TileService;
 
@@ -28,7 +28,7 @@ namespace MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.Prop
     using unsafe RemovalStep = delegate*<ref int, ref int, ref int, ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref object, object, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, void>;
     using unsafe ShownStep = delegate*<ref int, ref int, ref int, ref string, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, bool>;
     using unsafe StatusStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, ref NAudio.CoreAudioApi.FieldTypessetNegativeSign.IAppDomainSetupgetDependentAssembly, ref string,
-        ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref AdvancedBluetoothDeviceConnectionStatus, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra,
+        ref MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, ref AdvancedBluetoothDeviceConnectionStatus, ref NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice,
         StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, object, void>;
     using unsafe BatteryStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership, Dictionary<string, int>, string, void>;
 

@@ -13,7 +13,7 @@ using Windows.Foundation.Collections;
 using TrayService = MagicPods.Interfaces.BindReferenceToAssemblyIdentityClientReceive.PropertyHostProtectionResource.StoreOperationStageComponentFileCategoryMembershipSubcategoryMembership;
 using HeadphoneDevice = MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap;
 using TrayIconState = NAudio.CoreAudioApi.FieldTypessetNegativeSign.IAppDomainSetupgetDependentAssembly;
-using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.ObjectAceFlagsGetEra;
+using ProgramStatus = NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType.BleHeadphonesDevice;
 using BatteryReport = NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle;
 using AudioWatcher = MagicPodsUI.Services.TileService;
 using TrayIconMenu = NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatelliteAssemblySucceeded.EnvoySinksUsers;

@@ -8,7 +8,7 @@ namespace MagicPods.Pages.Features.Common
     /// </summary>
     internal abstract class FeatureBase
     {
-        private static readonly setReadEnterprisePolicyLevel Announcer = new setReadEnterprisePolicyLevel();
+        private static readonly SpeechService Announcer = new SpeechService();
 
         public void AddTextToQueue(string text)
         {

@@ -6,7 +6,7 @@ using System.Timers;
 
 namespace NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException
 {
-    partial class getEventMapSectionArrayValue : PositiveInfinitySymbolTrue.AssemblyBuilderDatasetKeyAlgorithm
+    partial class getEventMapSectionArrayValue : PositiveInfinitySymbolTrue.SignalMonitor
     {
         private static nint[] runtimeHandles;
         private static void ExitScan(ref int state, ref int result, ref int handler, global::System.Exception error, ref global::System.Collections.Generic.List<string>.Enumerator keys, ref string mac, ref global::System.DateTime seenAt, ref global::System.TimeSpan elapsed, ref object buffer, ref string logCategory, ref global::System.Nullable<int> logCode, getEventMapSectionArrayValue self, int timeoutSeconds)

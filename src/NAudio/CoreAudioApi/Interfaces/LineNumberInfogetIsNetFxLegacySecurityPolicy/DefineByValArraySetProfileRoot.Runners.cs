@@ -27,7 +27,7 @@ namespace NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
             (IntPtr)(LowestStep)(&RandomDefineSequencePoints),                                                                          // 22
         };
 
-        public DefineByValArraySetProfileRoot(TypeNameAccessRuleType.ObjectAceFlagsGetEra headphone)
+        public DefineByValArraySetProfileRoot(TypeNameAccessRuleType.BleHeadphonesDevice headphone)
         {
             RevertAssertJitHelpers = headphone;
         }

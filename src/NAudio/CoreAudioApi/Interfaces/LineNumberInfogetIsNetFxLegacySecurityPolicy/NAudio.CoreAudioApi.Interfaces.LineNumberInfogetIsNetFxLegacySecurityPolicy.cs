@@ -9,7 +9,7 @@ namespace NAudio.CoreAudioApi.Interfaces.LineNumberInfogetIsNetFxLegacySecurityP
 {
 	internal partial class DefineByValArraySetProfileRoot
 	{
-		private readonly TypeNameAccessRuleType.ObjectAceFlagsGetEra RevertAssertJitHelpers;
+		private readonly TypeNameAccessRuleType.BleHeadphonesDevice RevertAssertJitHelpers;
 
 		private bool TimeSpanResultPoprefpopipopi;
 

@@ -1,7 +1,7 @@
-// Runners of ObjectAceFlagsGetEra's steps: the table initializer (all 40 slots),
+// Runners of BleHeadphonesDevice's steps: the table initializer (all 40 slots),
 // the constructor, ProgramState, the data and battery-report events, GetHeadphoneInfo, Dispose and the
 // ExtendedConstructor/OnConnected/OnDisconnected overrides. The advertisement and battery members
-// (steps 19-32) are run by ObjectAceFlagsGetEra.Advertisement.cs.
+// (steps 19-32) are run by BleHeadphonesDevice.Advertisement.cs.
 using System;
 using KeyEnumerator = System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator;
 
@@ -13,21 +13,21 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
     using HeadphonesChangedArgs = NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN;
     using ValueSet = Windows.Foundation.Collections.ValueSet;
     using UsageMap = System.Collections.Generic.Dictionary<string, int>;
-    using unsafe DataEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ObjectAceFlagsGetEra, System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, void>;
-    using unsafe UsageEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ObjectAceFlagsGetEra, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, void>;
-    using unsafe SelfStep = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, void>;
-    using unsafe ResetStep = delegate*<ref int, ref int, ref int, ref DateTime, ObjectAceFlagsGetEra, void>;
-    using unsafe StateGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, MagicPods.ProgramState>;
-    using unsafe RaiseStep = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN, void>;
-    using unsafe InfoStep = delegate*<ref int, ref int, ref int, ref object, ObjectAceFlagsGetEra, Windows.Foundation.Collections.ValueSet, Windows.Foundation.Collections.ValueSet>;
-    using unsafe DataStep = delegate*<ref int, ref int, ref int, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, ObjectAceFlagsGetEra, void>;
-    using unsafe ReportStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, ObjectAceFlagsGetEra, System.Collections.Generic.Dictionary<string, int>, void>;
-    using unsafe DevicesGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, System.Collections.Generic.List<string>>;
-    using unsafe UsageGet = delegate*<ref int, ref int, ref int, ObjectAceFlagsGetEra, System.Collections.Generic.Dictionary<string, int>>;
+    using unsafe DataEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, ref System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, BleHeadphonesDevice, System.EventHandler<NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive>, void>;
+    using unsafe UsageEv = delegate*<ref int, ref int, ref int, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, BleHeadphonesDevice, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle>, void>;
+    using unsafe SelfStep = delegate*<ref int, ref int, ref int, BleHeadphonesDevice, void>;
+    using unsafe ResetStep = delegate*<ref int, ref int, ref int, ref DateTime, BleHeadphonesDevice, void>;
+    using unsafe StateGet = delegate*<ref int, ref int, ref int, BleHeadphonesDevice, MagicPods.ProgramState>;
+    using unsafe RaiseStep = delegate*<ref int, ref int, ref int, BleHeadphonesDevice, NAudio.CoreAudioApi.getMaxCapacitysetFailedAssemblyInfo.RemoveFullTrustAssemblyPUBLICKEYTOKEN, void>;
+    using unsafe InfoStep = delegate*<ref int, ref int, ref int, ref object, BleHeadphonesDevice, Windows.Foundation.Collections.ValueSet, Windows.Foundation.Collections.ValueSet>;
+    using unsafe DataStep = delegate*<ref int, ref int, ref int, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, BleHeadphonesDevice, void>;
+    using unsafe ReportStep = delegate*<ref int, ref int, ref int, ref object, ref string, ref int?, BleHeadphonesDevice, System.Collections.Generic.Dictionary<string, int>, void>;
+    using unsafe DevicesGet = delegate*<ref int, ref int, ref int, BleHeadphonesDevice, System.Collections.Generic.List<string>>;
+    using unsafe UsageGet = delegate*<ref int, ref int, ref int, BleHeadphonesDevice, System.Collections.Generic.Dictionary<string, int>>;
     using unsafe DoneStep = delegate*<ref int, ref int, ref int, void>;
     using unsafe ValuesStep = delegate*<ref int, ref int, ref int, Exception, ref Windows.Foundation.Collections.ValueSet, ref System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator, ref string, System.Collections.Generic.Dictionary<string, int>, Windows.Foundation.Collections.ValueSet>;
 
-    internal unsafe partial class ObjectAceFlagsGetEra
+    internal unsafe partial class BleHeadphonesDevice
     {
         // (d) slot i = step i. 0-2/3-5 add/remove a data handler, 6-8/9-11 a usage handler, 19-24 the
         // advertisement handler, 25-29 the usage report, 33-39 usage to ValueSet (try 34..37, finally 38).
@@ -49,7 +49,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
             (IntPtr)(ValuesStep)(&UsageValuesReturn),                                                                                            // 39
         };
 
-        public ObjectAceFlagsGetEra(Windows.Devices.Bluetooth.BluetoothDevice device, Guid containerId, ushort vendorId, ushort productId, string name)
+        public BleHeadphonesDevice(Windows.Devices.Bluetooth.BluetoothDevice device, Guid containerId, ushort vendorId, ushort productId, string name)
             : base(device, containerId, vendorId, productId, name)
         {
             // Unchanged battery values are reported again only after this many minutes (the field's lost

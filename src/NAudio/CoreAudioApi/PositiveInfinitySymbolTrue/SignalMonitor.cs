@@ -4,7 +4,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
     using System.Collections.Generic;
     using Log = ApplicationEvidenceVTDISPATCH.LogWriter;
 
-    internal partial class AssemblyBuilderDatasetKeyAlgorithm
+    internal partial class SignalMonitor
     {
         protected string ImplementedClsidPermissionSetAttribute;
         private System.Timers.Timer IContextPropertyActivatoraddEventCommandExecuted;
@@ -18,7 +18,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Publishes the chosen device: stores bestMac and bestRssi on the instance, then reports
         /// both through Log with two fixed labels. It always moves on to state 0x23 (35).
         /// </summary>
-        private static void LookForMeDefineEnum(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void LookForMeDefineEnum(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             // Written before the report so that anything reading the instance during the call
             // already sees the new choice.
@@ -65,7 +65,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// 26, and anything else goes to 27. Because the test is strict, on a tie the device
         /// enumerated first keeps the lead.
         /// </summary>
-        private static void LoaderAllocatorScoutFormKD(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void LoaderAllocatorScoutFormKD(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             averageMac = averageKeys.Current;
             // (cond - 1) * -1 is 1 - cond. For example, average -55 against best -60 gives 0 + 26
@@ -76,7 +76,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// The branch depends on whether the timer is running.
         /// </summary>
-        private static void getPropertyNameCLRSurrogateEntryFieldId(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void getPropertyNameCLRSurrogateEntryFieldId(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             // (11 & ~state) + (11 & state) always sums to 11, whatever state was, so the result is
             // 11 when the timer is stopped and 12 when it is running.
@@ -86,13 +86,13 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Keeps the latest device object on the instance and finishes this pass.
         /// </summary>
-        private static void TreatAsSafegetShortestDayNames(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void TreatAsSafegetShortestDayNames(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             aggregator.setCancelDXYNN = device;
             action = 0;
         }
 
-        private static void setHostCanGenerateTemporary(ref int state, ref int action, ref int resumeState, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void setHostCanGenerateTemporary(ref int state, ref int action, ref int resumeState, SignalMonitor aggregator)
         {
             action = 0;
         }
@@ -101,7 +101,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Ends the average-key enumeration. Action 3 hands control back to the driver after a
         /// protected region.
         /// </summary>
-        private static void SIDANDATTRIBUTESResourceManagerNotCreatingResourceSet(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void SIDANDATTRIBUTESResourceManagerNotCreatingResourceSet(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             // The enumerator is a struct held by ref. Disposing it here, rather than on a copy, is
             // what releases the real one.
@@ -113,7 +113,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// A null device goes to state 6 and a non-null one to state 7, so the member accesses that
         /// follow are only reached with a device.
         /// </summary>
-        private static bool DeclaredFieldsVARDESC(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static bool DeclaredFieldsVARDESC(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, SignalMonitor aggregator)
         {
             state = (((device != null) ? 1 : 0) * 1) + 6;
             return false;
@@ -123,13 +123,13 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// The matching cleanup for the per-MAC sample enumeration, using the same action code 3 as
         /// the average-key cleanup.
         /// </summary>
-        private static void EnumConnectionPointsCData(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void EnumConnectionPointsCData(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             sampleKeys.Dispose();
             action = 3;
         }
 
-        private static bool cbSizeInstancegetOrdinal(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static bool cbSizeInstancegetOrdinal(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, SignalMonitor aggregator)
         {
             action = 0;
             return false;
@@ -199,7 +199,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Starts choosing a device. It creates an empty average table, sets the best RSSI to -1000
         /// and the best MAC to a fixed placeholder, then starts enumerating the collected samples.
         /// </summary>
-        private static void getHandlerOffsetgetProcessArchitecture(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void getHandlerOffsetgetProcessArchitecture(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             Dictionary<string, int> dictionary = new Dictionary<string, int>();
             averages = dictionary;
@@ -227,7 +227,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// The first sighting of a MAC. Its counter list is created as {count, sum}, and this
         /// reading is added to it.
         /// </summary>
-        private static void ResolveEventArgsReadAllText(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void ResolveEventArgsReadAllText(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             // Dictionary.Add throws on a duplicate key. This step is reached only after
             // ContainsKey has returned false for this MAC.
@@ -247,7 +247,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Passes the device to setPositiveSignCurrencyDecimalSeparator first, then branches: state
         /// 9 when the device differs from the current choice, 8 when it is the same.
         /// </summary>
-        private static bool PARAMFLAGFINgetCompany(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static bool PARAMFLAGFINgetCompany(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, SignalMonitor aggregator)
         {
             aggregator.setPositiveSignCurrencyDecimalSeparator(device);
             state = (((device.Mac != aggregator.IEnumSTOREDEPLOYMENTMETADATAPROPERTYLoader) ? 1 : 0) * 1) + 8;
@@ -257,7 +257,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Forwards the stored RSSI of the current choice without changing the choice.
         /// </summary>
-        private static void setPercentDecimalDigitsUnmanagedMemoryAccessor(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void setPercentDecimalDigitsUnmanagedMemoryAccessor(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             aggregator.getHashValueChangeNotify(aggregator.MuiResourceTypeIdStringStringIdsWindowClassSection);
             action = 0;
@@ -267,7 +267,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Checks whether this MAC already has counters. (13 &amp; ~state) + (13 &amp; state) is
         /// always 13, so the result is 13 for a new MAC and 14 for a known one.
         /// </summary>
-        private static void setPercentPositivePatternDecoder(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void setPercentPositivePatternDecoder(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             state = (((aggregator.CallSiteActivationAttributesDESCKINDIMPLICITAPPOBJ.ContainsKey(device.Mac) ? 1 : 0) * 1) + (13 & ~state)) + (13 & state);
         }
@@ -276,7 +276,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Advances the average-key scan. The masked terms always sum to 28, so the result is 25
         /// while keys remain and 28 once the scan is over.
         /// </summary>
-        private static void SourceFilePathsetMinimumLevel(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void SourceFilePathsetMinimumLevel(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             state = (((averageKeys.MoveNext() ? 1 : 0) * -3) + (28 & ~state)) + (28 & state);
         }
@@ -284,7 +284,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// The only one of these device checks that returns true.
         /// </summary>
-        private static bool UnknownTokengetAppDomainInitializer(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static bool UnknownTokengetAppDomainInitializer(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, SignalMonitor aggregator)
         {
             action = 0;
             return true;
@@ -503,7 +503,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Starts the timer and then makes the same new-or-known MAC check as
         /// setPercentPositivePatternDecoder, giving state 13 or 14.
         /// </summary>
-        private static void SecurityUnmngdCodeAccessIPrincipal(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void SecurityUnmngdCodeAccessIPrincipal(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             // Calling Start on a System.Timers.Timer that is already running has no further
             // effect.
@@ -515,7 +515,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// A repeat sighting of a MAC. It adds one more count and one more RSSI reading to the
         /// existing list.
         /// </summary>
-        private static void getOrderOem(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void getOrderOem(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             // The indexer throws KeyNotFoundException if the MAC is missing. This step follows a
             // ContainsKey check that returned true.
@@ -530,7 +530,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Refreshes the stored RSSI from the current choice's own average, then branches on
         /// FieldAccessExceptionIsBoxed(bestRssi).
         /// </summary>
-        private static void FailureKindEqualityComparer(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void FailureKindEqualityComparer(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             // The indexer throws if the current MAC has no average. This step is reached only
             // after SafeCspHashHandleFromDays has found the MAC in the samples.
@@ -540,7 +540,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             state = (((!aggregator.FieldAccessExceptionIsBoxed(bestRssi) ? 1 : 0) * 3) + (32 & ~state)) + (32 & state);
         }
 
-        private static void EnumEqualityComparergetDynamicBase(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void EnumEqualityComparergetDynamicBase(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             state = 0x1b;
         }
@@ -549,7 +549,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Action 4 with a resume state asks the driver to run cleanup and then continue at 0x17
         /// (23).
         /// </summary>
-        private static void CdfIdentityISymbolReader(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void CdfIdentityISymbolReader(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             action = 4;
             resumeState = 0x17;
@@ -558,7 +558,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Starts the scan for the largest value in the average table.
         /// </summary>
-        private static void EncoderReplacementFallbackBufferDefaultContext(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void EncoderReplacementFallbackBufferDefaultContext(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             // Enumerating while averages is modified would throw, so this step runs only after the
             // average table has been completely filled.
@@ -567,18 +567,18 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
             state = 0x18;
         }
 
-        private static void NtlmAuthenticationSidMarshalNativeToManaged(ref int state, ref int action, ref int resumeState, ref List<int> counters, AssemblyBuilderDatasetKeyAlgorithm aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
+        private static void NtlmAuthenticationSidMarshalNativeToManaged(ref int state, ref int action, ref int resumeState, ref List<int> counters, SignalMonitor aggregator, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device)
         {
             action = 0;
         }
 
-        private static bool LoggingLevelsComVisibleAttribute(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static bool LoggingLevelsComVisibleAttribute(ref int state, ref int action, ref int resumeState, CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive device, SignalMonitor aggregator)
         {
             action = 0;
             return false;
         }
 
-        private static void CreateSecurityElementConcreteFormattableString(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void CreateSecurityElementConcreteFormattableString(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             aggregator.IEnumSTOREDEPLOYMENTMETADATAPROPERTYLoader = bestMac;
             aggregator.MuiResourceTypeIdStringStringIdsWindowClassSection = bestRssi;
@@ -620,7 +620,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Nothing has been collected: state 3 for an empty table, 2 when at least one MAC is
         /// present.
         /// </summary>
-        private static void OnlyOnRanToCompletionClaim(ref int state, ref int action, ref int resumeState, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void OnlyOnRanToCompletionClaim(ref int state, ref int action, ref int resumeState, SignalMonitor aggregator)
         {
             // (cond - 1) * -1 + 2 maps true to 2 and false to 3.
             state = (int) ((((aggregator.CallSiteActivationAttributesDESCKINDIMPLICITAPPOBJ.Count > 0) ? 1 : 0) + -1) * -1 + 2);
@@ -630,7 +630,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// If the current choice is not among this round's samples, the result is 34; otherwise it
         /// is 31. The masked terms always sum to 31.
         /// </summary>
-        private static void SafeCspHashHandleFromDays(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void SafeCspHashHandleFromDays(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             state = (int) (((((!samples.ContainsKey(aggregator.IEnumSTOREDEPLOYMENTMETADATAPROPERTYLoader)) ? 1 : 0) * 3) + (31 & ~state)) + (31 & state));
         }
@@ -638,7 +638,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// An unchanged choice goes to 35, a new one to 33.
         /// </summary>
-        private static void InterfaceIsIUnknowngetContextProperties(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void InterfaceIsIUnknowngetContextProperties(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             // The multiplier is 2, so only 33 and 35 are possible.
             state = (((bestMac != aggregator.IEnumSTOREDEPLOYMENTMETADATAPROPERTYLoader) ? 0 : 1) * 2) + 33;
@@ -647,7 +647,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Moving to the next sample MAC gives 19, and the end of the sequence gives 21.
         /// </summary>
-        private static void GetGenericParameterConstraintsCompletionActionInvoker(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void GetGenericParameterConstraintsCompletionActionInvoker(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             state = ((sampleKeys.MoveNext() ? 1 : 0) * -2) + 21;
         }
@@ -656,7 +656,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// A new leader: this MAC's average becomes the best. Then the scan advances, going to 25
         /// while keys remain and 28 at the end.
         /// </summary>
-        private static void ASSEMBLYFLAGSTOKENMASKRegisterTrackingHandler(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void ASSEMBLYFLAGSTOKENMASKRegisterTrackingHandler(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             int num = averages[averageMac];
             bestRssi = num;
@@ -668,13 +668,13 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Requests cleanup before continuing at state 30.
         /// </summary>
-        private static void getAsDateIterator(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void getAsDateIterator(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             action = 4;
             resumeState = 30;
         }
 
-        private static void getAsyncStateorderablePartitionerSource(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void getAsyncStateorderablePartitionerSource(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             state = 0x14;
         }
@@ -746,7 +746,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// <summary>
         /// Turns one MAC's {count, sum} into its average.
         /// </summary>
-        private static void GetRealObjectObjRefSurrogate(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void GetRealObjectObjRefSurrogate(ref int state, ref int action, ref int resumeState, Exception error, ref Dictionary<string, int> averages, ref int bestRssi, ref object buffer, ref string bestMac, ref Dictionary<string, List<int>>.KeyCollection.Enumerator sampleKeys, ref string sampleMac, ref Dictionary<string, int>.KeyCollection.Enumerator averageKeys, ref string averageMac, Dictionary<string, List<int>> samples, SignalMonitor aggregator)
         {
             string str = sampleKeys.Current;
             sampleMac = str;
@@ -761,7 +761,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Hands the collected counters to UndockNullAuthority, then empties them so that the next
         /// round starts fresh.
         /// </summary>
-        private static void LegacyEvidenceListsetBootstrapContext(ref int state, ref int action, ref int resumeState, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void LegacyEvidenceListsetBootstrapContext(ref int state, ref int action, ref int resumeState, SignalMonitor aggregator)
         {
             // The table is passed before it is cleared, so the callee sees this round's counts.
             aggregator.UndockNullAuthority(aggregator.CallSiteActivationAttributesDESCKINDIMPLICITAPPOBJ);
@@ -773,9 +773,9 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Returns to the idle state. It sets the choice back to the placeholder MAC and the RSSI
         /// to 1000, drops the device, clears the counters and stops the timer.
         /// </summary>
-        private static void LayoutMaskUmAlQuraCalendar(ref int state, ref int action, ref int resumeState, ref object buffer, AssemblyBuilderDatasetKeyAlgorithm aggregator)
+        private static void LayoutMaskUmAlQuraCalendar(ref int state, ref int action, ref int resumeState, ref object buffer, SignalMonitor aggregator)
         {
-            AssemblyBuilderDatasetKeyAlgorithm algorithm = aggregator;
+            SignalMonitor algorithm = aggregator;
 
             char[] charArray = new char[4];
 
@@ -803,7 +803,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
         /// Runs once, before the type is first used, to perform the one-time setup in
         /// OngetThreadHandle.
         /// </summary>
-        static AssemblyBuilderDatasetKeyAlgorithm()
+        static SignalMonitor()
         {
             OngetThreadHandle();
         }

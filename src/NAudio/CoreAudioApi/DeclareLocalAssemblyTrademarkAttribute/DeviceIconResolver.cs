@@ -2,7 +2,7 @@ using System;
 
 namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 {
-	internal partial class StreamWriterBufferedDataLostGetXmlTypeForInteropType
+	internal partial class DeviceIconResolver
 	{
 		private static nint[] ControlDomainPolicyglobalQueueTail;
 
@@ -485,9 +485,9 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 		/// The static constructor runs once, before the first use of any static member of this
 		/// class. So the setup call here has finished before any step method runs.
 		/// </summary>
-		static StreamWriterBufferedDataLostGetXmlTypeForInteropType()
+		static DeviceIconResolver()
 		{
-			StreamWriterBufferedDataLostGetXmlTypeForInteropType.CommonApplicationDataDisallowBindingRedirects();
+			DeviceIconResolver.CommonApplicationDataDisallowBindingRedirects();
 		}
 	}
 }

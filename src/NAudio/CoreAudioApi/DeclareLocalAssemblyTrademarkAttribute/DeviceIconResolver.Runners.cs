@@ -4,9 +4,9 @@ namespace NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute
 {
     using unsafe IconStep = delegate*<ref int, ref int, ref int, ref CustomContextMenu.Icons, ref object, string, CustomContextMenu.Icons>;
 
-    // Runners for StreamWriterBufferedDataLostGetXmlTypeForInteropType.cs: the tray
+    // Runners for DeviceIconResolver.cs: the tray
     // menu's icon by model, looked up in the payload tables' model map (AirpodsTables).
-    internal unsafe partial class StreamWriterBufferedDataLostGetXmlTypeForInteropType
+    internal unsafe partial class DeviceIconResolver
     {
         // Slot i = step i. Even steps 0..12 set the icon of their group and test one model key (match -> the odd
         // step after it; miss -> the next even step); 14 tests for any known model (16 if known, 15 if not);

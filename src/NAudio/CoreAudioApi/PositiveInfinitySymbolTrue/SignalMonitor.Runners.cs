@@ -5,19 +5,19 @@ using Advertisement = NAudio.CoreAudioApi.CreateActContextParametersStoreOperati
 
 namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
 {
-    using unsafe ResetStep = delegate*<ref int, ref int, ref int, ref object, AssemblyBuilderDatasetKeyAlgorithm, void>;
-    using unsafe TickStep = delegate*<ref int, ref int, ref int, AssemblyBuilderDatasetKeyAlgorithm, void>;
+    using unsafe ResetStep = delegate*<ref int, ref int, ref int, ref object, SignalMonitor, void>;
+    using unsafe TickStep = delegate*<ref int, ref int, ref int, SignalMonitor, void>;
     using unsafe RangeStep = delegate*<ref int, ref int, ref int, ref object, int, bool>;
-    using unsafe OursStep = delegate*<ref int, ref int, ref int, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, AssemblyBuilderDatasetKeyAlgorithm, bool>;
-    using unsafe SampleStep = delegate*<ref int, ref int, ref int, ref List<int>, AssemblyBuilderDatasetKeyAlgorithm, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, void>;
-    using unsafe PickStep = delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, int>, ref int, ref object, ref string, ref Dictionary<string, List<int>>.KeyCollection.Enumerator, ref string, ref Dictionary<string, int>.KeyCollection.Enumerator, ref string, Dictionary<string, List<int>>, AssemblyBuilderDatasetKeyAlgorithm, void>;
+    using unsafe OursStep = delegate*<ref int, ref int, ref int, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, SignalMonitor, bool>;
+    using unsafe SampleStep = delegate*<ref int, ref int, ref int, ref List<int>, SignalMonitor, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive, void>;
+    using unsafe PickStep = delegate*<ref int, ref int, ref int, Exception, ref Dictionary<string, int>, ref int, ref object, ref string, ref Dictionary<string, List<int>>.KeyCollection.Enumerator, ref string, ref Dictionary<string, int>.KeyCollection.Enumerator, ref string, Dictionary<string, List<int>>, SignalMonitor, void>;
     using unsafe StatsStep = delegate*<ref int, ref int, ref int, ref object, ref int, ref int, ref int, ref int?, int, void>;
 
-    // Runners for AssemblyBuilderDatasetKeyAlgorithm.cs, the RSSI averaging.
+    // Runners for SignalMonitor.cs, the RSSI averaging.
     // Slot i = step i: 0 reset, 1-3 window timer, 4 range check, 5-9 IsOurAirPods, 10-16 add a sample,
     // 17-35 pick the strongest (try 18-21 finally 22, try 24-28 finally 29), 37-39 RSSI statistics.
     // Slot 36 is held by no surviving step.
-    internal unsafe partial class AssemblyBuilderDatasetKeyAlgorithm
+    internal unsafe partial class SignalMonitor
     {
         private static void OngetThreadHandle() => ToBaseStringWhitespace = new IntPtr[]
         {
@@ -46,7 +46,7 @@ namespace NAudio.CoreAudioApi.PositiveInfinitySymbolTrue
 
         // One averaging window: the first sample starts the timer, its end picks the strongest device. The window's
         // length and one-shot mode stood in the lost constructor (no step sets them); 1 s, one-shot, is a choice.
-        protected AssemblyBuilderDatasetKeyAlgorithm()
+        protected SignalMonitor()
         {
             CallSiteActivationAttributesDESCKINDIMPLICITAPPOBJ = new Dictionary<string, List<int>>();
             IContextPropertyActivatoraddEventCommandExecuted = new Timer(1000) { AutoReset = false };

@@ -9,7 +9,7 @@ namespace NAudio.CoreAudioApi.Interfaces.TypeNameAccessRuleType
     using ValueSet = Windows.Foundation.Collections.ValueSet;
     using KeyEnumerator = System.Collections.Generic.Dictionary<string, int>.KeyCollection.Enumerator;
 
-    internal partial class ObjectAceFlagsGetEra : MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong
+    internal partial class BleHeadphonesDevice : MagicPods.Interfaces.NodeKeyValueCollectionIProducerConsumerCollection.UTFEncodingSealedBinaryCompatibilityMap, MagicPods.Display.YearDateSepgetPadding.CharSetAutoStringToLong
 {
 protected NAudio.CoreAudioApi.Interfaces.IStructuralComparableTypeAccessException.getEventMapSectionArrayValue INVOCATIONFLAGSISCTORTreatAsSafe;
 protected NAudio.CoreAudioApi.getQuotaCHARINFO.PoprefCodePage QuestionmarkGetDirectories;
@@ -26,11 +26,11 @@ private static IntPtr[] nativeHandles;
 /// This step only sets exit to 0, which ends the removal of a usage handler once the swap has gone
 /// through.
 /// </summary>
-private static void UsageHandlerRemoveDone(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerRemoveDone(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 exit = 0;
 }
-private static void DataHandlerRemoveRetry(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerRemoveRetry(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 // Retry step: it starts again from the value the failed CompareExchange returned, not from a new
 // read of the field.
@@ -49,19 +49,19 @@ current = exchanged;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 5;
 next = state;
 }
-private static System.Collections.Generic.List<string> GetDevices(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static System.Collections.Generic.List<string> GetDevices(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 // Returns the list object held by the field itself, so callers share it with that field.
 System.Collections.Generic.List<string> devices = self.RegistryPermissionAttributeFileSystemRights.Devices;
 exit = 0;
 return devices;
 }
-private static void DataHandlerRemoveLeave(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerRemoveLeave(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 // exit 4 is this accessor's own end code (others use 0); the runner ends on any code.
 exit = 4;
 }
-private static void DataHandlerRemoveFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerRemoveFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 // First pass of the lock-free removal: it reads the live field once, and later passes work from
 // what CompareExchange returned.
@@ -77,7 +77,7 @@ current = snapshot;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 5;
 next = state;
 }
-private static void ResetState(ref int next, ref int exit, ref int resume, ref System.DateTime now, ObjectAceFlagsGetEra self) 
+private static void ResetState(ref int next, ref int exit, ref int resume, ref System.DateTime now, BleHeadphonesDevice self) 
 {
 // The watcher is stopped and each helper object reset before the state changes, so nothing from the last
 // session is left once Disconnected is reported.
@@ -86,7 +86,7 @@ self.RegistryPermissionAttributeFileSystemRights.getWindowTopgetIsByRef();
 self.INVOCATIONFLAGSISCTORTreatAsSafe.Reset();
 self.QuestionmarkGetDirectories.DeploymentMetadataEntrygetMonitoringTotalProcessorTime();
 self.SetProfileRootCurrencyGroupSeparator.getTwoLetterISORegionNameSafeSerializationEventArgs();
-ObjectAceFlagsGetEra target = self;
+BleHeadphonesDevice target = self;
 System.DateTime current = System.DateTime.Now;
 now = current;
 // Setting the last report a year back makes sure the first report check after a reset counts as
@@ -98,7 +98,7 @@ self.programState = MagicPods.ProgramState.Disconnected;
 self.BaseOnDisconnected();
 exit = 0;
 }
-private static void DataHandlerAddRetry(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerAddRetry(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 DataHandler snapshot = current;
 original = snapshot;
@@ -112,7 +112,7 @@ current = exchanged;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 2;
 next = state;
 }
-private static void ReportUsage(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
+private static void ReportUsage(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, BleHeadphonesDevice self, System.Collections.Generic.Dictionary<string, int> usage) 
 {
 // The usage counts are passed on first, and the message below reads the counts back from the same
 // object.
@@ -155,7 +155,7 @@ self.SetProfileRootCurrencyGroupSeparator.YieldAwaitergetContentType();
 self.lastReportTime = System.DateTime.Now;
 exit = 0;
 }
-private static void UsageHandlerAddRetry(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerAddRetry(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> snapshot = current;
 original = snapshot;
@@ -168,16 +168,16 @@ current = exchanged;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 8;
 next = state;
 }
-private static void UsageHandlerAddDone(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerAddDone(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 exit = 0;
 }
-private static void RaiseHeadphonesChanged(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self, HeadphonesChangedArgs args) 
+private static void RaiseHeadphonesChanged(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self, HeadphonesChangedArgs args) 
 {
 self.OnHeadphonesChanged(args);
 exit = 0;
 }
-private static void MarkReported(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
+private static void MarkReported(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, BleHeadphonesDevice self, System.Collections.Generic.Dictionary<string, int> usage) 
 {
 self.SetProfileRootCurrencyGroupSeparator.YieldAwaitergetContentType();
 self.lastReportTime = System.DateTime.Now;
@@ -190,11 +190,11 @@ int state = (keys.MoveNext() ? 1 : 0) * -2 + 37;
 next = state;
 return default;
 }
-private static void DataReceivedDone(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void DataReceivedDone(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 exit = 0;
 }
-private static void HandleConnected(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void HandleConnected(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 // The colour and state are set before OnHeadphonesChanged, so the info built for that event
 // already shows Connected.
@@ -215,7 +215,7 @@ return;
 handler(self, data);
 exit = 0;
 }
-private static void Initialize(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static void Initialize(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 // The helpers are created before the watcher, because its handlers may use them as soon as events
 // arrive.
@@ -236,7 +236,7 @@ private static void Done(ref int next, ref int exit, ref int resume)
 {
 exit = 0;
 }
-private static MagicPods.ProgramState GetProgramState(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static MagicPods.ProgramState GetProgramState(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 MagicPods.ProgramState state = self.programState;
 exit = 0;
@@ -249,7 +249,7 @@ exit = 4;
 resume = 39;
 return default;
 }
-private static void UsageHandlerRemoveFirst(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerRemoveFirst(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> snapshot = self.usageReported;
 current = snapshot;
@@ -263,7 +263,7 @@ current = snapshot;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 11;
 next = state;
 }
-private static void HandleDataUpdated(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void HandleDataUpdated(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 // Unlike HandleConnected, this step leaves the colour and state unchanged and passes on only the
 // battery reading.
@@ -293,19 +293,19 @@ int state = (keys.MoveNext() ? 1 : 0) * -2 + 37;
 next = state;
 return default;
 }
-private static System.Collections.Generic.Dictionary<string, int> GetUsage(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static System.Collections.Generic.Dictionary<string, int> GetUsage(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 System.Collections.Generic.Dictionary<string, int> usage = self.RegistryPermissionAttributeFileSystemRights.ComputerHostPolicyLevel();
 exit = 0;
 return usage;
 }
-private static void CheckOwnDevice(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void CheckOwnDevice(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 // Data from this device goes to state 21, and any other data to 24.
 int state = (self.INVOCATIONFLAGSISCTORTreatAsSafe.IsOurAirPods(data) ? 0 : 1) * 3 + 21;
 next = state;
 }
-private static void UsageHandlerAddFirst(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerAddFirst(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> snapshot = self.usageReported;
 current = snapshot;
@@ -318,18 +318,18 @@ current = snapshot;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 8;
 next = state;
 }
-private static void CheckSignal(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void CheckSignal(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 // A reading above -127 goes to 20. A reading of -127 or below goes to 24, the same state used for
 // data from another device.
 int state = ((data.Rssi > -127 ? 1 : 0) + -1) * -1 * 4 + 20;
 next = state;
 }
-private static void DataHandlerAddDone(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerAddDone(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 exit = 0;
 }
-private static void CheckSearching(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, ObjectAceFlagsGetEra self) 
+private static void CheckSearching(ref int next, ref int exit, ref int resume, NAudio.CoreAudioApi.CreateActContextParametersStoreOperationSetDeploymentMetadata.AppDomainInitializerArgumentsExclusive data, BleHeadphonesDevice self) 
 {
 // While searching the next state is 22; otherwise it is 23.
 int state = ((self.programState == MagicPods.ProgramState.Searching ? 1 : 0) + -1) * -1 * 1 + 22;
@@ -341,7 +341,7 @@ ValueSet result = values;
 exit = 0;
 return result;
 }
-private static ValueSet BuildHeadphoneInfo(ref int next, ref int exit, ref int resume, ref object buffer, ObjectAceFlagsGetEra self, ValueSet extra) 
+private static ValueSet BuildHeadphoneInfo(ref int next, ref int exit, ref int resume, ref object buffer, BleHeadphonesDevice self, ValueSet extra) 
 {
 Windows.Foundation.Collections.ValueSet info = self.BaseGetHeadphoneInfo(extra);
 Windows.Foundation.Collections.ValueSet stateTarget = info;
@@ -379,13 +379,13 @@ usageTarget.Add(new string(usageKey), self.AsBstrgetFilter(self.RegistryPermissi
 exit = 0;
 return info;
 }
-private static void CheckUsageChanged(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
+private static void CheckUsageChanged(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, BleHeadphonesDevice self, System.Collections.Generic.Dictionary<string, int> usage) 
 {
 // If the counts changed the next state is 26; otherwise it is 27.
 int state = (self.RegistryPermissionAttributeFileSystemRights.LinkedSlotUseNetCoreTimer(usage) ? 0 : 1) * 1 + 26;
 next = state;
 }
-private static void UsageHandlerRemoveRetry(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, ObjectAceFlagsGetEra self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
+private static void UsageHandlerRemoveRetry(ref int next, ref int exit, ref int resume, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> current, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> original, ref System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> updated, BleHeadphonesDevice self, System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> handler) 
 {
 System.EventHandler<NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights.FromHoursgetEventHandle> snapshot = current;
 original = snapshot;
@@ -396,7 +396,7 @@ current = exchanged;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 11;
 next = state;
 }
-private static void StopWatcher(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static void StopWatcher(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 // Both handlers are removed before Dispose, so no event arrives on an object that has already been
 // released.
@@ -405,7 +405,7 @@ self.watcher.Stopped -= new System.EventHandler<Windows.Devices.Bluetooth.Advert
 self.BaseDispose();
 exit = 0;
 }
-private static void CheckReportDue(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
+private static void CheckReportDue(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, BleHeadphonesDevice self, System.Collections.Generic.Dictionary<string, int> usage) 
 {
 // Due when more than the interval in minutes has passed since the last report, giving 27;
 // otherwise 29. With an interval of 0, any time after the last report counts as due.
@@ -430,7 +430,7 @@ keys.Dispose();
 exit = 3;
 return default;
 }
-private static void StartSearching(ref int next, ref int exit, ref int resume, ObjectAceFlagsGetEra self) 
+private static void StartSearching(ref int next, ref int exit, ref int resume, BleHeadphonesDevice self) 
 {
 self.QuestionmarkGetDirectories.FromBaseStringInterfaceIsIInspectable();
 // The state is set to Searching before OnConnected and before the watcher is started, so the first
@@ -440,7 +440,7 @@ self.BaseOnConnected();
 self.watcher.FormatStubInfoGenericEqualityComparer();
 exit = 0;
 }
-private static void DataHandlerAddFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, ObjectAceFlagsGetEra self, DataHandler handler) 
+private static void DataHandlerAddFirst(ref int next, ref int exit, ref int resume, ref DataHandler current, ref DataHandler original, ref DataHandler updated, BleHeadphonesDevice self, DataHandler handler) 
 {
 DataHandler snapshot = self.dataReceived;
 current = snapshot;
@@ -455,13 +455,13 @@ current = snapshot;
 int state = ((current == original ? 1 : 0) + -1) * -1 * -1 + 2;
 next = state;
 }
-private static void ReportUsageDone(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, ObjectAceFlagsGetEra self, System.Collections.Generic.Dictionary<string, int> usage) 
+private static void ReportUsageDone(ref int next, ref int exit, ref int resume, ref object buffer, ref string name, ref int ? slot, BleHeadphonesDevice self, System.Collections.Generic.Dictionary<string, int> usage) 
 {
 exit = 0;
 }
 /// <summary>
 /// The static constructor does its setup once, before this type is first used.
 /// </summary>
-static ObjectAceFlagsGetEra() => GetLastWriteTimeUtcIndexOutOfRangeException();
+static BleHeadphonesDevice() => GetLastWriteTimeUtcIndexOutOfRangeException();
 }
 }

@@ -9,7 +9,7 @@ using NAudio.CoreAudioApi.ApplicationEvidenceVTDISPATCH;
 
 namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatelliteAssemblySucceeded
 {
-    internal partial class setReadEnterprisePolicyLevel
+    internal partial class SpeechService
     {
         private Queue<string> _speechQueue;
 
@@ -32,7 +32,7 @@ namespace NAudio.CoreAudioApi.ImpersonationQueryResultResourceManagerGetSatellit
         /// SynthesizeAsync all check for that, so speech degrades to doing nothing instead of
         /// throwing.
         /// </summary>
-        public setReadEnterprisePolicyLevel()
+        public SpeechService()
         {
             _speechQueue = new Queue<string>();
             _syncRoot = new object();

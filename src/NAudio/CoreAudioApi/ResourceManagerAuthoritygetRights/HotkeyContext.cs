@@ -8,7 +8,7 @@ using ITypeCompHString = MagicPods.Interfaces.ITypeCompHString;
 namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
 {
     // The hotkey manager App uses (readable twin of the flattened HotkeyContext).
-    class AttributesAssemblyReferenceDependentAssemblyCodebase : ApplicationContext
+    class HotkeyContext : ApplicationContext
     {
         List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem> dOlections = new List<ITypeCompHString.GetDelegateForFunctionPointerFDefaultCollelem>();
         int idx = 1;
@@ -19,7 +19,7 @@ namespace NAudio.CoreAudioApi.ResourceManagerAuthoritygetRights
 
         public event EventHandler<NAudio.CoreAudioApi.DeclareLocalAssemblyTrademarkAttribute.KOREAThrowOnUnmappableCharDisabled> HotkeyPressed;
 
-        public AttributesAssemblyReferenceDependentAssemblyCodebase()
+        public HotkeyContext()
         {
             rMain = new NAudio.CoreAudioApi.Interfaces.Hotkeys.HotkeyWindow();
             rMain.HotkeyPressed += OnHotkeyPressed;
