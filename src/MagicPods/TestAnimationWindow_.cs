@@ -250,9 +250,10 @@ namespace MagicPods
             // Each decoded array is kept in the shared buffer until the next one replaces it.
             // Nothing reads the buffer later in this method.
             buffer = format;
-            // The format string takes six arguments in this fixed order: model, three options,
-            // flags, colour. Reordering the arguments without changing the format changes the
-            // stored text.
+            // The format string takes six arguments in this fixed order: model, first and second
+            // option, flags, third option, colour. The flags digit comes right before the third
+            // option because the parser reads them as one byte: the charging bits in the high
+            // nibble and the third value in the low one (AirpodsTables.ReadStatusValues).
             string settingsString = string.Format(new string(format), modelKey, firstOption, secondOption, flags, thirdOption, colorKey);
             // A null value is passed on purpose as the optional number, so the call below gets no
             // extra count.
