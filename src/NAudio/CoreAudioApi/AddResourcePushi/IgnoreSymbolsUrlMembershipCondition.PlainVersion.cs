@@ -175,15 +175,16 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
                         // An app already in the list only gets its Executable filled in and is not
                         // added a second time.
                         var aca = inputAppList.FirstOrDefault(a => a.AppUserModelID == tmpAppUserModelId);
+                        // The executable is the command's first argument: the quoted path, or the text
+                        // before the first space, followed by a backslash.
+                        var tmpCommand = string.Join("\\", tmpTypes);
+                        var tmpExecutable = (tmpCommand.StartsWith("\"") ? tmpCommand.Substring(1).Split('"')[0] : tmpCommand.Split(' ')[0]) + '\\';
 
                         if (aca != null)
                         {
-                            // Rebuilds the first four backslash-separated segments with a trailing
-                            // backslash; fewer segments leave Executable unset, as for the apps above; e.g.
-                            // "C:\Program Files\Vendor\app.exe" %1 yields C:\Program
-                            // Files\Vendor\app.exe\ with the quote stripped from segment four.
-                            if (tmpTypes.Length >= 4)
-                                aca.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
+                            // e.g. "C:\Program Files\Vendor\app.exe" %1 yields C:\Program
+                            // Files\Vendor\app.exe\ at any depth, without quotes or arguments.
+                            aca.Executable = tmpExecutable;
                             continue;
                         }
 
@@ -195,8 +196,7 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
                             appInfo.IconPath = tmpIconPath.ToBase64String();
                         }
 
-                        if (tmpTypes.Length >= 4)
-                            appInfo.Executable = tmpTypes[0] + '\\' + tmpTypes[1] + '\\' + tmpTypes[2] + '\\' + tmpTypes[3].Replace("\"", "") + '\\';
+                        appInfo.Executable = tmpExecutable;
                         inputAppList.Add(appInfo);
 
                     }
