@@ -18,9 +18,9 @@ namespace NAudio.CoreAudioApi.AddResourcePushi
         //Icons
         public static string SaveIcon(this BitmapSource bitmapSource, string name)
         {
-            // The file is named after the shell parsing name, so names with path characters
-            // produce an invalid path.
-            var filePath = Path.Combine(ExecutablePath, name + ".magicpods");
+            // The file is named after the SHA-256 of the shell parsing name, so parsing names
+            // that are paths still give a file in this folder.
+            var filePath = Path.Combine(ExecutablePath, name.GetSha256String() + ".magicpods");
             try
             {
                 using (var fs = new FileStream(filePath, FileMode.Create))
